@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace GALRARIX.NetworkScoreboard
+{
+	/// <summary>
+	/// Named list type for screen destinations; it adds no behaviour.
+	/// </summary>
+	class ScreenDestinationList : List<ScreenDestination>
+	{
+
+	}
+}

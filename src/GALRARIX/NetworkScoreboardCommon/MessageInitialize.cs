@@ -1,0 +1,10 @@
+namespace GALRARIX.NetworkScoreboardCommon
+{
+	/// <summary>
+	/// Payload for the Initialize message type, identifying the sending program.
+	/// </summary>
+	class MessageInitialize
+	{
+		public string ProgramName;
+	}
+}

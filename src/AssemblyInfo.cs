@@ -30,3 +30,4 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyVersion("3.0.5.0")]
 [assembly: AssemblyFileVersion("3.0.5.0")]
 [assembly: NeutralResourcesLanguageAttribute("en")]
+[assembly: InternalsVisibleTo("Hockey_Scoreboard_Pro.Tests")]

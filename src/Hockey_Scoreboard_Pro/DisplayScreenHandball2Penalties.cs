@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MD.Common;
-using MD.LED;
-using MD.NumberComponents;
-using MD.OptionsModular;
-using MD.OptionsModularUI;
-using MD.PenaltyComponents;
-using MD.Stretch;
-using MD.StringComponents;
-using MD.TimeComponents;
+using GALRARIX.Common;
+using GALRARIX.LED;
+using GALRARIX.NumberComponents;
+using GALRARIX.OptionsModular;
+using GALRARIX.OptionsModularUI;
+using GALRARIX.PenaltyComponents;
+using GALRARIX.Stretch;
+using GALRARIX.StringComponents;
+using GALRARIX.TimeComponents;
 using Microsoft.VisualBasic;
 
 namespace Hockey_Scoreboard_Pro

@@ -4,15 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using MD.Common;
-using MD.LED;
-using MD.NumberComponents;
-using MD.OptionsModularUI;
-using MD.PenaltyComponents;
-using MD.ScoreboardComponentsGeneric;
-using MD.StringComponents;
-using MD.Stretch;
-using MD.TimeComponents;
+using GALRARIX.Common;
+using GALRARIX.LED;
+using GALRARIX.NumberComponents;
+using GALRARIX.OptionsModularUI;
+using GALRARIX.PenaltyComponents;
+using GALRARIX.ScoreboardComponentsGeneric;
+using GALRARIX.StringComponents;
+using GALRARIX.Stretch;
+using GALRARIX.TimeComponents;
 namespace Hockey_Scoreboard_Pro
 {
 	internal partial class DisplayScreenHandball3Penalties : Hockey_Scoreboard_Pro.ScoreboardScreenControlBase

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using MD.LED;
-using MD.Timing;
+using GALRARIX.LED;
+using GALRARIX.Timing;
 
 namespace Hockey_Scoreboard_Pro
 {

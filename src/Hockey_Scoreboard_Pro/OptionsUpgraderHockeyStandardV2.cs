@@ -1,19 +1,19 @@
-using MD.Common;
-using MD.LED;
+using GALRARIX.Common;
+using GALRARIX.LED;
 using GALRARIX.NetworkScoreboard;
-using MD.OptionsModular;
-using MD.Registration;
-using MD.Scoreboard;
-using MD.Timing;
+using GALRARIX.OptionsModular;
+using GALRARIX.Registration;
+using GALRARIX.Scoreboard;
+using GALRARIX.Timing;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MD.Options;
+using GALRARIX.Options;
 
-using LEDTypeEnum = MD.LED.LEDTypeEnum;
+using LEDTypeEnum = GALRARIX.LED.LEDTypeEnum;
 
 namespace Hockey_Scoreboard_Pro
 {

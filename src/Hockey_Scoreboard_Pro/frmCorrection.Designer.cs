@@ -1,8 +1,8 @@
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.PowerPacks;
-using MD.Common;
-using MD.NumberComponents;
-using MD.Options;
+using GALRARIX.Common;
+using GALRARIX.NumberComponents;
+using GALRARIX.Options;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

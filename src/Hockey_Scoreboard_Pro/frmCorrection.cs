@@ -1,8 +1,8 @@
 using Microsoft.VisualBasic.PowerPacks;
-using MD.Common;
-using MD.NumberComponents;
-using MD.Options;
-using MD.ScoreboardComponentsGeneric;
+using GALRARIX.Common;
+using GALRARIX.NumberComponents;
+using GALRARIX.Options;
+using GALRARIX.ScoreboardComponentsGeneric;
 using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;

@@ -1,9 +1,9 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using MD.Common.Utils;
-using MD.Common;
-using MD.OptionsModularUI;
+using GALRARIX.Common.Utils;
+using GALRARIX.Common;
+using GALRARIX.OptionsModularUI;
 
 namespace Hockey_Scoreboard_Pro
 {

@@ -1,8 +1,8 @@
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using MD.Options;
-using MD.RelayControl;
+using GALRARIX.Options;
+using GALRARIX.RelayControl;
 
 namespace Hockey_Scoreboard_Pro
 {

@@ -1,9 +1,9 @@
 namespace Hockey_Scoreboard_Pro
 {
     using Microsoft.VisualBasic.CompilerServices;
-    using MD.Generic;
-    using MD.Options;
-    using MD.OptionsModularUI;
+    using GALRARIX.Generic;
+    using GALRARIX.Options;
+    using GALRARIX.OptionsModularUI;
     using System;
     using System.Drawing.Printing;
     using System.Runtime.CompilerServices;

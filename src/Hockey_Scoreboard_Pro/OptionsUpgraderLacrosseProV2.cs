@@ -292,7 +292,7 @@ namespace Hockey_Scoreboard_Pro
 
             // Enumeration Options
             con.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.Lacrosse;
-            con.ShowAndRunPenaltyCount.Value = ScoreboardOptions.ShowAndRunPenaltyCountEnum.MoreThanTwo;
+            con.ShowAndRunPenaltyCount.Value = (long)ScoreboardOptions.ShowAndRunPenaltyCountEnum.MoreThanTwo;
             con.ScoreboardLayoutLacrosseShowShotsOnGoal.Value = false;
 
             // File picture

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Hockey_Scoreboard_Pro
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     internal partial class frmControlScreen : MD.Scoreboard.BaseScoreboardForm
     {
         internal virtual System.Windows.Forms.Button btnAllClocksStart

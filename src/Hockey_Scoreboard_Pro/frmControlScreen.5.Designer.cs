@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 
 namespace Hockey_Scoreboard_Pro {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     partial class frmControlScreen : global::GALRARIX.Scoreboard.BaseScoreboardForm
     {
         private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool> m_oCanToggleTimeOfDayWatcher
@@ -405,12 +404,12 @@ namespace Hockey_Scoreboard_Pro {
 
             switch (this.m_lMainClockConstantRunningState)
             {
-                case HockeyScoreboardPro.MainClockConstantRunningEnum.ConstantRunning:
+                case MainClockSourceOption.ConstantRunningStateEnum.ConstantRunning:
                     {
                         IsRunning = true;
                         break;
                     }
-                case HockeyScoreboardPro.MainClockConstantRunningEnum.ConstantStopped:
+                case MainClockSourceOption.ConstantRunningStateEnum.ConstantStopped:
                     {
                         IsRunning = false;
                         break;

@@ -114,6 +114,10 @@ namespace Hockey_Scoreboard_Pro
 			{
 				return m_oScoreboard;
 			}
+			set
+			{
+				m_oScoreboard = value;
+			}
 		}
 		
 		private TextAutoSize m_oTextAutoSizeTeamNames;

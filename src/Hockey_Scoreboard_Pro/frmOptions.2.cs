@@ -2,7 +2,6 @@ namespace Hockey_Scoreboard_Pro
 {
 	using Microsoft.VisualBasic.CompilerServices;
 
-	[DesignerGenerated()]
 	internal partial class frmOptions : System.Windows.Forms.Form
 	{
 		/// <summary>

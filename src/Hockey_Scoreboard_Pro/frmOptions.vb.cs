@@ -16,7 +16,6 @@ using Microsoft.VisualBasic.PowerPacks;
 
 namespace Hockey_Scoreboard_Pro
 {
-    [DesignerGenerated()]
     internal partial class frmOptions : System.Windows.Forms.Form
     {
         /// <summary>

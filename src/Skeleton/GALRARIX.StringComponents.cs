@@ -1,0 +1,66 @@
+// SKELETON (placeholder signatures, no behaviour): replaced by the real code of namespace GALRARIX.StringComponents.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Net;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.Win32;
+using Microsoft.VisualBasic.PowerPacks;
+using GALRARIX.Common;
+using GALRARIX.DataOutput;
+using GALRARIX.HttpConnection;
+using GALRARIX.HttpRemote2;
+using GALRARIX.LED;
+using GALRARIX.NetworkScoreboard;
+using GALRARIX.NetworkScoreboardCommon.My;
+using GALRARIX.NetworkScoreboardComponents;
+using GALRARIX.NumberComponents;
+using GALRARIX.Options;
+using GALRARIX.OptionsModular;
+using GALRARIX.OptionsModularUI;
+using GALRARIX.PenaltyComponents;
+using GALRARIX.PossessionComponents;
+using GALRARIX.Registration;
+using GALRARIX.RelayControl;
+using GALRARIX.ScoreBanner;
+using GALRARIX.Scoreboard;
+using GALRARIX.ScoreboardComponentsGeneric;
+using GALRARIX.ScoreboardIntro;
+using GALRARIX.ScoreboardStateSave;
+using GALRARIX.Sportzcast;
+using GALRARIX.Stretch;
+using GALRARIX.TimeComponents;
+using GALRARIX.Timing;
+using Hockey_Scoreboard_Pro;
+using NoticeLog;
+
+namespace GALRARIX.StringComponents
+{
+    internal class StringHandler
+    {
+        public StringHandler() { }
+        public void AddLEDNumber(ref LEDNumber p1) { }
+        public Keys ClearKey { get; set; }
+    }
+    internal class StringPassthrough
+    {
+        public StringReadOnly Source { get; set; }
+    }
+    internal class StringReadOnly
+    {
+        public event ISourceGeneric<string>.DataChangedEventHandler DataChanged;
+        public string Data { get; set; }
+    }
+    internal class StringValue
+    {
+        public ReadOnlyGeneric<string> AsReadOnly() { throw new System.NotImplementedException(); }
+        public string Value { get; set; }
+        public class ExternalController
+        {
+            public void SetValue(string p1) { }
+            public string Value { get; set; }
+        }
+    }
+}

@@ -112,5 +112,18 @@ namespace GALRARIX.StringComponents
 			m_oController.SetValue(m_sEntry);
 			e.Handled = true;
 		}
+
+		public void Dispose()
+		{
+			foreach (LEDNumber TheLED in m_oLEDs)
+			{
+				TheLED.KeyDown -= LED_KeyDown;
+				TheLED.Leave -= LED_Leave;
+			}
+
+			m_oLEDs.Clear();
+			Source = null;
+			m_oController = null;
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GALRARIX.PenaltyComponents
@@ -135,7 +136,7 @@ namespace GALRARIX.PenaltyComponents
 
 			TimeSpan NewLength = TimeSpan.FromMinutes((double)m_oMinutes.Value) + TimeSpan.FromSeconds((double)m_oSeconds.Value);
 			// A zero length and a length already in the list are not added.
-			if (NewLength <= TimeSpan.Zero || m_oOptions.PenaltyLengths.Exists(i => i.PenaltyLength.Value == NewLength))
+			if (NewLength <= TimeSpan.Zero || m_oOptions.PenaltyLengths.Any(i => i.PenaltyLength.Value == NewLength))
 			{
 				return;
 			}

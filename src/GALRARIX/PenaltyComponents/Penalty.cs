@@ -23,6 +23,7 @@ namespace GALRARIX.PenaltyComponents
 		private ReadOnlyGeneric<bool> m_oCanStartReadOnly;
 		private ReadOnlyGeneric<bool> m_oCanStopReadOnly;
 		private ExternalController m_oExternalController;
+		private Clock m_oClock;
 		private bool m_Expired;
 
 		private StringReadOnly _m_oPlayerNumberFormatted;
@@ -96,6 +97,7 @@ namespace GALRARIX.PenaltyComponents
 				oClock.CurrentTime = TheData.PenaltyTime;
 			}
 
+			m_oClock = oClock;
 			m_oPenaltyTime = oClock;
 			m_oPenaltyTimeFormatted = new TimeFormattedString(oClock, ThePenaltyList.PenaltyTimeFormatter);
 			m_oPlayerNumber = new StringValue();
@@ -110,7 +112,7 @@ namespace GALRARIX.PenaltyComponents
 		/// </summary>
 		public Clock PenaltyTime
 		{
-			get { return m_oPenaltyTime; }
+			get { return m_oClock; }
 		}
 
 		public Clock.ExternalController PenaltyTimeController
@@ -138,7 +140,7 @@ namespace GALRARIX.PenaltyComponents
 
 		internal bool Running
 		{
-			get { return m_oPenaltyTime.Running; }
+			get { return m_oClock.Running; }
 		}
 
 		/// <summary>
@@ -146,7 +148,7 @@ namespace GALRARIX.PenaltyComponents
 		/// </summary>
 		internal bool HasTime
 		{
-			get { return !m_oPenaltyTimeController.IsEmpty && m_oPenaltyTime.CurrentTime > TimeSpan.Zero; }
+			get { return !m_oPenaltyTimeController.IsEmpty && m_oClock.CurrentTime > TimeSpan.Zero; }
 		}
 
 		/// <summary>
@@ -179,13 +181,13 @@ namespace GALRARIX.PenaltyComponents
 		/// </summary>
 		internal void SetRunning(bool NewRunning)
 		{
-			if (m_oPenaltyTime.Running == NewRunning)
+			if (m_oClock.Running == NewRunning)
 			{
 				return;
 			}
 
 			m_oPenaltyList.RaisePenaltyRunningChanging(this, NewRunning);
-			m_oPenaltyTime.Running = NewRunning;
+			m_oClock.Running = NewRunning;
 		}
 
 		internal void SetCanStartCanStop(bool NewCanStart, bool NewCanStop)
@@ -211,7 +213,6 @@ namespace GALRARIX.PenaltyComponents
 		/// </summary>
 		internal void Detach()
 		{
-			m_oPenaltyTime.Running = false;
 			m_oPenaltyTime = null;
 			m_oPlayerNumberFormatted = null;
 		}
@@ -252,6 +253,12 @@ namespace GALRARIX.PenaltyComponents
 
 		private void m_oPenaltyTime_TimeChanged(Clock source, TimeSpan NewTime)
 		{
+			// A time set again before the list's next tick keeps the penalty in the list.
+			if (NewTime > TimeSpan.Zero)
+			{
+				m_Expired = false;
+			}
+
 			m_oPenaltyList.PenaltyChanged();
 		}
 

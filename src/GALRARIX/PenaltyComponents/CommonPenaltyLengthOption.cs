@@ -7,7 +7,7 @@ namespace GALRARIX.PenaltyComponents
 	/// The option that holds the common penalty lengths the operator picks from when adding a
 	/// penalty.
 	/// </summary>
-	internal class CommonPenaltyLengthOption : IBaseOptionStructure
+	internal class CommonPenaltyLengthOption
 	{
 		private List<CommonPenaltyLengthOptionListItem> m_oPenaltyLengths = new List<CommonPenaltyLengthOptionListItem>();
 

@@ -6,7 +6,7 @@ namespace GALRARIX.PenaltyComponents
 	/// <summary>
 	/// One common penalty length.
 	/// </summary>
-	internal class CommonPenaltyLengthOptionListItem : IBaseOptionStructure
+	internal class CommonPenaltyLengthOptionListItem
 	{
 		private BaseOptionValue<TimeSpan> m_oPenaltyLength = new BaseOptionValue<TimeSpan>();
 

@@ -47,6 +47,7 @@ namespace GALRARIX.PenaltyComponents
 		private Label m_oPlayerNumberHeader;
 		private Label m_oPenaltyTimeHeader;
 		private ShapeList m_oIndicator;
+		private Panel m_oIndicatorPanel;
 		private Button _m_oAddButton;
 
 		private Button m_oAddButton
@@ -137,10 +138,12 @@ namespace GALRARIX.PenaltyComponents
 		{
 			m_oPlayerNumberHeader = new Label() { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.BottomCenter, Text = "PLAYER" };
 			m_oPenaltyTimeHeader = new Label() { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.BottomCenter, Text = "PENALTY" };
-			m_oAddButton = new Button() { Text = "+", TabStop = true };
-			m_oIndicator = new ShapeList() { Visible = false };
+			m_oAddButton = new Button() { Text = "+", TabStop = true, Font = new Font(FontFamily.GenericSansSerif, 12f, FontStyle.Bold) };
+			m_oIndicator = new ShapeList();
+			m_oIndicatorPanel = new Panel() { Visible = false };
+			m_oIndicatorPanel.Controls.Add(m_oIndicator);
 			m_oRowPanel = new Panel() { AutoScroll = true };
-			Controls.AddRange(new Control[] { m_oPlayerNumberHeader, m_oPenaltyTimeHeader, m_oAddButton, m_oIndicator, m_oRowPanel });
+			Controls.AddRange(new Control[] { m_oPlayerNumberHeader, m_oPenaltyTimeHeader, m_oAddButton, m_oIndicatorPanel, m_oRowPanel });
 			Disposed += PenaltyListControl_Disposed;
 			UpdateLayout();
 		}
@@ -193,6 +196,7 @@ namespace GALRARIX.PenaltyComponents
 			{
 				m_oPlayerNumberHeader.Font = value;
 				m_oPenaltyTimeHeader.Font = value;
+				UpdateLayout();
 			}
 		}
 
@@ -229,8 +233,12 @@ namespace GALRARIX.PenaltyComponents
 
 		public Color IndicatorBackColor
 		{
-			get { return m_oIndicator.BackColor; }
-			set { m_oIndicator.BackColor = value; }
+			get { return m_oIndicatorPanel.BackColor; }
+			set
+			{
+				m_oIndicatorPanel.BackColor = value;
+				m_oIndicator.BackColor = value;
+			}
 		}
 
 		public int IndicatorCornerRadiusPercent
@@ -256,14 +264,14 @@ namespace GALRARIX.PenaltyComponents
 
 		public Padding IndicatorMargin
 		{
-			get { return m_oIndicator.Margin; }
-			set { m_oIndicator.Margin = value; UpdateLayout(); }
+			get { return m_oIndicatorPanel.Margin; }
+			set { m_oIndicatorPanel.Margin = value; UpdateLayout(); }
 		}
 
 		public Padding IndicatorPadding
 		{
-			get { return m_oIndicator.Padding; }
-			set { m_oIndicator.Padding = value; }
+			get { return m_oIndicatorPanel.Padding; }
+			set { m_oIndicatorPanel.Padding = value; UpdateLayout(); }
 		}
 
 		public ShapeList.ShapeEnum IndicatorShape
@@ -281,7 +289,7 @@ namespace GALRARIX.PenaltyComponents
 		public long IndicatorShapeSpacingPercent
 		{
 			get { return m_oIndicator.ShapeSpacingPercent; }
-			set { m_oIndicator.ShapeSpacingPercent = value; }
+			set { m_oIndicator.ShapeSpacingPercent = value; UpdateLayout(); }
 		}
 
 		public Color IndicatorUnlitColor
@@ -369,7 +377,7 @@ namespace GALRARIX.PenaltyComponents
 		public string PenaltyTimeHeaderText
 		{
 			get { return m_oPenaltyTimeHeader.Text; }
-			set { m_oPenaltyTimeHeader.Text = value; }
+			set { m_oPenaltyTimeHeader.Text = value; UpdateLayout(); }
 		}
 
 		public int PenaltyTimePaddingSeparator
@@ -399,7 +407,7 @@ namespace GALRARIX.PenaltyComponents
 		public string PlayerNumberHeaderText
 		{
 			get { return m_oPlayerNumberHeader.Text; }
-			set { m_oPlayerNumberHeader.Text = value; }
+			set { m_oPlayerNumberHeader.Text = value; UpdateLayout(); }
 		}
 
 		public long PlayerNumberMaxValue
@@ -584,19 +592,30 @@ namespace GALRARIX.PenaltyComponents
 			int LedLeft = (ButtonsLeft ? ButtonsWidth : 0) + m_LedMargin;
 			int PlayerNumberSpace = m_PlayerNumberVisible ? PlayerNumberWidth + m_PlayerNumberPenaltyTimeSpacing : 0;
 
+			// The header is as high as the add button; the captions sit at its bottom, centred over
+			// their LEDs.
+			int HeaderAreaHeight = Math.Max(m_HeaderHeight, m_oButtonSize.Height);
 			m_oPlayerNumberHeader.Visible = m_PlayerNumberVisible;
-			m_oPlayerNumberHeader.SetBounds(LedLeft, 0, PlayerNumberWidth, m_HeaderHeight);
-			m_oPenaltyTimeHeader.SetBounds(LedLeft + PlayerNumberSpace, 0, PenaltyTimeWidth, m_HeaderHeight);
-			int AddButtonSize = Math.Min(m_oButtonSize.Height, Math.Max(m_HeaderHeight, 16));
-			m_oAddButton.SetBounds(ButtonsLeft ? 0 : Width - m_ScrollBarWidth - AddButtonSize, 0, AddButtonSize, AddButtonSize);
+			PlaceHeader(m_oPlayerNumberHeader, LedLeft, PlayerNumberWidth, HeaderAreaHeight);
+			PlaceHeader(m_oPenaltyTimeHeader, LedLeft + PlayerNumberSpace, PenaltyTimeWidth, HeaderAreaHeight);
+			int AddButtonLeft = ButtonsLeft ? 0 : Width - m_ScrollBarWidth - m_ButtonSpacing - m_oButtonSize.Width;
+			m_oAddButton.SetBounds(AddButtonLeft, 0, m_oButtonSize.Width, m_oButtonSize.Height);
 
-			m_oIndicator.Visible = m_IndicatorVisible;
+			// The indicator sits beside the add button, toward the middle: its lamps, ShapeSpacingPercent
+			// of a lamp apart, inside the indicator's padding.
+			m_oIndicatorPanel.Visible = m_IndicatorVisible;
 			m_oIndicator.ShapeCount = m_IndicatorCount;
-			int IndicatorWidth = (int)m_IndicatorCount * (m_oIndicator.ShapeSize.Width + m_oIndicator.Padding.Horizontal) + m_oIndicator.Margin.Horizontal;
-			m_oIndicator.SetBounds(ButtonsLeft ? Width - IndicatorWidth : m_oIndicator.Margin.Left, m_oIndicator.Margin.Top, IndicatorWidth, m_oIndicator.ShapeSize.Height + m_oIndicator.Padding.Vertical);
+			Size ShapeSize = m_oIndicator.ShapeSize;
+			int LampsWidth = (int)Math.Ceiling(m_IndicatorCount * ShapeSize.Width + Math.Max(0L, m_IndicatorCount - 1L) * ShapeSize.Width * m_oIndicator.ShapeSpacingPercent / 100d);
+			Padding IndicatorPadding = m_oIndicatorPanel.Padding;
+			Padding IndicatorMargin = m_oIndicatorPanel.Margin;
+			int IndicatorWidth = LampsWidth + IndicatorPadding.Horizontal;
+			int IndicatorLeft = ButtonsLeft ? m_oButtonSize.Width + IndicatorMargin.Left : AddButtonLeft - IndicatorMargin.Right - IndicatorWidth;
+			m_oIndicatorPanel.SetBounds(IndicatorLeft, IndicatorMargin.Top, IndicatorWidth, ShapeSize.Height + IndicatorPadding.Vertical);
+			m_oIndicator.SetBounds(IndicatorPadding.Left, IndicatorPadding.Top, LampsWidth, ShapeSize.Height);
 			UpdateIndicator();
 
-			int HeaderBottom = Math.Max(m_HeaderHeight, AddButtonSize) + m_HeaderMarginBottom;
+			int HeaderBottom = HeaderAreaHeight + m_HeaderMarginBottom;
 			m_oRowPanel.SetBounds(0, HeaderBottom, Width, Math.Max(0, Height - HeaderBottom));
 
 			int RowHeight = Math.Max(LedHeight, m_oButtonSize.Height) + m_PenaltySpacing;
@@ -604,6 +623,12 @@ namespace GALRARIX.PenaltyComponents
 			{
 				m_oRows[RowIndex].Arrange(RowIndex * RowHeight + m_oRowPanel.AutoScrollPosition.Y, LedLeft, PlayerNumberSpace, ButtonsLeft ? 0 : Width - m_ScrollBarWidth - ButtonsWidth);
 			}
+		}
+
+		private void PlaceHeader(Label TheHeader, int LedLeft, int LedWidth, int HeaderAreaHeight)
+		{
+			int HeaderWidth = Math.Max(LedWidth, TheHeader.PreferredWidth);
+			TheHeader.SetBounds(LedLeft + (LedWidth - HeaderWidth) / 2, HeaderAreaHeight - m_HeaderHeight, HeaderWidth, m_HeaderHeight);
 		}
 
 		protected override void OnResize(EventArgs e)
@@ -985,54 +1010,72 @@ namespace GALRARIX.PenaltyComponents
 
 			public PenaltyDialog(PenaltyListControl TheOwner, PenaltyData TheData)
 			{
+				const int MARGIN = 8;
+				const int DIALOG_WIDTH = 260;
 				FormBorderStyle = FormBorderStyle.FixedDialog;
 				MaximizeBox = false;
 				MinimizeBox = false;
 				ShowInTaskbar = false;
 				StartPosition = FormStartPosition.CenterParent;
-				var Layout = new FlowLayoutPanel() { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(8) };
+				int Top = MARGIN;
 
 				m_oPlayerNumber = new TextBox() { Text = TheData.PlayerNumber, MaxLength = TheOwner.PlayerNumberMaxValue.ToString().Length, Width = 60 };
 				m_oPlayerNumber.KeyPress += (s, e) => e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar);
 				if (TheOwner.m_PlayerNumberVisible)
 				{
-					Layout.Controls.Add(new Label() { Text = TheOwner.PlayerNumberHeaderText, AutoSize = true, UseMnemonic = false });
-					Layout.Controls.Add(m_oPlayerNumber);
+					AddAt(new Label() { Text = TheOwner.PlayerNumberHeaderText, AutoSize = true, UseMnemonic = false }, MARGIN, ref Top, 18);
+					AddAt(m_oPlayerNumber, MARGIN, ref Top, 30);
 				}
 
-				TimeSpan TheTime = TheData.PenaltyTimeEmpty ? TimeSpan.Zero : TheData.PenaltyTime;
 				m_oMinutes = new NumericUpDown() { Maximum = TheOwner.m_TimeSelectMaxMinutes, Width = 50 };
 				m_oSeconds = new NumericUpDown() { Maximum = TheOwner.m_TimeSelectMaxSeconds, DecimalPlaces = TheOwner.m_TimeSelectSecondsDecimals, Increment = (decimal)Math.Pow(10d, -TheOwner.m_TimeSelectSecondsDecimals), Width = 60 };
-				SetTime(TheTime);
-				var TimeRow = new FlowLayoutPanel() { AutoSize = true };
-				TimeRow.Controls.AddRange(new Control[] { m_oMinutes, new Label() { Text = ":", AutoSize = true }, m_oSeconds });
-				Layout.Controls.Add(new Label() { Text = TheOwner.PenaltyTimeHeaderText, AutoSize = true, UseMnemonic = false });
-				Layout.Controls.Add(TimeRow);
+				SetTime(TheData.PenaltyTimeEmpty ? TimeSpan.Zero : TheData.PenaltyTime);
+				AddAt(new Label() { Text = TheOwner.PenaltyTimeHeaderText, AutoSize = true, UseMnemonic = false }, MARGIN, ref Top, 18);
+				m_oSeconds.Location = new Point(MARGIN + 66, Top);
+				Controls.Add(m_oSeconds);
+				Controls.Add(new Label() { Text = ":", AutoSize = true, Location = new Point(MARGIN + 54, Top + 3) });
+				AddAt(m_oMinutes, MARGIN, ref Top, 32);
 
-				if (TheOwner.m_oCommonPenaltyLengthOptions != null && TheOwner.m_oCommonPenaltyLengthOptions.PenaltyLengths.Count > 0)
+				// The common lengths fill rows of buttons.
+				if (TheOwner.m_oCommonPenaltyLengthOptions != null)
 				{
-					var LengthRow = new FlowLayoutPanel() { AutoSize = true, MaximumSize = new Size(300, 0) };
+					int Left = MARGIN;
 					foreach (CommonPenaltyLengthOptionListItem TheItem in TheOwner.m_oCommonPenaltyLengthOptions.PenaltyLengths)
 					{
 						TimeSpan TheLength = TheItem.PenaltyLength.Value;
-						var LengthButton = new Button() { Text = CommonPenaltyLengthSelect.FormatLength(TheLength, TheOwner.m_TimeSelectSecondsDecimals), AutoSize = true, UseMnemonic = false };
+						var LengthButton = new Button() { Text = CommonPenaltyLengthSelect.FormatLength(TheLength, TheOwner.m_TimeSelectSecondsDecimals), Size = new Size(56, 26), UseMnemonic = false };
 						LengthButton.Click += (s, e) => SetTime(TheLength);
-						LengthRow.Controls.Add(LengthButton);
+						if (Left + LengthButton.Width > DIALOG_WIDTH - MARGIN)
+						{
+							Left = MARGIN;
+							Top += 30;
+						}
+
+						LengthButton.Location = new Point(Left, Top);
+						Controls.Add(LengthButton);
+						Left += LengthButton.Width + 4;
 					}
 
-					Layout.Controls.Add(LengthRow);
+					if (Left > MARGIN)
+					{
+						Top += 36;
+					}
 				}
 
-				var OkButton = new Button() { Text = "OK", DialogResult = DialogResult.OK };
-				var CancelButton = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel };
-				var ButtonRow = new FlowLayoutPanel() { AutoSize = true };
-				ButtonRow.Controls.AddRange(new Control[] { OkButton, CancelButton });
-				Layout.Controls.Add(ButtonRow);
+				var OkButton = new Button() { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(MARGIN, Top) };
+				var CancelButton = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(MARGIN + OkButton.Width + 6, Top) };
+				Controls.Add(OkButton);
+				Controls.Add(CancelButton);
 				AcceptButton = OkButton;
 				this.CancelButton = CancelButton;
-				Controls.Add(Layout);
-				AutoSize = true;
-				AutoSizeMode = AutoSizeMode.GrowAndShrink;
+				ClientSize = new Size(DIALOG_WIDTH, OkButton.Bottom + MARGIN);
+			}
+
+			private void AddAt(Control TheControl, int Left, ref int Top, int Height)
+			{
+				TheControl.Location = new Point(Left, Top);
+				Controls.Add(TheControl);
+				Top += Height;
 			}
 
 			private void SetTime(TimeSpan TheTime)

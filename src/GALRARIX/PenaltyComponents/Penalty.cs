@@ -192,15 +192,8 @@ namespace GALRARIX.PenaltyComponents
 
 		internal void SetCanStartCanStop(bool NewCanStart, bool NewCanStop)
 		{
-			if (m_oCanStart.Value != NewCanStart)
-			{
-				m_oCanStart.Value = NewCanStart;
-			}
-
-			if (m_oCanStop.Value != NewCanStop)
-			{
-				m_oCanStop.Value = NewCanStop;
-			}
+			m_oCanStart.Value = NewCanStart;
+			m_oCanStop.Value = NewCanStop;
 		}
 
 		internal void SetPenaltyTimeFormatter(ITimeFormatter TheFormatter)
@@ -239,11 +232,8 @@ namespace GALRARIX.PenaltyComponents
 				return;
 			}
 
+			// The clock has stopped itself at zero.
 			m_Expired = true;
-			if (source.Running)
-			{
-				source.Running = false;
-			}
 		}
 
 		private void m_oPenaltyTime_RunningChanged(Clock source, bool NewRunning)

@@ -3664,7 +3664,7 @@ namespace Hockey_Scoreboard_Pro
         {
             var oScoreBannerScreen = m_oScoreBannerScreen;
             oScoreBannerScreen.Options = (TheOptions.ScoreBanner);
-            oScoreBannerScreen.SetPictures((bool)TheOptions.PictureScoreboardLogo.UseFilePath, (bool)TheOptions.Team1.Logo.UseFilePath, (bool)TheOptions.Team2.Logo.UseFilePath);
+            oScoreBannerScreen.SetPictures(TheOptions.PictureScoreboardLogo.UseFilePath, TheOptions.Team1.Logo.UseFilePath, TheOptions.Team2.Logo.UseFilePath);
             oScoreBannerScreen.SetText((string)TheOptions.TopDisplayContent.Message.Value, (string)TheOptions.Team1.Name.Value, (string)TheOptions.Team2.Name.Value);
             oScoreBannerScreen = null;
         }

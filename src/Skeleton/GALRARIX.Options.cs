@@ -93,35 +93,6 @@ namespace GALRARIX.Options
         public decimal Value { get; set; }
         public string ValueString { get; set; }
     }
-    internal class OptionStore
-    {
-        public OptionStore() { }
-        public Keys this[string index] { get => default; set { } }
-        public void ClockDirectionAdd(string p1, TimeKeeper.CountDirectionEnum p2) { }
-        public void ClockDirectionAdd(string p1, TimeKeeper.CountDirectionEnum p2, string p3) { }
-        public void ColorAdd(string p1, Color p2) { }
-        public void ColorAdd(string p1, Color p2, string p3) { }
-        public void DigitTypeAdd(string p1, LEDTypeEnum p2) { }
-        public void DigitTypeAdd(string p1, LEDTypeEnum p2, string p3) { }
-        public void KeyAdd(string p1, Keys p2) { }
-        public void KeyAdd(string p1, Keys p2, string p3) { }
-        public void KeyDisallow(Keys p1) { }
-        public void LoadFromRegistry(string p1) { }
-        public void MediaAdd(string p1, string p2) { }
-        public void PictureAdd(string p1, string p2) { }
-        public void PictureAdd(string p1, string p2, string p3) { }
-        public void TextAdd(string p1, string p2) { }
-        public void TextAdd(string p1, string p2, string p3) { }
-        public void TimeAdd(string p1, TimeSpan p2) { }
-        public void TimeAdd(string p1, TimeSpan p2, string p3) { }
-        public TimeKeeper.CountDirectionEnum get_ClockDirection(string p1) { throw new System.NotImplementedException(); }
-        public Color get_Color(string p1) { throw new System.NotImplementedException(); }
-        public LEDTypeEnum get_DigitType(string p1) { throw new System.NotImplementedException(); }
-        public string get_Media(string p1) { throw new System.NotImplementedException(); }
-        public string get_Picture(string p1) { throw new System.NotImplementedException(); }
-        public string get_Text(string p1) { throw new System.NotImplementedException(); }
-        public TimeSpan get_Time(string p1) { throw new System.NotImplementedException(); }
-    }
     internal class PictureSelect : System.Windows.Forms.UserControl
     {
         public PictureSelect() { }

@@ -98,14 +98,6 @@ namespace GALRARIX.OptionsModularUI
     {
         public PictureBindingList() { }
     }
-    internal class RadioButtonBinding<T, TOption>
-    {
-        public RadioButtonBinding(TOption p1, RadioButtonBinding<T, TOption>.ValueRadioButtonPair[] p2) { }
-        protected virtual T DefaultComponentValue { get; set; }
-        public class ValueRadioButtonPair
-        {
-        }
-    }
     internal class SoundBindingList
     {
         public SoundBindingList() { }

@@ -82,7 +82,7 @@ namespace GALRARIX.ScoreBanner
         public void ResetAndReloadWindowState() { }
         public void SetPeriod(string p1) { }
         public void SetPeriodTime(string p1) { }
-        public void SetPictures(bool p1, bool p2, bool p3) { }
+        public void SetPictures(string p1, string p2, string p3) { }
         public void SetScores(string p1, string p2) { }
         public void SetShotClockTime(string p1) { }
         public void SetText(string p1, string p2, string p3) { }

@@ -38,7 +38,7 @@ using NoticeLog;
 
 namespace GALRARIX.ScoreboardStateSave
 {
-    internal class ScoreboardStateMain
+    internal class ScoreboardStateMain : GALRARIX.OptionsModular.BaseOptionStructure
     {
         public ScoreboardStateMain(ScoreboardStateSaver p1) { }
     }

@@ -112,7 +112,7 @@ namespace Hockey_Scoreboard_Pro
     {
         public NonSavedOptions() { }
     }
-    internal class ScoreboardOptions : GALRARIX.OptionsModular.IBaseOptionStructure
+    internal class ScoreboardOptions : GALRARIX.OptionsModular.BaseOptionStructure
     {
         public ScoreboardOptions() { }
         public event ScoreboardOptions.TeamShotsOnGoalKeyTypeChangedEventHandler TeamShotsOnGoalKeyTypeChanged;
@@ -194,8 +194,8 @@ namespace Hockey_Scoreboard_Pro
         public StringOption OvertimePeriodIndicator { get; set; }
         public EnumOption<TimeKeeper.CountDirectionEnum> PeriodClockDirection { get; set; }
         public PictureOption PictureScoreboardLogo { get; set; }
-        public object PictureTopLeftPicture { get; set; }
-        public object PictureTopRightPicture { get; set; }
+        public PictureOption PictureTopLeftPicture { get; set; }
+        public PictureOption PictureTopRightPicture { get; set; }
         public BooleanOption RelayControlEnabled { get; set; }
         public object ScoreBanner { get; set; }
         public EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> ScoreboardLayout { get; set; }

@@ -38,10 +38,6 @@ using NoticeLog;
 
 namespace GALRARIX.OptionsModularUI
 {
-    internal class CheckboxBindingList
-    {
-        public CheckboxBindingList() { }
-    }
     internal class ContentDisplaySelect : System.Windows.Forms.UserControl
     {
         public ContentDisplaySelect() { }
@@ -58,53 +54,10 @@ namespace GALRARIX.OptionsModularUI
         public DataOutputSelect() { }
         public object Options { get; set; }
     }
-    internal class FileOptionApplier
-    {
-        public FileOptionApplier(FileOption p1, PictureBox p2, FileOptionApplier.PictureBoxPropertyEnum p3) { }
-        public FileOptionApplier(PictureOption p1, PictureBox p2, FileOptionApplier.PictureBoxPropertyEnum p3) { }
-        public FileOptionApplier(object p1, FileOptionApplier.ApplyDelegate p2) { }
-        public static FileOptionApplier.ApplyDelegate CreateApplyCallbackForPictureBox(PictureBox p1, FileOptionApplier.PictureBoxPropertyEnum p2) { throw new System.NotImplementedException(); }
-        public enum PictureBoxPropertyEnum { ImageLocation }
-        public delegate void ApplyDelegate(FileOptionApplier sender, string UseFilePath);
-    }
-    internal class FileOptionApplierList
-    {
-        public FileOptionApplierList() { }
-        public void Add(FileOptionApplier p1) { }
-        public void Dispose() { }
-    }
-    internal class FontSelect : System.Windows.Forms.UserControl
-    {
-        public FontSelect() { }
-        public long BoxWidth { get; set; }
-        public string ChangeButtonText { get; set; }
-        public string FontLabel { get; set; }
-        public object Options { get; set; }
-    }
-    internal class GenericBindingList<T>
-    {
-        public GenericBindingList() { }
-    }
-    internal class KeyBindingList
-    {
-        public KeyBindingList() { }
-    }
     internal class KeyDebounceSelect : System.Windows.Forms.UserControl
     {
         public KeyDebounceSelect() { }
         public object Options { get; set; }
-    }
-    internal class PictureBindingList
-    {
-        public PictureBindingList() { }
-    }
-    internal class SoundBindingList
-    {
-        public SoundBindingList() { }
-    }
-    internal class StringBindingList
-    {
-        public StringBindingList() { }
     }
     internal class VideoPlayerSelect : System.Windows.Forms.UserControl
     {

@@ -155,6 +155,67 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void KeySelectTakesAKeyFromTheOptionHoldingItAndRefusesFixedKeys()
+        {
+            var TheOptions = new TestOptions();
+            TheOptions.Copy(new TestOptions());
+            var StartSelect = new KeySelect();
+            var StopSelect = new KeySelect();
+            using (var TheBindings = new KeyBindingList())
+            {
+                TheBindings.Add(StartSelect, TheOptions.StartKey);
+                TheBindings.Add(StopSelect, TheOptions.StopKey);
+                Assert.Equal(Keys.S, StartSelect.KeyCode);
+
+                StartSelect.KeyCode = Keys.T;
+                Assert.Equal(Keys.T, TheOptions.StartKey.Value);
+                Assert.Equal(Keys.None, TheOptions.StopKey.Value);
+                Assert.Equal(Keys.None, StopSelect.KeyCode);
+
+                StopSelect.KeyCode = Keys.F2;
+                Assert.Equal(Keys.None, TheOptions.StopKey.Value);
+                Assert.Equal(Keys.None, StopSelect.KeyCode);
+            }
+        }
+
+        [Fact]
+        public void ChosenPictureIsCopiedIntoTheImportFolderUnderAFreeName()
+        {
+            string TheFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), m_sKeyName);
+            string SourceFolder = System.IO.Path.Combine(TheFolder, "source");
+            System.IO.Directory.CreateDirectory(SourceFolder);
+            try
+            {
+                string TheSource = System.IO.Path.Combine(SourceFolder, "logo.png");
+                System.IO.File.WriteAllText(TheSource, "picture");
+                var TheOptions = new TestOptions();
+                var ThePictureSelect = new PictureSelect();
+                var TheImportedFiles = new BaseOptionList<StringOption>();
+                using (var TheBindings = new PictureBindingList { ImportFolder = TheFolder, ImportedFiles = TheImportedFiles })
+                {
+                    TheBindings.Add(ThePictureSelect, TheOptions.Logo);
+                    ThePictureSelect.Picture = TheSource;
+                    string FirstCopy = System.IO.Path.Combine(TheFolder, "logo.png");
+                    Assert.Equal(FirstCopy, TheOptions.Logo.Value);
+                    Assert.Equal(FirstCopy, ThePictureSelect.Picture);
+                    Assert.True(System.IO.File.Exists(FirstCopy));
+
+                    ThePictureSelect.Picture = "";
+                    ThePictureSelect.Picture = TheSource;
+                    Assert.Equal(System.IO.Path.Combine(TheFolder, "logo (2).png"), TheOptions.Logo.Value);
+
+                    ThePictureSelect.Picture = FirstCopy;
+                    Assert.Equal(FirstCopy, TheOptions.Logo.Value);
+                    Assert.Equal(new[] { FirstCopy, System.IO.Path.Combine(TheFolder, "logo (2).png") }, System.Linq.Enumerable.Select(TheImportedFiles, f => f.Value));
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(TheFolder, true);
+            }
+        }
+
+        [Fact]
         public void OptionStoreReadsThePreviousVersionAndFallsBackToDefaults()
         {
             using (RegistryKey TheKey = Registry.CurrentUser.CreateSubKey(V2_KEY_PATH + "\\" + m_sKeyName + "\\Key"))

@@ -44,6 +44,29 @@ namespace GALRARIX.Options
 			}
 		}
 
+		/// <summary>
+		/// A copy of the picture, so the file is not kept open; null when it can't be read.
+		/// </summary>
+		private static Image LoadPicture(string TheFile)
+		{
+			if (!File.Exists(TheFile))
+			{
+				return null;
+			}
+			try
+			{
+				using (var TheStream = File.OpenRead(TheFile))
+				using (var ThePicture = Image.FromStream(TheStream))
+				{
+					return new Bitmap(ThePicture);
+				}
+			}
+			catch (Exception ex) when (ex is ArgumentException || ex is IOException || ex is OutOfMemoryException)
+			{
+				return null;
+			}
+		}
+
 		public string Picture
 		{
 			get
@@ -58,7 +81,8 @@ namespace GALRARIX.Options
 					return;
 				}
 				m_sPicture = value;
-				m_oPictureBox.ImageLocation = File.Exists(value) ? value : null;
+				m_oPictureBox.Image?.Dispose();
+				m_oPictureBox.Image = LoadPicture(value);
 				PictureChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}

@@ -46,6 +46,11 @@ namespace GALRARIX.OptionsModularUI
 			AddBinding(new ControlBinding<long>(TheOption, () => (long)TheControl.Value, v => TheControl.Value = v, h => TheControl.ValueChanged += h, h => TheControl.ValueChanged -= h));
 		}
 
+		public void Add(NumberSelect TheControl, BaseOptionValue<int> TheOption)
+		{
+			AddBinding(new ControlBinding<int>(TheOption, () => (int)TheControl.Value, v => TheControl.Value = v, h => TheControl.ValueChanged += h, h => TheControl.ValueChanged -= h));
+		}
+
 		public void Add(DigitTypeSelect TheControl, BaseOptionValue<LEDTypeEnum> TheOption)
 		{
 			AddBinding(new ControlBinding<LEDTypeEnum>(TheOption, () => TheControl.DigitTypeSetting, v => TheControl.DigitTypeSetting = v, h => TheControl.DigitTypeSettingChanged += h, h => TheControl.DigitTypeSettingChanged -= h));

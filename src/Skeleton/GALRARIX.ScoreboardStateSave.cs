@@ -38,9 +38,11 @@ using NoticeLog;
 
 namespace GALRARIX.ScoreboardStateSave
 {
-    internal class ScoreboardStateMain : GALRARIX.OptionsModular.BaseOptionStructure
+    internal class ScoreboardStateMain : GALRARIX.OptionsModular.IOptionStorageKey
     {
         public ScoreboardStateMain(ScoreboardStateSaver p1) { }
+        public void LoadFromKey(RegistryKey p1) { }
+        public void SaveToKey(RegistryKey p1) { }
     }
     internal class ScoreboardStateSaver
     {

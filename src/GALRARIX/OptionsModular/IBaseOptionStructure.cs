@@ -1,22 +1,12 @@
-using Microsoft.Win32;
-
 namespace GALRARIX.OptionsModular
 {
 	/// <summary>
-	/// A tree of options that is stored in a registry key of its own (see OptionStorageRegistry).
+	/// A tree of options that can be copied, compared, loaded and saved, and is stored in a
+	/// registry key of its own (see OptionStorageRegistry). BaseOptionStructure implements it for
+	/// any class that declares its options as public properties.
 	/// </summary>
-	internal interface IBaseOptionStructure : IBaseOption
+	internal interface IBaseOptionStructure : IBaseOption, IOptionStorageKey
 	{
 		void Copy(IBaseOptionStructure Source);
-
-		/// <summary>
-		/// Reads every option of the tree from the values and sub-keys of TheKey.
-		/// </summary>
-		void LoadFromKey(RegistryKey TheKey);
-
-		/// <summary>
-		/// Writes every option of the tree into the values and sub-keys of TheKey.
-		/// </summary>
-		void SaveToKey(RegistryKey TheKey);
 	}
 }

@@ -9,7 +9,7 @@ namespace GALRARIX.OptionsModular
 	internal class OptionStorageRegistry
 	{
 		/// <summary>
-		/// Loads and saves any option structure under one key.
+		/// Loads and saves option structures (or other IOptionStorageKey data) under one key.
 		/// </summary>
 		public class ParentKeyKeyPath
 		{
@@ -25,7 +25,7 @@ namespace GALRARIX.OptionsModular
 			/// <summary>
 			/// Options not found under the key (or no key at all) keep their values.
 			/// </summary>
-			public void LoadOptions(IBaseOptionStructure TheOptions)
+			public void LoadOptions(IOptionStorageKey TheOptions)
 			{
 				using (RegistryKey TheKey = m_oParentKey.OpenSubKey(m_sKeyPath, false))
 				{
@@ -36,7 +36,7 @@ namespace GALRARIX.OptionsModular
 				}
 			}
 
-			public void SaveOptions(IBaseOptionStructure TheOptions)
+			public void SaveOptions(IOptionStorageKey TheOptions)
 			{
 				using (RegistryKey TheKey = m_oParentKey.CreateSubKey(m_sKeyPath))
 				{

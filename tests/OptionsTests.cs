@@ -216,6 +216,20 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void FileOptionApplierAppliesTheFileToUseUntilDisposed()
+        {
+            var ThePicture = new PictureOption("C:\\first.png");
+            var Applied = new System.Collections.Generic.List<string>();
+            var TheApplier = new FileOptionApplier(ThePicture, (sender, UseFilePath) => Applied.Add(UseFilePath));
+            ThePicture.UseFilePath = "D:\\local\\first.png";
+            ThePicture.Value = "C:\\second.png";
+            Assert.Equal("C:\\second.png", ThePicture.UseFilePath);
+            TheApplier.Dispose();
+            ThePicture.Value = "C:\\third.png";
+            Assert.Equal(new[] { "C:\\first.png", "C:\\second.png" }, Applied);
+        }
+
+        [Fact]
         public void OptionStoreReadsThePreviousVersionAndFallsBackToDefaults()
         {
             using (RegistryKey TheKey = Registry.CurrentUser.CreateSubKey(V2_KEY_PATH + "\\" + m_sKeyName + "\\Key"))

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using GALRARIX.OptionsModular;
 
 namespace GALRARIX.PenaltyComponents
@@ -7,18 +6,17 @@ namespace GALRARIX.PenaltyComponents
 	/// The option that holds the common penalty lengths the operator picks from when adding a
 	/// penalty.
 	/// </summary>
-	internal class CommonPenaltyLengthOption
+	internal class CommonPenaltyLengthOption : BaseOptionStructure
 	{
-		private List<CommonPenaltyLengthOptionListItem> m_oPenaltyLengths = new List<CommonPenaltyLengthOptionListItem>();
+		private readonly BaseOptionList<CommonPenaltyLengthOptionListItem> m_oPenaltyLengths = new BaseOptionList<CommonPenaltyLengthOptionListItem>();
 
 		public CommonPenaltyLengthOption()
 		{
 		}
 
-		public List<CommonPenaltyLengthOptionListItem> PenaltyLengths
+		public BaseOptionList<CommonPenaltyLengthOptionListItem> PenaltyLengths
 		{
 			get { return m_oPenaltyLengths; }
-			set { m_oPenaltyLengths = value; }
 		}
 	}
 }

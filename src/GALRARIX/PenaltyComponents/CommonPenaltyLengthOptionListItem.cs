@@ -6,9 +6,9 @@ namespace GALRARIX.PenaltyComponents
 	/// <summary>
 	/// One common penalty length.
 	/// </summary>
-	internal class CommonPenaltyLengthOptionListItem
+	internal class CommonPenaltyLengthOptionListItem : BaseOptionStructure
 	{
-		private BaseOptionValue<TimeSpan> m_oPenaltyLength = new BaseOptionValue<TimeSpan>();
+		private readonly BaseOptionValue<TimeSpan> m_oPenaltyLength = new BaseOptionValue<TimeSpan>(TimeSpan.FromMinutes(2.0));
 
 		public CommonPenaltyLengthOptionListItem()
 		{
@@ -17,7 +17,6 @@ namespace GALRARIX.PenaltyComponents
 		public BaseOptionValue<TimeSpan> PenaltyLength
 		{
 			get { return m_oPenaltyLength; }
-			set { m_oPenaltyLength = value; }
 		}
 	}
 }

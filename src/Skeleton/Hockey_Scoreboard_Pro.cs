@@ -189,7 +189,7 @@ namespace Hockey_Scoreboard_Pro
         public KeyOption KeyTeam2ShotsOnGoalPlus1 { get; set; }
         public KeyOption KeyTimeout1 { get; set; }
         public KeyOption KeyTimeout2 { get; set; }
-        public object NoticeLogger { get; set; }
+        public NoticeLog.NoticeLoggerOptions NoticeLogger { get; set; }
         public BaseOptionValue<long> NumberOfRegularPeriodsInGame { get; set; }
         public StringOption OvertimePeriodIndicator { get; set; }
         public EnumOption<TimeKeeper.CountDirectionEnum> PeriodClockDirection { get; set; }
@@ -197,7 +197,7 @@ namespace Hockey_Scoreboard_Pro
         public object PictureTopLeftPicture { get; set; }
         public object PictureTopRightPicture { get; set; }
         public BooleanOption RelayControlEnabled { get; set; }
-        public object ScoreBanner { get; set; }
+        public GALRARIX.ScoreBanner.ScoreBannerOptions ScoreBanner { get; set; }
         public EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> ScoreboardLayout { get; set; }
         public EnumOption<ScoreboardOptions.ScoreboardLayoutHandballEnum> ScoreboardLayoutHandball { get; set; }
         public BooleanOption ScoreboardLayoutHandballShowFouls { get; set; }

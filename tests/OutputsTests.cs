@@ -3,7 +3,9 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using GALRARIX.Common;
 using GALRARIX.DataOutput;
+using GALRARIX.OptionsModular;
 using GALRARIX.Registration;
 using GALRARIX.RelayControl;
 using GALRARIX.ScoreBanner;
@@ -115,7 +117,7 @@ namespace Hockey_Scoreboard_Pro.Tests
         [Fact]
         public void ScoreBannerShowsTheValuesItIsGivenBeforeAndAfterItsWindowIsMade()
         {
-            var Banner = new ScoreBannerScreen(new ScoreBannerConfig(null, null, null));
+            var Banner = new ScoreBannerScreen(new ScoreBannerConfig(false));
             Banner.Options = new ScoreBannerOptions();
             Banner.SetScores("3", "2");
             Banner.SetPeriod("2");
@@ -196,6 +198,54 @@ namespace Hockey_Scoreboard_Pro.Tests
             Assert.Equal(new[] { true, false }, VisibleChanges);
             Assert.True(Features[0].Disabled);
             Assert.False(Features[1].Disabled);
+        }
+
+        [Fact]
+        public void VideoQueuePlaysFromItsTriggerKeyUnlessCancelledUntilItsVideosEndOrItIsStopped()
+        {
+            var Options = new VideoPlayerOption();
+            var Queue = new VideoPlayerOptionVideoQueue();
+            Queue.TriggerKey.Value = Keys.G;
+            Queue.NumberOfVideosToPlay.Value = VideoPlayerOptionVideoQueue.NumberOfVideosToPlayEnum.AllVideosInQueueOnce;
+            foreach (string TheFile in new[] { "goal1.mp4", "goal2.mp4", "goal3.mp4" })
+            {
+                var Video = new VideoPlayerOptionVideo();
+                Video.VideoFile.Value = TheFile;
+                Queue.Videos.Add(Video);
+            }
+
+            Options.VideoQueues.Add(Queue);
+            var Player = new VideoPlayer { Options = Options };
+            var Events = new List<string>();
+            bool VideosEnabled = false;
+            Player.ExternalTriggerQueue += (VideoPlayer sender, VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel) => Cancel = !VideosEnabled;
+            Player.PlaybackStarted += sender => Events.Add("started");
+            Player.PlaybackEnded += sender => Events.Add("ended");
+            var Controller = Player.GetExternalController();
+
+            Assert.False(Controller.TriggerKeyPressed(Keys.G));
+            VideosEnabled = true;
+            Assert.False(Controller.TriggerKeyPressed(Keys.H));
+            Assert.Empty(Events);
+
+            Assert.True(Controller.TriggerKeyPressed(Keys.G));
+            Assert.True(Player.IsPlaying);
+            Assert.Equal("Video: goal1.mp4", VideoWindow().Text);
+
+            // Closing the renderer's window ends that video; the next one plays.
+            VideoWindow().Close();
+            Assert.Equal("Video: goal2.mp4", VideoWindow().Text);
+            Assert.True(Player.IsPlaying);
+
+            Player.StopPlayback();
+            Assert.False(Player.IsPlaying);
+            Assert.Null(VideoWindow());
+            Assert.Equal(new[] { "started", "ended" }, Events);
+        }
+
+        private static Form VideoWindow()
+        {
+            return Application.OpenForms.Cast<Form>().SingleOrDefault(TheForm => TheForm.Text.StartsWith("Video: "));
         }
     }
 }

@@ -122,9 +122,9 @@ namespace GALRARIX.Common
             var Files = new List<string>();
             foreach (VideoPlayerOptionVideo TheVideo in TheQueue.Videos)
             {
-                if (!string.IsNullOrEmpty(TheVideo.VideoFile.Value))
+                if (!string.IsNullOrEmpty(TheVideo.VideoFile.UseFilePath))
                 {
-                    Files.Add(TheVideo.VideoFile.Value);
+                    Files.Add(TheVideo.VideoFile.UseFilePath);
                 }
             }
 

@@ -6,10 +6,10 @@ namespace GALRARIX.DataOutput
     /// Options of the data output: whether it sends, and the receiver (host and UDP port) that
     /// gets the records.
     /// </summary>
-    internal class DataOutputOptions : IBaseOptionStructure
+    internal class DataOutputOptions : BaseOptionStructure
     {
-        public BooleanOption DataOutputEnabled { get; set; } = new BooleanOption { Value = false };
-        public StringOption ReceiverHost { get; set; } = new StringOption { Value = "127.0.0.1" };
-        public BaseOptionValue<int> ReceiverPort { get; set; } = new BaseOptionValue<int> { Value = 5050 };
+        public BooleanOption DataOutputEnabled { get; } = new BooleanOption(false);
+        public StringOption ReceiverHost { get; } = new StringOption("127.0.0.1");
+        public BaseOptionValue<int> ReceiverPort { get; } = new BaseOptionValue<int>(5050);
     }
 }

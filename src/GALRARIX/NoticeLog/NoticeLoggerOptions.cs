@@ -5,8 +5,8 @@ namespace NoticeLog
     /// <summary>
     /// Options of the notice log: how many notices are kept.
     /// </summary>
-    internal class NoticeLoggerOptions : IBaseOptionStructure
+    internal class NoticeLoggerOptions : BaseOptionStructure
     {
-        public BaseOptionValue<int> MaximumNotices { get; set; } = new BaseOptionValue<int> { Value = 100 };
+        public BaseOptionValue<int> MaximumNotices { get; } = new BaseOptionValue<int>(100);
     }
 }

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace GALRARIX.ScoreBanner
 {
     /// <summary>
-    /// The Score Banner Display tab: the banner's font, and whether it shows the pictures (only
-    /// when the program gave it any, see Config) and the shot clock.
+    /// The Score Banner Display tab: the banner's font, and whether it shows the pictures and the
+    /// shot clock (only when the program has one, see Config).
     /// </summary>
     internal class DisplaySettings : UserControl
     {
@@ -60,7 +60,7 @@ namespace GALRARIX.ScoreBanner
         {
             m_Loading = true;
             Enabled = m_oOptions is object;
-            m_oShowPictures.Enabled = m_oConfig is null || m_oConfig.HasPictures;
+            m_oShowShotClock.Enabled = m_oConfig is null || m_oConfig.HasShotClock;
             if (m_oOptions is object)
             {
                 m_oShowPictures.Checked = m_oOptions.ShowPictures.Value;

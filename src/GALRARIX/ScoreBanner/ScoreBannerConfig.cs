@@ -1,46 +1,21 @@
-using GALRARIX.OptionsModular;
-
 namespace GALRARIX.ScoreBanner
 {
     /// <summary>
-    /// What the program gives the score banner once: the picture options whose files the banner
-    /// shows (scoreboard logo and the two team logos). The banner screen and its settings tabs
-    /// share it.
+    /// What the program's banner has, given once by the program and shared by the banner screen
+    /// and its settings tabs: whether the program has a shot clock to show.
     /// </summary>
     internal class ScoreBannerConfig
     {
-        private FileOption m_oScoreboardLogo;
-        private FileOption m_oTeam1Logo;
-        private FileOption m_oTeam2Logo;
+        private bool m_HasShotClock;
 
-        public ScoreBannerConfig(FileOption TheScoreboardLogo, FileOption TheTeam1Logo, FileOption TheTeam2Logo)
+        public ScoreBannerConfig(bool TheHasShotClock)
         {
-            m_oScoreboardLogo = TheScoreboardLogo;
-            m_oTeam1Logo = TheTeam1Logo;
-            m_oTeam2Logo = TheTeam2Logo;
+            m_HasShotClock = TheHasShotClock;
         }
 
-        public FileOption ScoreboardLogo
+        public bool HasShotClock
         {
-            get { return m_oScoreboardLogo; }
-        }
-
-        public FileOption Team1Logo
-        {
-            get { return m_oTeam1Logo; }
-        }
-
-        public FileOption Team2Logo
-        {
-            get { return m_oTeam2Logo; }
-        }
-
-        /// <summary>
-        /// True when the program gave the banner any pictures.
-        /// </summary>
-        public bool HasPictures
-        {
-            get { return m_oScoreboardLogo is object || m_oTeam1Logo is object || m_oTeam2Logo is object; }
+            get { return m_HasShotClock; }
         }
     }
 }

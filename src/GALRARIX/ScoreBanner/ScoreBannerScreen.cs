@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using GALRARIX.Common;
-using GALRARIX.OptionsModular;
 
 namespace GALRARIX.ScoreBanner
 {
@@ -42,9 +41,9 @@ namespace GALRARIX.ScoreBanner
         private string m_sPeriod = "";
         private string m_sPeriodTime = "";
         private string m_sShotClockTime = "";
-        private bool m_ShowScoreboardLogo;
-        private bool m_ShowTeam1Logo;
-        private bool m_ShowTeam2Logo;
+        private string m_sScoreboardLogoFile = "";
+        private string m_sTeam1LogoFile = "";
+        private string m_sTeam2LogoFile = "";
 
         public ScoreBannerScreen(ScoreBannerConfig TheConfig)
         {
@@ -137,13 +136,14 @@ namespace GALRARIX.ScoreBanner
         }
 
         /// <summary>
-        /// Which of the config's pictures to show: scoreboard logo, team 1 logo, team 2 logo.
+        /// The picture files to show: scoreboard logo, team 1 logo, team 2 logo. An empty or
+        /// missing file hides its picture.
         /// </summary>
-        public void SetPictures(bool TheShowScoreboardLogo, bool TheShowTeam1Logo, bool TheShowTeam2Logo)
+        public void SetPictures(string TheScoreboardLogoFile, string TheTeam1LogoFile, string TheTeam2LogoFile)
         {
-            m_ShowScoreboardLogo = TheShowScoreboardLogo;
-            m_ShowTeam1Logo = TheShowTeam1Logo;
-            m_ShowTeam2Logo = TheShowTeam2Logo;
+            m_sScoreboardLogoFile = TheScoreboardLogoFile ?? "";
+            m_sTeam1LogoFile = TheTeam1LogoFile ?? "";
+            m_sTeam2LogoFile = TheTeam2LogoFile ?? "";
             UpdateForm();
         }
 
@@ -257,15 +257,15 @@ namespace GALRARIX.ScoreBanner
             TheForm.lblPeriodTime.Text = m_sPeriodTime;
             TheForm.lblShotClock.Text = m_sShotClockTime;
             bool ShowPictures = m_oOptions is null || m_oOptions.ShowPictures.Value;
-            ApplyPicture(TheForm.picScoreboardLogo, ShowPictures && m_ShowScoreboardLogo, m_oConfig?.ScoreboardLogo);
-            ApplyPicture(TheForm.picTeam1Logo, ShowPictures && m_ShowTeam1Logo, m_oConfig?.Team1Logo);
-            ApplyPicture(TheForm.picTeam2Logo, ShowPictures && m_ShowTeam2Logo, m_oConfig?.Team2Logo);
+            ApplyPicture(TheForm.picScoreboardLogo, ShowPictures ? m_sScoreboardLogoFile : "");
+            ApplyPicture(TheForm.picTeam1Logo, ShowPictures ? m_sTeam1LogoFile : "");
+            ApplyPicture(TheForm.picTeam2Logo, ShowPictures ? m_sTeam2LogoFile : "");
+            TheForm.lblShotClock.Visible = m_oConfig is object && m_oConfig.HasShotClock && m_oOptions is object && m_oOptions.ShowShotClock.Value;
             if (m_oOptions is null)
             {
                 return;
             }
 
-            TheForm.lblShotClock.Visible = m_oOptions.ShowShotClock.Value;
             TheForm.BackColor = m_oOptions.BackColor.Value;
             TheForm.Font = m_oOptions.TextFont.Value;
             TheForm.lblMessage.ForeColor = m_oOptions.MessageColor.Value;
@@ -279,17 +279,15 @@ namespace GALRARIX.ScoreBanner
         }
 
         /// <summary>
-        /// Shows the picture file of ThePicture when TheShow is set and the file exists; the box
-        /// is hidden otherwise.
+        /// Shows ThePath in TheBox when the file exists; the box is hidden otherwise.
         /// </summary>
-        private static void ApplyPicture(PictureBox TheBox, bool TheShow, FileOption ThePicture)
+        private static void ApplyPicture(PictureBox TheBox, string ThePath)
         {
-            string Path = TheShow && ThePicture is object ? ThePicture.Value : null;
-            if (!string.IsNullOrEmpty(Path) && File.Exists(Path))
+            if (!string.IsNullOrEmpty(ThePath) && File.Exists(ThePath))
             {
-                if (TheBox.ImageLocation != Path)
+                if (TheBox.ImageLocation != ThePath)
                 {
-                    TheBox.ImageLocation = Path;
+                    TheBox.ImageLocation = ThePath;
                 }
 
                 TheBox.Visible = true;

@@ -54,14 +54,14 @@ namespace Hockey_Scoreboard_Pro.Tests
                 Options.DataOutputEnabled.Value = true;
                 Output.Options = Options;
                 Output.SendData();
-                Assert.True(Receiver.WaitForRecords(1, 5000));
+                Assert.True(Receiver.Received.WaitFor(1, 5000));
 
                 string NoPenalty = "   " + "     ";
                 string Expected = "H" + "12:34" + "1" + " 2"
                     + "Tigers      " + "  3" + " 17" + "1" + " 12" + " 2:00" + NoPenalty + NoPenalty
                     + "Bears of the" + "  1" + "   " + "0" + NoPenalty + NoPenalty + NoPenalty
                     + "   " + " " + "\r\n";
-                Assert.Equal(Expected, Receiver.Received.Single());
+                Assert.Equal(Expected, Receiver.Received.Items.Single());
 
                 // The program's switch (closing) stops it again.
                 Output.Enabled = false;
@@ -84,8 +84,8 @@ namespace Hockey_Scoreboard_Pro.Tests
                 // No pulse command is set: nothing is sent for it.
                 General.SendRelayCommand(Relay, new General.RelayCommandArgumentInfo { RelayState = General.RelayStateEnum.Pulse }, Logger, "Horn Relay");
                 General.SendRelayCommand(Relay, new General.RelayCommandArgumentInfo { RelayState = General.RelayStateEnum.On }, Logger, "Horn Relay");
-                Assert.True(Device.WaitForCommands(2, 5000));
-                Assert.Equal(new[] { "RELAY 1 OFF", "RELAY 1 ON" }, Device.Commands);
+                Assert.True(Device.Commands.WaitFor(2, 5000));
+                Assert.Equal(new[] { "RELAY 1 OFF", "RELAY 1 ON" }, Device.Commands.Items);
             }
 
             Assert.Empty(Logger.Notices);

@@ -4,7 +4,6 @@
 // and writes each one out, so that a run or a test can see which relay command arrived. Start it
 // with stubs/DevicesHost (see the README) or create it in a test.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -16,9 +15,7 @@ namespace StandIns.Devices
     public class RelayDevice : IDisposable
     {
         private readonly TcpListener m_oListener;
-        private readonly TextWriter m_oOutput;
-        private readonly List<string> m_oCommands = new List<string>();
-        private readonly Thread m_oThread;
+        private readonly DeviceLog m_oCommands;
 
         /// <summary>
         /// Listens on 127.0.0.1 at ThePort (0 picks a free port, see Port) and writes every command
@@ -26,11 +23,10 @@ namespace StandIns.Devices
         /// </summary>
         public RelayDevice(int ThePort, TextWriter TheOutput)
         {
-            m_oOutput = TheOutput;
+            m_oCommands = new DeviceLog(TheOutput, "[relay] ");
             m_oListener = new TcpListener(IPAddress.Loopback, ThePort);
             m_oListener.Start();
-            m_oThread = new Thread(AcceptLoop) { IsBackground = true, Name = "Relay stand-in" };
-            m_oThread.Start();
+            new Thread(AcceptLoop) { IsBackground = true, Name = "Relay stand-in" }.Start();
         }
 
         public int Port
@@ -39,34 +35,11 @@ namespace StandIns.Devices
         }
 
         /// <summary>
-        /// The commands received so far, oldest first.
+        /// The commands received, oldest first.
         /// </summary>
-        public List<string> Commands
+        public DeviceLog Commands
         {
-            get { lock (m_oCommands) { return new List<string>(m_oCommands); } }
-        }
-
-        /// <summary>
-        /// Waits until at least Count commands have arrived or the time is up.
-        /// </summary>
-        public bool WaitForCommands(int Count, int TimeoutMilliseconds)
-        {
-            DateTime Until = DateTime.UtcNow.AddMilliseconds(TimeoutMilliseconds);
-            lock (m_oCommands)
-            {
-                while (m_oCommands.Count < Count)
-                {
-                    int Left = (int)(Until - DateTime.UtcNow).TotalMilliseconds;
-                    if (Left <= 0)
-                    {
-                        return false;
-                    }
-
-                    Monitor.Wait(m_oCommands, Left);
-                }
-            }
-
-            return true;
+            get { return m_oCommands; }
         }
 
         private void AcceptLoop()
@@ -77,24 +50,14 @@ namespace StandIns.Devices
                 {
                     using (TcpClient Client = m_oListener.AcceptTcpClient())
                     {
-                        string Command;
                         try
                         {
-                            Command = new StreamReader(Client.GetStream(), Encoding.ASCII).ReadLine() ?? "";
+                            m_oCommands.Add(new StreamReader(Client.GetStream(), Encoding.ASCII).ReadLine() ?? "");
                         }
                         catch (IOException)
                         {
-                            continue;
+                            // The sender went away before a whole line arrived.
                         }
-
-                        lock (m_oCommands)
-                        {
-                            m_oCommands.Add(Command);
-                            Monitor.PulseAll(m_oCommands);
-                        }
-
-                        m_oOutput?.WriteLine("[relay] " + Command);
-                        m_oOutput?.Flush();
                     }
                 }
             }

@@ -4,7 +4,6 @@
 // test can see what the program sent. Start it with stubs/DevicesHost (see the README) or create
 // it in a test.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -16,9 +15,7 @@ namespace StandIns.Devices
     public class SportzcastReceiverDevice : IDisposable
     {
         private readonly UdpClient m_oClient;
-        private readonly TextWriter m_oOutput;
-        private readonly List<string> m_oReceived = new List<string>();
-        private readonly Thread m_oThread;
+        private readonly DeviceLog m_oReceived;
 
         /// <summary>
         /// Listens on 127.0.0.1 at ThePort (0 picks a free port, see Port) and writes every record
@@ -26,10 +23,9 @@ namespace StandIns.Devices
         /// </summary>
         public SportzcastReceiverDevice(int ThePort, TextWriter TheOutput)
         {
-            m_oOutput = TheOutput;
+            m_oReceived = new DeviceLog(TheOutput, "[data receiver] ");
             m_oClient = new UdpClient(new IPEndPoint(IPAddress.Loopback, ThePort));
-            m_oThread = new Thread(ReceiveLoop) { IsBackground = true, Name = "Data receiver stand-in" };
-            m_oThread.Start();
+            new Thread(ReceiveLoop) { IsBackground = true, Name = "Data receiver stand-in" }.Start();
         }
 
         public int Port
@@ -38,34 +34,11 @@ namespace StandIns.Devices
         }
 
         /// <summary>
-        /// The records received so far, oldest first.
+        /// The records received, oldest first.
         /// </summary>
-        public List<string> Received
+        public DeviceLog Received
         {
-            get { lock (m_oReceived) { return new List<string>(m_oReceived); } }
-        }
-
-        /// <summary>
-        /// Waits until at least Count records have arrived or the time is up.
-        /// </summary>
-        public bool WaitForRecords(int Count, int TimeoutMilliseconds)
-        {
-            DateTime Until = DateTime.UtcNow.AddMilliseconds(TimeoutMilliseconds);
-            lock (m_oReceived)
-            {
-                while (m_oReceived.Count < Count)
-                {
-                    int Left = (int)(Until - DateTime.UtcNow).TotalMilliseconds;
-                    if (Left <= 0)
-                    {
-                        return false;
-                    }
-
-                    Monitor.Wait(m_oReceived, Left);
-                }
-            }
-
-            return true;
+            get { return m_oReceived; }
         }
 
         private void ReceiveLoop()
@@ -75,15 +48,7 @@ namespace StandIns.Devices
             {
                 while (true)
                 {
-                    string Record = Encoding.ASCII.GetString(m_oClient.Receive(ref From));
-                    lock (m_oReceived)
-                    {
-                        m_oReceived.Add(Record);
-                        Monitor.PulseAll(m_oReceived);
-                    }
-
-                    m_oOutput?.Write("[data receiver] " + Record);
-                    m_oOutput?.Flush();
+                    m_oReceived.Add(Encoding.ASCII.GetString(m_oClient.Receive(ref From)));
                 }
             }
             catch (SocketException)

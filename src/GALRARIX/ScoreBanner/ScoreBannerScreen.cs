@@ -321,15 +321,20 @@ namespace GALRARIX.ScoreBanner
                 KeyPreview = true;
                 StartPosition = FormStartPosition.Manual;
                 ShowInTaskbar = false;
-                var Row = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1, BackColor = Color.Transparent };
-                foreach (Control TheControl in new Control[] { picScoreboardLogo, picTeam1Logo, lblTeam1Name, lblTeam1Score, lblPeriod, lblPeriodTime, lblShotClock, lblTeam2Score, lblTeam2Name, picTeam2Logo })
+                // The row is centred between two empty columns that share the spare width.
+                Control[] Items = { picScoreboardLogo, picTeam1Logo, lblTeam1Name, lblTeam1Score, lblPeriod, lblPeriodTime, lblShotClock, lblTeam2Score, lblTeam2Name, picTeam2Logo };
+                var Row = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1, ColumnCount = Items.Length + 2, BackColor = Color.Transparent };
+                Row.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
+                for (int Index = 0; Index < Items.Length; Index++)
                 {
                     Row.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-                    Row.Controls.Add(TheControl);
+                    Row.Controls.Add(Items[Index], Index + 1, 0);
                 }
 
-                Row.ColumnCount = Row.Controls.Count;
+                Row.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
                 lblMessage.Dock = DockStyle.Top;
+                lblMessage.AutoSize = false;
+                lblMessage.Height = 40;
                 Controls.Add(Row);
                 Controls.Add(lblMessage);
             }

@@ -200,16 +200,6 @@ namespace GALRARIX.Common
                 m_oPlayer = ThePlayer;
             }
 
-            public VideoPlayerOption Options
-            {
-                get { return m_oPlayer.Options; }
-            }
-
-            public bool IsPlaying
-            {
-                get { return m_oPlayer.IsPlaying; }
-            }
-
             /// <summary>
             /// Plays the queue whose trigger key is TheKey. Returns false when no queue has the
             /// key or its queue did not start.

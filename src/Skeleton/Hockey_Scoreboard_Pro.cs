@@ -112,7 +112,7 @@ namespace Hockey_Scoreboard_Pro
     {
         public NonSavedOptions() { }
     }
-    internal class ScoreboardOptions : GALRARIX.OptionsModular.IBaseOptionStructure
+    internal class ScoreboardOptions : GALRARIX.OptionsModular.BaseOptionStructure
     {
         public ScoreboardOptions() { }
         public event ScoreboardOptions.TeamShotsOnGoalKeyTypeChangedEventHandler TeamShotsOnGoalKeyTypeChanged;
@@ -189,15 +189,15 @@ namespace Hockey_Scoreboard_Pro
         public KeyOption KeyTeam2ShotsOnGoalPlus1 { get; set; }
         public KeyOption KeyTimeout1 { get; set; }
         public KeyOption KeyTimeout2 { get; set; }
-        public object NoticeLogger { get; set; }
+        public NoticeLog.NoticeLoggerOptions NoticeLogger { get; set; }
         public BaseOptionValue<long> NumberOfRegularPeriodsInGame { get; set; }
         public StringOption OvertimePeriodIndicator { get; set; }
         public EnumOption<TimeKeeper.CountDirectionEnum> PeriodClockDirection { get; set; }
         public PictureOption PictureScoreboardLogo { get; set; }
-        public object PictureTopLeftPicture { get; set; }
-        public object PictureTopRightPicture { get; set; }
+        public PictureOption PictureTopLeftPicture { get; set; }
+        public PictureOption PictureTopRightPicture { get; set; }
         public BooleanOption RelayControlEnabled { get; set; }
-        public object ScoreBanner { get; set; }
+        public GALRARIX.ScoreBanner.ScoreBannerOptions ScoreBanner { get; set; }
         public EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> ScoreboardLayout { get; set; }
         public EnumOption<ScoreboardOptions.ScoreboardLayoutHandballEnum> ScoreboardLayoutHandball { get; set; }
         public BooleanOption ScoreboardLayoutHandballShowFouls { get; set; }

@@ -64,11 +64,11 @@ namespace Hockey_Scoreboard_Pro
             m_oLicensedFeatures.Add(new LicensedFeature(LicensedFeatureTypeEnum.RelayControl, "Relay Control", "Relay control is turned off.", PROGRAM_CODE_LEVEL_4, FeatureCallbackRelayControlEnabled, FeatureCallbackRelayControlDisable));
             m_oLicensedFeatures.Add(new LicensedFeature(LicensedFeatureTypeEnum.ApiAccess, "API Access", "", PROGRAM_CODE_LEVEL_4, FeatureCallbackApiAccessEnabled, null));
             m_oProgramCodesWithoutNorriRex = new long[] { PROGRAM_CODE_LEVEL_1_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_2_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_3_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_4_WITHOUT_NORRIREX };
-            m_oRegistrationMain = new GALRARIX.Registration.RegMain(ProgramName, PROGRAM_CODE_PRIMARY, new long[] { PROGRAM_CODE_LEVEL_1, PROGRAM_CODE_LEVEL_1_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_2, PROGRAM_CODE_LEVEL_2_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_3, PROGRAM_CODE_LEVEL_3_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_4, PROGRAM_CODE_LEVEL_4_WITHOUT_NORRIREX });
+            m_oRegistrationMain = new GALRARIX.Registration.RegMain(ProgramName, new List<long> { PROGRAM_CODE_PRIMARY, PROGRAM_CODE_LEVEL_1, PROGRAM_CODE_LEVEL_1_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_2, PROGRAM_CODE_LEVEL_2_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_3, PROGRAM_CODE_LEVEL_3_WITHOUT_NORRIREX, PROGRAM_CODE_LEVEL_4, PROGRAM_CODE_LEVEL_4_WITHOUT_NORRIREX });
             m_oRegistrationDuringRunTimer = new GALRARIX.NetworkScoreboardComponents.NetworkTimer(this);
             m_oRegistrationDuringRunTimer.Interval = REGISTRATION_DURING_RUN_TIMER_INTERVAL;
-            m_oHelp = new GALRARIX.Common.HelpFile(ProgramName);
-            m_oOptionsUpgradePrompt = new GALRARIX.Common.OptionsUpgradePrompt(new IOptionsUpgrader[] { new OptionsUpgraderHockeyProV2(), new OptionsUpgraderHockeyStandardV2(), new OptionsUpgraderHandballProV2(), new OptionsUpgraderLacrosseProV2() });
+            m_oHelp = new GALRARIX.Common.HelpFile();
+            m_oOptionsUpgradePrompt = new GALRARIX.Common.OptionsUpgradePrompt(new OptionsUpgraderHockeyProV2(), new OptionsUpgraderHockeyStandardV2(), new OptionsUpgraderHandballProV2(), new OptionsUpgraderLacrosseProV2());
             m_oCreatedBy = new GALRARIX.StringComponents.StringValue();
             UpdateCreatedBy();
         }
@@ -168,7 +168,7 @@ namespace Hockey_Scoreboard_Pro
             m_oCanShowScoreboard.Update();
             m_oDataOutput = new GALRARIX.DataOutput.DataOutput();
 
-            m_oScoreBannerConfig = new GALRARIX.ScoreBanner.ScoreBannerConfig();
+            m_oScoreBannerConfig = new GALRARIX.ScoreBanner.ScoreBannerConfig(true);
             m_oScoreBannerScreen = new GALRARIX.ScoreBanner.ScoreBannerScreen(m_oScoreBannerConfig);
             m_oScoreBannerKeyDebounce = new GALRARIX.Common.KeyDebounce();
             m_oMainClockWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();

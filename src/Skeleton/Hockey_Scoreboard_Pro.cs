@@ -66,6 +66,8 @@ namespace Hockey_Scoreboard_Pro
     }
     internal partial class HockeyScoreboardPro
     {
+        protected override bool Launch() { throw new System.NotImplementedException(); }
+        private bool PostIntroLaunch() { throw new System.NotImplementedException(); }
         public NumberFormattedString m_oPeriodFormatter { get; set; }
         public NumberFormattedString m_oPeriodFormatterSportzcast { get; set; }
         public TimeFormattedString m_oPeriodTimeFormatter { get; set; }

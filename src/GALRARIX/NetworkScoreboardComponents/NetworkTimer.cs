@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+
+namespace GALRARIX.NetworkScoreboardComponents
+{
+	/// <summary>
+	/// Timer of a scoreboard's running state: it ticks on the UI thread every Interval
+	/// milliseconds while enabled.
+	/// </summary>
+	class NetworkTimer : IDisposable
+	{
+		public delegate void TickEventHandler(NetworkTimer sender);
+
+		public event TickEventHandler Tick;
+
+		Timer m_oTimer = new Timer();
+
+		public NetworkTimer()
+		{
+			m_oTimer.Tick += m_oTimer_Tick;
+		}
+
+		/// <summary>
+		/// Milliseconds between ticks; 100 by default.
+		/// </summary>
+		public int Interval
+		{
+			get { return m_oTimer.Interval; }
+			set { m_oTimer.Interval = value; }
+		}
+
+		public bool Enabled
+		{
+			get { return m_oTimer.Enabled; }
+			set { m_oTimer.Enabled = value; }
+		}
+
+		public void Start()
+		{
+			m_oTimer.Start();
+		}
+
+		public void Stop()
+		{
+			m_oTimer.Stop();
+		}
+
+		public void Dispose()
+		{
+			m_oTimer.Dispose();
+		}
+
+		private void m_oTimer_Tick(object sender, EventArgs e)
+		{
+			TickEventHandler handler = Tick;
+			if (handler != null)
+				handler(this);
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Microsoft.Win32;
+
+namespace GALRARIX.ScoreboardStateSave
+{
+	/// <summary>
+	/// A saved game state: named text values, one or more per component registered with the
+	/// saver. A new state holds the components' current values, so what a stored state lacks
+	/// keeps its value when the state is loaded.
+	/// </summary>
+	class ScoreboardStateMain
+	{
+		Dictionary<string, string> m_oValues = new Dictionary<string, string>();
+
+		public ScoreboardStateMain(ScoreboardStateSaver TheScoreboardStateSaver)
+		{
+			TheScoreboardStateSaver.WriteState(this);
+		}
+
+		internal string this[string TheName]
+		{
+			get
+			{
+				string sValue;
+				m_oValues.TryGetValue(TheName, out sValue);
+				return sValue;
+			}
+			set { m_oValues[TheName] = value; }
+		}
+
+		/// <summary>
+		/// Takes every value stored in TheKey; values it does not hold stay as they are.
+		/// </summary>
+		public void LoadFromKey(RegistryKey TheKey)
+		{
+			foreach (string sName in TheKey.GetValueNames())
+				m_oValues[sName] = TheKey.GetValue(sName).ToString();
+		}
+
+		/// <summary>
+		/// Replaces the values stored in TheKey with this state's.
+		/// </summary>
+		public void SaveToKey(RegistryKey TheKey)
+		{
+			foreach (string sName in TheKey.GetValueNames())
+				TheKey.DeleteValue(sName);
+			foreach (KeyValuePair<string, string> oValue in m_oValues)
+				TheKey.SetValue(oValue.Key, oValue.Value);
+		}
+	}
+}

@@ -15,7 +15,6 @@ namespace Hockey_Scoreboard_Pro.Tests
 {
 	public class ScoreboardBaseTests : IDisposable
 	{
-		const string TEST_KEY_PATH = "Software\\Hockey_Scoreboard_Pro.Tests";
 
 		internal class ScreenForm : BaseScoreboardForm
 		{
@@ -84,18 +83,19 @@ namespace Hockey_Scoreboard_Pro.Tests
 			}
 		}
 
+		// Each test has a key of its own: Mono's registry fails on a key deleted and made again.
+		string TestKeyPath = "Software\\Hockey_Scoreboard_Pro.Tests." + Guid.NewGuid().ToString("N");
 		string StateKeyPath;
 
 		public ScoreboardBaseTests()
 		{
-			string sKeyPath = TEST_KEY_PATH + "\\" + Guid.NewGuid().ToString("N");
-			TestScoreboard.ProfileKeyPath = sKeyPath + "\\Profile";
-			StateKeyPath = sKeyPath + "\\State";
+			TestScoreboard.ProfileKeyPath = TestKeyPath + "\\Profile";
+			StateKeyPath = TestKeyPath + "\\State";
 		}
 
 		public void Dispose()
 		{
-			Registry.CurrentUser.DeleteSubKeyTree(TEST_KEY_PATH, false);
+			Registry.CurrentUser.DeleteSubKeyTree(TestKeyPath, false);
 		}
 
 		[Fact]

@@ -9,7 +9,8 @@ namespace GALRARIX.NetworkScoreboard
 {
 	/// <summary>
 	/// The screens a scoreboard shows, with their window states. It is kept in the registry: one
-	/// sub-key per screen under "Screens", numbered in profile order.
+	/// sub-key per screen under "Screens", numbered in profile order, and their "Count"; saving
+	/// overwrites the numbered keys, and those past the count are not read.
 	/// </summary>
 	class Profile
 	{
@@ -81,12 +82,11 @@ namespace GALRARIX.NetworkScoreboard
 				if (oScreensKey == null)
 					return null;
 				Profile oProfile = new Profile();
-				for (int i = 0; ; i++)
+				int iCount = int.Parse((string)oScreensKey.GetValue("Count", "0"), CultureInfo.InvariantCulture);
+				for (int i = 0; i < iCount; i++)
 				{
 					using (RegistryKey oScreenKey = oScreensKey.OpenSubKey(i.ToString(CultureInfo.InvariantCulture)))
 					{
-						if (oScreenKey == null)
-							break;
 						ProfileScreen oProfileScreen = new ProfileScreen();
 						oProfileScreen.Guid = (string)oScreenKey.GetValue("Guid", oProfileScreen.Guid);
 						oProfileScreen.ProfileScreenTypeID = (string)oScreenKey.GetValue("ScreenTypeId", "");
@@ -108,30 +108,28 @@ namespace GALRARIX.NetworkScoreboard
 		}
 
 		/// <summary>
-		/// Replaces the saved screens with this profile's.
+		/// Replaces the saved screens with this profile's. Nothing is deleted, as Mono's registry
+		/// fails on a key deleted and made again in the same run.
 		/// </summary>
 		public void Save(RegistryKey TheParentKey, string TheKeyPath)
 		{
-			using (RegistryKey oProfileKey = TheParentKey.CreateSubKey(TheKeyPath))
+			using (RegistryKey oScreensKey = TheParentKey.CreateSubKey(TheKeyPath + "\\" + SCREENS_KEY))
 			{
-				oProfileKey.DeleteSubKeyTree(SCREENS_KEY, false);
-				using (RegistryKey oScreensKey = oProfileKey.CreateSubKey(SCREENS_KEY))
+				oScreensKey.SetValue("Count", m_oProfileScreens.Count.ToString(CultureInfo.InvariantCulture));
+				for (int i = 0; i < m_oProfileScreens.Count; i++)
 				{
-					for (int i = 0; i < m_oProfileScreens.Count; i++)
+					ProfileScreen oProfileScreen = m_oProfileScreens[i];
+					using (RegistryKey oScreenKey = oScreensKey.CreateSubKey(i.ToString(CultureInfo.InvariantCulture)))
 					{
-						ProfileScreen oProfileScreen = m_oProfileScreens[i];
-						using (RegistryKey oScreenKey = oScreensKey.CreateSubKey(i.ToString(CultureInfo.InvariantCulture)))
-						{
-							oScreenKey.SetValue("Guid", oProfileScreen.Guid);
-							oScreenKey.SetValue("ScreenTypeId", oProfileScreen.ProfileScreenTypeID ?? "");
-							oScreenKey.SetValue("Enabled", oProfileScreen.Enabled.ToString());
-							oScreenKey.SetValue("FormStateMode", oProfileScreen.FormState.FormStateMode.ToString());
-							oScreenKey.SetValue("ClientBounds", RectangleToString(oProfileScreen.FormState.ClientBounds));
-							oScreenKey.SetValue("IsMaximized", oProfileScreen.FormState.IsMaximized.ToString());
-							oScreenKey.SetValue("IsFullScreen", oProfileScreen.FormState.IsFullScreen.ToString());
-							oScreenKey.SetValue("DisplayBounds", RectangleToString(oProfileScreen.FormState.DisplayBounds));
-							oScreenKey.SetValue("CurrentBounds", RectangleToString(oProfileScreen.FormState.CurrentBounds));
-						}
+						oScreenKey.SetValue("Guid", oProfileScreen.Guid);
+						oScreenKey.SetValue("ScreenTypeId", oProfileScreen.ProfileScreenTypeID ?? "");
+						oScreenKey.SetValue("Enabled", oProfileScreen.Enabled.ToString());
+						oScreenKey.SetValue("FormStateMode", oProfileScreen.FormState.FormStateMode.ToString());
+						oScreenKey.SetValue("ClientBounds", RectangleToString(oProfileScreen.FormState.ClientBounds));
+						oScreenKey.SetValue("IsMaximized", oProfileScreen.FormState.IsMaximized.ToString());
+						oScreenKey.SetValue("IsFullScreen", oProfileScreen.FormState.IsFullScreen.ToString());
+						oScreenKey.SetValue("DisplayBounds", RectangleToString(oProfileScreen.FormState.DisplayBounds));
+						oScreenKey.SetValue("CurrentBounds", RectangleToString(oProfileScreen.FormState.CurrentBounds));
 					}
 				}
 			}

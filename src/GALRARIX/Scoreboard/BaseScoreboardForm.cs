@@ -163,8 +163,6 @@ namespace GALRARIX.Scoreboard
 		{
 			m_DesignBorderStyle = FormBorderStyle;
 			m_Loaded = true;
-			if (!m_oFormState.CurrentBounds.IsEmpty || m_oFormState.FormStateMode == FormState.FormStateModeEnum.Coordinates)
-				StartPosition = FormStartPosition.Manual;
 			ApplyFormState();
 			base.OnLoad(e);
 		}

@@ -33,9 +33,8 @@ namespace Hockey_Scoreboard_Pro.Tests
 		{
 			public static string ProfileKeyPath;
 
-			protected override bool Launch()
+			protected override void Launch()
 			{
-				return true;
 			}
 
 			public bool OpenScreens()
@@ -190,9 +189,9 @@ namespace Hockey_Scoreboard_Pro.Tests
 			NumberContainer oScore = new NumberContainer();
 			Possession oGoal = new Possession();
 			ScoreboardStateSaver oSaver = new ScoreboardStateSaver();
-			oSaver.AddClock("PeriodTime", oPeriodTime);
-			oSaver.AddNumber("Team1Score", oScore);
-			oSaver.AddPossession("Goal", oGoal);
+			oSaver.RegisterClock("PeriodTime", oPeriodTime);
+			oSaver.RegisterNumber("Team1Score", oScore);
+			oSaver.RegisterPossession("Goal", oGoal);
 
 			oPeriodTime.CurrentTime = TimeSpan.FromSeconds(754.3);
 			oScore.Value = 3;

@@ -66,7 +66,7 @@ namespace Hockey_Scoreboard_Pro
     }
     internal partial class HockeyScoreboardPro
     {
-        protected override bool Launch() { throw new System.NotImplementedException(); }
+        protected override void Launch() { throw new System.NotImplementedException(); }
         private bool PostIntroLaunch() { throw new System.NotImplementedException(); }
         public NumberFormattedString m_oPeriodFormatter { get; set; }
         public NumberFormattedString m_oPeriodFormatterSportzcast { get; set; }

@@ -48,17 +48,15 @@ namespace GALRARIX.NetworkScoreboard
 			T oScoreboard = CreateScoreboard<T>(null);
 			oScoreboard.m_LaunchMode = LaunchModeEnum.Standalone;
 			oScoreboard.ScoreboardClosed += (sender, e) => Application.ExitThread();
-			if (!oScoreboard.StartScoreboard())
-				return;
 			// The intro may already have closed the scoreboard during the launch.
-			if (oScoreboard.m_ScoreboardClosed)
+			if (!oScoreboard.StartScoreboard())
 				return;
 			Application.Run();
 		}
 
 		/// <summary>
 		/// Loads the profile (the default one on a first start, saved at once) and calls the
-		/// program's Launch.
+		/// program's Launch. False when the scoreboard closed during the launch.
 		/// </summary>
 		internal override bool StartScoreboard()
 		{
@@ -69,14 +67,15 @@ namespace GALRARIX.NetworkScoreboard
 				m_oProfile = Profile.CreateDefault(m_oProfileScreenTypeGroups, GetProfileScreenTypeGroupIdsForDefaultProfile());
 				SaveProfile();
 			}
-			return Launch();
+			Launch();
+			return !m_ScoreboardClosed;
 		}
 
 		/// <summary>
-		/// The program creates its options and state here, and shows its intro; false when it
-		/// cannot start. The screens are opened later by OpenProfileScreens.
+		/// The program creates its options and state here and shows its intro. The screens are
+		/// opened later, by OpenProfileScreens.
 		/// </summary>
-		protected abstract bool Launch();
+		protected abstract void Launch();
 
 		public LaunchModeEnum LaunchMode
 		{

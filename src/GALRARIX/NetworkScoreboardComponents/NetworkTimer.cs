@@ -1,11 +1,12 @@
 using System;
 using System.Windows.Forms;
+using GALRARIX.NetworkScoreboard;
 
 namespace GALRARIX.NetworkScoreboardComponents
 {
 	/// <summary>
 	/// Timer of a scoreboard's running state: it ticks on the UI thread every Interval
-	/// milliseconds while enabled.
+	/// milliseconds while enabled, and stops for good when its scoreboard closes.
 	/// </summary>
 	class NetworkTimer : IDisposable
 	{
@@ -15,9 +16,10 @@ namespace GALRARIX.NetworkScoreboardComponents
 
 		Timer m_oTimer = new Timer();
 
-		public NetworkTimer()
+		public NetworkTimer(BaseNetworkScoreboard TheScoreboard)
 		{
 			m_oTimer.Tick += m_oTimer_Tick;
+			TheScoreboard.ScoreboardClosed += (sender, e) => Dispose();
 		}
 
 		/// <summary>

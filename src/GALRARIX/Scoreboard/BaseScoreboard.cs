@@ -22,7 +22,7 @@ namespace GALRARIX.Scoreboard
 		/// <summary>
 		/// Creates the scoreboard inside another program and starts it. It returns once the
 		/// scoreboard's state exists and its start (intro or screens) is under way; the host
-		/// program runs the message loop. Returns null when the scoreboard could not start.
+		/// program runs the message loop. Returns null when the scoreboard closed while starting.
 		/// </summary>
 		public static T InstantiateScoreboard<T>(object InstantiateInfo) where T : BaseScoreboard
 		{
@@ -43,7 +43,7 @@ namespace GALRARIX.Scoreboard
 		}
 
 		/// <summary>
-		/// Starts the created scoreboard; false when it could not start.
+		/// Starts the created scoreboard; false when it closed while starting.
 		/// </summary>
 		internal abstract bool StartScoreboard();
 	}

@@ -28,9 +28,9 @@ namespace GALRARIX.ScoreboardIntro
 		Form m_oForm;
 
 		/// <summary>
-		/// TheStartVideos may be null; the intro then offers no videos.
+		/// Without TheStartVideos the intro offers no videos.
 		/// </summary>
-		public ScoreboardIntro(string TheProgramName, IntroClosedCallback TheIntroClosed, Action TheStartVideos)
+		public ScoreboardIntro(string TheProgramName, IntroClosedCallback TheIntroClosed, Action TheStartVideos = null)
 		{
 			m_sProgramName = TheProgramName;
 			m_oIntroClosed = TheIntroClosed;
@@ -44,11 +44,17 @@ namespace GALRARIX.ScoreboardIntro
 
 		/// <summary>
 		/// Shows the intro without waiting; the callback runs once, when the user has chosen.
+		/// Without TheShowIntro the callback runs at once, to start the scoreboard.
 		/// </summary>
-		public void ShowIntro()
+		public void ShowIntro(bool TheShowIntro)
 		{
 			if (m_oForm != null)
 				return;
+			if (!TheShowIntro)
+			{
+				m_oIntroClosed(IntroCloseReasonEnum.StartScoreboard);
+				return;
+			}
 			m_oForm = new Form();
 			m_oForm.Text = m_sProgramName;
 			m_oForm.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -37,22 +37,22 @@ namespace GALRARIX.ScoreboardStateSave
 			get { return m_LoadingScoreboardState; }
 		}
 
-		public void AddClock(string TheName, Clock TheClock)
+		public void RegisterClock(string TheName, Clock TheClock)
 		{
 			AddItem(oState => oState[TheName] = TimeSpanToString(TheClock.CurrentTime), oState => TheClock.CurrentTime = StringToTimeSpan(oState[TheName]));
 		}
 
-		public void AddNumber(string TheName, NumberContainer TheNumber)
+		public void RegisterNumber(string TheName, NumberContainer TheNumber)
 		{
 			AddItem(oState => oState[TheName] = TheNumber.Value.ToString(CultureInfo.InvariantCulture), oState => TheNumber.Value = long.Parse(oState[TheName], CultureInfo.InvariantCulture));
 		}
 
-		public void AddPossession(string TheName, Possession ThePossession)
+		public void RegisterPossession(string TheName, Possession ThePossession)
 		{
 			AddItem(oState => oState[TheName] = ThePossession.Value.ToString(), oState => ThePossession.Value = (Possession.PossessionEnum)Enum.Parse(typeof(Possession.PossessionEnum), oState[TheName]));
 		}
 
-		public void AddEnumValue<T>(string TheName, EnumValueGeneric<T> TheEnumValue)
+		public void RegisterEnumValue<T>(string TheName, EnumValueGeneric<T> TheEnumValue)
 		{
 			AddItem(oState => oState[TheName] = TheEnumValue.Value.ToString(), oState => TheEnumValue.Value = (T)Enum.Parse(typeof(T), oState[TheName]));
 		}
@@ -61,7 +61,7 @@ namespace GALRARIX.ScoreboardStateSave
 		/// Saves each penalty's player number and time, in list order; loading replaces the
 		/// list's penalties with the saved ones.
 		/// </summary>
-		public void AddPenaltyList(string TheName, PenaltyList ThePenaltyList)
+		public void RegisterPenaltyList(string TheName, PenaltyList ThePenaltyList)
 		{
 			AddItem(oState =>
 			{

@@ -183,6 +183,28 @@ namespace Hockey_Scoreboard_Pro.Tests
 		}
 
 		[Fact]
+		public void FullScreenFillsTheDisplayAndFlipsBackToTheWindow()
+		{
+			using (ScreenForm oForm = new ScreenForm(null))
+			{
+				oForm.FormState = new FormState { CurrentBounds = new Rectangle(40, 30, 320, 240) };
+				oForm.Show();
+				Assert.Equal(new Rectangle(40, 30, 320, 240), oForm.Bounds);
+
+				oForm.FlipFullScreen();
+				Assert.True(oForm.FormState.IsFullScreen);
+				Assert.Equal(FormBorderStyle.None, oForm.FormBorderStyle);
+				Assert.Equal(Screen.FromControl(oForm).Bounds, oForm.Bounds);
+				Assert.Equal(new Rectangle(40, 30, 320, 240), oForm.FormState.CurrentBounds);
+
+				oForm.FlipFullScreen();
+				Assert.False(oForm.FormState.IsFullScreen);
+				Assert.Equal(FormBorderStyle.Sizable, oForm.FormBorderStyle);
+				Assert.Equal(new Rectangle(40, 30, 320, 240), oForm.Bounds);
+			}
+		}
+
+		[Fact]
 		public void StateSaverPutsBackTheSavedPeriodTimeScoreAndGoal()
 		{
 			Clock oPeriodTime = new Clock();

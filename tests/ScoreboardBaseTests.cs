@@ -218,15 +218,14 @@ namespace Hockey_Scoreboard_Pro.Tests
 			oPeriodTime.CurrentTime = TimeSpan.FromSeconds(754.3);
 			oScore.Value = 3;
 			oGoal.Value = Possession.PossessionEnum.Team2;
-			using (RegistryKey oKey = Registry.CurrentUser.CreateSubKey(StateKeyPath))
-				oSaver.SaveScoreboardState().SaveToKey(oKey);
+			OptionStorageRegistry.ParentKeyKeyPath oStorage = new OptionStorageRegistry.ParentKeyKeyPath(Registry.CurrentUser, StateKeyPath);
+			oStorage.SaveOptions(oSaver.SaveScoreboardState());
 
 			oPeriodTime.CurrentTime = TimeSpan.FromMinutes(20);
 			oScore.Value = 0;
 			oGoal.Value = Possession.PossessionEnum.None;
 			ScoreboardStateMain oState = new ScoreboardStateMain(oSaver);
-			using (RegistryKey oKey = Registry.CurrentUser.OpenSubKey(StateKeyPath))
-				oState.LoadFromKey(oKey);
+			oStorage.LoadOptions(oState);
 			oSaver.LoadScoreboardState(oState);
 
 			Assert.Equal(TimeSpan.FromSeconds(754.3), oPeriodTime.CurrentTime);

@@ -1,14 +1,16 @@
 using System.Collections.Generic;
 using Microsoft.Win32;
+using GALRARIX.OptionsModular;
 
 namespace GALRARIX.ScoreboardStateSave
 {
 	/// <summary>
 	/// A saved game state: named text values, one or more per component registered with the
 	/// saver. A new state holds the components' current values, so what a stored state lacks
-	/// keeps its value when the state is loaded.
+	/// keeps its value when the state is loaded. OptionStorageRegistry keeps it in a key of its
+	/// own.
 	/// </summary>
-	class ScoreboardStateMain
+	class ScoreboardStateMain : IOptionStorageKey
 	{
 		Dictionary<string, string> m_oValues = new Dictionary<string, string>();
 

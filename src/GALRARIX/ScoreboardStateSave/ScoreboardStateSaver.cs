@@ -4,13 +4,12 @@ using System.Globalization;
 using GALRARIX.NumberComponents;
 using GALRARIX.PenaltyComponents;
 using GALRARIX.PossessionComponents;
-using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.TimeComponents;
 
 namespace GALRARIX.ScoreboardStateSave
 {
 	/// <summary>
-	/// Saves the game state (clock times, numbers, penalties, goal and other enum values) of the
+	/// Saves the game state (clock times, numbers, penalties and goal) of the
 	/// components registered with it, and puts a saved state back. Each component is saved under
 	/// the name it was registered with; a clock keeps only its time, not its running state.
 	/// </summary>
@@ -50,11 +49,6 @@ namespace GALRARIX.ScoreboardStateSave
 		public void RegisterPossession(string TheName, Possession ThePossession)
 		{
 			AddItem(oState => oState[TheName] = ThePossession.Value.ToString(), oState => ThePossession.Value = (Possession.PossessionEnum)Enum.Parse(typeof(Possession.PossessionEnum), oState[TheName]));
-		}
-
-		public void RegisterEnumValue<T>(string TheName, EnumValueGeneric<T> TheEnumValue)
-		{
-			AddItem(oState => oState[TheName] = TheEnumValue.Value.ToString(), oState => TheEnumValue.Value = (T)Enum.Parse(typeof(T), oState[TheName]));
 		}
 
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using GALRARIX.NetworkScoreboard;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModular;
+using GALRARIX.PenaltyComponents;
 using GALRARIX.PossessionComponents;
 using GALRARIX.Scoreboard;
 using GALRARIX.ScoreboardStateSave;
@@ -205,25 +206,31 @@ namespace Hockey_Scoreboard_Pro.Tests
 		}
 
 		[Fact]
-		public void StateSaverPutsBackTheSavedPeriodTimeScoreAndGoal()
+		public void StateSaverPutsBackTheSavedPeriodTimeScorePenaltiesAndGoal()
 		{
 			Clock oPeriodTime = new Clock();
 			NumberContainer oScore = new NumberContainer();
 			Possession oGoal = new Possession();
+			PenaltyList oPenalties = new PenaltyList();
 			ScoreboardStateSaver oSaver = new ScoreboardStateSaver();
 			oSaver.RegisterClock("PeriodTime", oPeriodTime);
 			oSaver.RegisterNumber("Team1Score", oScore);
 			oSaver.RegisterPossession("Goal", oGoal);
+			oSaver.RegisterPenaltyList("Team1Penalties", oPenalties);
 
 			oPeriodTime.CurrentTime = TimeSpan.FromSeconds(754.3);
 			oScore.Value = 3;
 			oGoal.Value = Possession.PossessionEnum.Team2;
+			oPenalties.GetExternalController().AddPenalty(new PenaltyData { PlayerNumber = "17", PenaltyTime = TimeSpan.FromSeconds(95) });
+			oPenalties.GetExternalController().AddPenalty(new PenaltyData { PlayerNumber = "4", PenaltyTimeEmpty = true });
 			OptionStorageRegistry.ParentKeyKeyPath oStorage = new OptionStorageRegistry.ParentKeyKeyPath(Registry.CurrentUser, StateKeyPath);
 			oStorage.SaveOptions(oSaver.SaveScoreboardState());
 
 			oPeriodTime.CurrentTime = TimeSpan.FromMinutes(20);
 			oScore.Value = 0;
 			oGoal.Value = Possession.PossessionEnum.None;
+			oPenalties.RemoveAllPenalties();
+			oPenalties.GetExternalController().AddPenalty(new PenaltyData { PlayerNumber = "99", PenaltyTime = TimeSpan.FromMinutes(5) });
 			ScoreboardStateMain oState = new ScoreboardStateMain(oSaver);
 			oStorage.LoadOptions(oState);
 			oSaver.LoadScoreboardState(oState);
@@ -231,6 +238,12 @@ namespace Hockey_Scoreboard_Pro.Tests
 			Assert.Equal(TimeSpan.FromSeconds(754.3), oPeriodTime.CurrentTime);
 			Assert.Equal(3, oScore.Value);
 			Assert.Equal(Possession.PossessionEnum.Team2, oGoal.Value);
+			PenaltyList.ExternalController oPenaltiesController = oPenalties.GetExternalController();
+			Assert.Equal(2, oPenaltiesController.PenaltyCount);
+			Assert.Equal("17", oPenaltiesController[0].PlayerNumberController.Value);
+			Assert.Equal(TimeSpan.FromSeconds(95), oPenaltiesController[0].PenaltyTimeController.CurrentTime);
+			Assert.Equal("4", oPenaltiesController[1].PlayerNumberController.Value);
+			Assert.True(oPenaltiesController[1].PenaltyTimeController.IsEmpty);
 			Assert.False(oSaver.LoadingScoreboardState);
 		}
 	}

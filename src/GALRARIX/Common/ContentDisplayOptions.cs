@@ -1,0 +1,17 @@
+using GALRARIX.OptionsModular;
+
+namespace GALRARIX.Common
+{
+	/// <summary>
+	/// What a ContentDisplay shows: the message (the scoreboard title).
+	/// </summary>
+	class ContentDisplayOptions
+	{
+		private readonly StringOption m_oMessage = new StringOption();
+
+		public StringOption Message
+		{
+			get { return m_oMessage; }
+		}
+	}
+}

@@ -6,11 +6,14 @@ namespace GALRARIX.Common
 {
 	/// <summary>
 	/// A frame in the BackColor drawn around the selected element of a screen (the one with the
-	/// focus), so the operator sees what the keys act on. The frame is a control in front of the
-	/// others; only its border belongs to it, so the element stays visible inside.
+	/// focus), so the operator sees what the keys act on. The frame is four bars in front of the
+	/// other controls: this control is the top one, and it puts the other three beside it in its
+	/// parent, so the element stays visible inside.
 	/// </summary>
 	class Highlight : Control
 	{
+		/// <summary>The left, right and bottom bars.</summary>
+		private readonly Control[] m_oBars = new Control[3];
 		private Control m_oElement;
 		private bool m_HideHighlight;
 		private long m_Thickness = 3;
@@ -63,19 +66,42 @@ namespace GALRARIX.Common
 			Rectangle ElementBounds;
 			if (m_HideHighlight || TheElement == null || !TheElement.Visible || !GetBoundsInParent(TheElement, out ElementBounds))
 			{
-				Visible = false;
+				SetFrameVisible(false);
 				return;
 			}
 
 			int Width = Math.Max(1, (int)Math.Round(m_Thickness * m_ThicknessProportion));
 			Rectangle Frame = ElementBounds;
 			Frame.Inflate(Width, Width);
-			Bounds = Frame;
-			Region Ring = new Region(new Rectangle(Point.Empty, Frame.Size));
-			Ring.Exclude(new Rectangle(Width, Width, ElementBounds.Width, ElementBounds.Height));
-			Region = Ring;
-			Visible = true;
+			for (int Index = 0; Index < m_oBars.Length; Index++)
+			{
+				if (m_oBars[Index] == null)
+				{
+					m_oBars[Index] = new Control { BackColor = BackColor, TabStop = false };
+				}
+
+				if (!ReferenceEquals(m_oBars[Index].Parent, Parent))
+					Parent.Controls.Add(m_oBars[Index]);
+			}
+
+			Bounds = new Rectangle(Frame.Left, Frame.Top, Frame.Width, Width);
+			m_oBars[0].Bounds = new Rectangle(Frame.Left, ElementBounds.Top, Width, ElementBounds.Height);
+			m_oBars[1].Bounds = new Rectangle(ElementBounds.Right, ElementBounds.Top, Width, ElementBounds.Height);
+			m_oBars[2].Bounds = new Rectangle(Frame.Left, ElementBounds.Bottom, Frame.Width, Width);
+			SetFrameVisible(true);
 			BringToFront();
+			foreach (Control Bar in m_oBars)
+				Bar.BringToFront();
+		}
+
+		private void SetFrameVisible(bool IsVisible)
+		{
+			Visible = IsVisible;
+			foreach (Control Bar in m_oBars)
+			{
+				if (Bar != null)
+					Bar.Visible = IsVisible;
+			}
 		}
 
 		/// <summary>The element has lost the focus: the frame goes if it was around that element.</summary>
@@ -99,10 +125,28 @@ namespace GALRARIX.Common
 			return Container != null;
 		}
 
-		protected override void OnPaint(PaintEventArgs e)
+		protected override void OnBackColorChanged(EventArgs e)
 		{
-			using (SolidBrush Fill = new SolidBrush(BackColor))
-				e.Graphics.FillRectangle(Fill, ClientRectangle);
+			base.OnBackColorChanged(e);
+			foreach (Control Bar in m_oBars)
+			{
+				if (Bar != null)
+					Bar.BackColor = BackColor;
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				foreach (Control Bar in m_oBars)
+				{
+					if (Bar != null)
+						Bar.Dispose();
+				}
+			}
+
+			base.Dispose(disposing);
 		}
 	}
 }

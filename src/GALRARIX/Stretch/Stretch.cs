@@ -112,10 +112,9 @@ namespace GALRARIX.Stretch
 				if (TheControl.Dock == DockStyle.None)
 					TheControl.Bounds = ScaleRectangle(Props.Bounds, ScaleX, ScaleY);
 
-				// A container that scales its own children when its font changes keeps its font;
-				// its children are stretched here one by one.
-				ContainerControl TheContainerControl = TheControl as ContainerControl;
-				if ((TheContainerControl == null || TheContainerControl.AutoScaleMode != AutoScaleMode.Font) && ScaleFont > 0)
+				// A user control (or other container control) with children would scale them again
+				// when its font changes, so it keeps its font; its children are stretched here one by one.
+				if (!(TheControl is ContainerControl && TheControl.Controls.Count > 0) && ScaleFont > 0)
 				{
 					Font Current = TheControl.Font;
 					float NewSize = Math.Max(1f, Props.FontSize * ScaleFont);

@@ -14,7 +14,7 @@ namespace GALRARIX.LED
 		/// <summary>How the Text is put into the digits.</summary>
 		public enum TextModeEnum
 		{
-			/// <summary>The Text is read as parts divided by ':' or '.', and each part is right-aligned in its digits.</summary>
+			/// <summary>The Text is read as parts divided by ':' or '.', and each part is right-aligned in its digits (decimals after a '.' left-aligned).</summary>
 			Interpreted,
 			/// <summary>The characters are shown as they come, aligned right; a separator cell shows a ':' or '.' of the Text, or swallows a space.</summary>
 			Raw
@@ -151,7 +151,13 @@ namespace GALRARIX.LED
 					int DigitCount = 0;
 					while (CellIndex + DigitCount < Cells.Count && Cells[CellIndex + DigitCount] != CellKindEnum.Separator)
 						DigitCount++;
-					string Digits = AlignRight(TextParts[Offset + PartIndex].Trim(), DigitCount);
+					// Decimals (a part after a '.') are read from the left, whole numbers from the right.
+					string PartText = TextParts[Offset + PartIndex].Trim();
+					string Digits;
+					if (PartIndex > 0 && TextSeparators[Offset + PartIndex - 1] == '.')
+						Digits = PartText.Length > DigitCount ? PartText.Substring(0, DigitCount) : PartText.PadRight(DigitCount);
+					else
+						Digits = AlignRight(PartText, DigitCount);
 					Digits.CopyTo(0, Shown, CellIndex, DigitCount);
 					CellIndex += DigitCount;
 				}

@@ -77,6 +77,41 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void SetPropertyReachesNestedControlsOfTheTypeButNotTheExcludedOnes()
+        {
+            using (var Screen = new UserControl())
+            {
+                var Panel = new Panel();
+                var Nested = new Label();
+                var Excluded = new Label();
+                var Led = new LEDNumber();
+                Panel.Controls.Add(Nested);
+                Screen.Controls.AddRange(new Control[] { Panel, Excluded, Led });
+
+                Control TheScreen = Screen;
+                var TheType = typeof(Label);
+                var TheName = "ForeColor";
+                object TheValue = Color.Green;
+                var ExcludedList = new Collection();
+                ExcludedList.Add(Excluded);
+                CommonFunctions.SetProperty(ref TheScreen, ref TheType, ref TheName, ref TheValue, ref ExcludedList);
+                Assert.Equal(Color.Green, Nested.ForeColor);
+                Assert.NotEqual(Color.Green, Excluded.ForeColor);
+                Assert.NotEqual(Color.Green, Led.ForeColor);
+
+                Collection NoExclusions = null;
+                CommonFunctions.SetDigitType(Screen, LEDTypeEnum.SegmentsThicker, ref NoExclusions);
+                Assert.Equal(LEDTypeEnum.SegmentsThicker, Led.DigitType);
+            }
+        }
+
+        [Fact]
+        public void TheHelpTextShipsInTheProgram()
+        {
+            Assert.Contains("F1", HelpFile.GetHelpText());
+        }
+
+        [Fact]
         public void KeyDebounceGivesOneKeyDownPerPressOfAKey()
         {
             var Debounce = new KeyDebounce();

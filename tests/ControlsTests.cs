@@ -134,6 +134,12 @@ namespace Hockey_Scoreboard_Pro.Tests
             Debounce.ClearKeyUpRequirements();
             Debounce.KeyDown(Keys.B);
             Assert.Equal(Keys.B, Pressed[3]);
+
+            // Options that let the repeats through: every key-down counts.
+            Debounce.Options = new KeyDebounceOptions();
+            Debounce.Options.IgnoreKeyRepeats.Value = false;
+            Debounce.KeyDown(Keys.B);
+            Assert.Equal(5, Pressed.Count);
         }
 
         [Fact]

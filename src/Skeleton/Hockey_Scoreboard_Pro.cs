@@ -157,7 +157,7 @@ namespace Hockey_Scoreboard_Pro
         public KeyOption KeyAllPenaltiesStop { get; set; }
         public KeyOption KeyBuzzerSound { get; set; }
         public KeyOption KeyClearValue { get; set; }
-        public object KeyDebounce { get; set; }
+        public GALRARIX.Common.KeyDebounceOptions KeyDebounce { get; set; }
         public KeyOption KeyGoalNone { get; set; }
         public KeyOption KeyGoalTeam1 { get; set; }
         public KeyOption KeyGoalTeam2 { get; set; }

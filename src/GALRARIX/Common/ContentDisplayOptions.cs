@@ -5,7 +5,7 @@ namespace GALRARIX.Common
 	/// <summary>
 	/// What a ContentDisplay shows: the message (the scoreboard title).
 	/// </summary>
-	class ContentDisplayOptions
+	class ContentDisplayOptions : BaseOptionStructure
 	{
 		private readonly StringOption m_oMessage = new StringOption();
 

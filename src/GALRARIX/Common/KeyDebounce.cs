@@ -5,7 +5,8 @@ namespace GALRARIX.Common
 {
 	/// <summary>
 	/// Turns the key-downs of a form into debounced key-downs: a key that is held down (and so
-	/// repeats) gives one DebouncedKeyDown, and the next one only after it has been released.
+	/// repeats) gives one DebouncedKeyDown, and the next one only after it has been released
+	/// (unless the options let the repeats through).
 	/// </summary>
 	class KeyDebounce
 	{
@@ -17,12 +18,13 @@ namespace GALRARIX.Common
 		/// <summary>The keys that must be released before they count again.</summary>
 		private readonly HashSet<Keys> m_oKeysAwaitingKeyUp = new HashSet<Keys>();
 
-		/// <summary>The key debounce options of the scoreboard.</summary>
-		public object Options { get; set; }
+		/// <summary>The key debounce options of the scoreboard (none: repeats are ignored).</summary>
+		public KeyDebounceOptions Options { get; set; }
 
 		public void KeyDown(Keys TheKey)
 		{
-			if (!m_oKeysAwaitingKeyUp.Add(TheKey))
+			bool IsRepeat = !m_oKeysAwaitingKeyUp.Add(TheKey);
+			if (IsRepeat && (Options == null || Options.IgnoreKeyRepeats.Value))
 				return;
 			DebouncedKeyDownEventHandler Handler = DebouncedKeyDown;
 			if (Handler != null)

@@ -54,7 +54,7 @@ namespace GALRARIX.Common
 		/// <summary>The player for the option's present file; null when there is no such file.</summary>
 		private SoundPlayer GetPlayer()
 		{
-			string SoundFile = m_oSound.Value;
+			string SoundFile = m_oSound.UseFilePath;
 			if (string.IsNullOrEmpty(SoundFile) || !File.Exists(SoundFile))
 				return null;
 			if (m_oPlayer == null || m_sPlayerFile != SoundFile)

@@ -6,7 +6,7 @@ namespace GALRARIX.Common
 	/// The state of a screen's window: its normal bounds, and whether it is maximized or full
 	/// screen.
 	/// </summary>
-	class WindowStateOption
+	class WindowStateOption : BaseOptionStructure
 	{
 		private readonly BooleanOption m_oFullScreen = new BooleanOption();
 		private readonly BooleanOption m_oMaximized = new BooleanOption();

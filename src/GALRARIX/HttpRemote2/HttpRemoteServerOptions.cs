@@ -1,0 +1,48 @@
+using GALRARIX.OptionsModular;
+
+namespace GALRARIX.HttpRemote2
+{
+	/// <summary>
+	/// The web remote's options: the address to listen on (empty for all of this machine's
+	/// addresses), the port, and whether the server runs.
+	/// </summary>
+	internal class HttpRemoteServerOptions : IBaseOptionStructure
+	{
+		public const long PORT_DEFAULT = 8000;
+
+		private readonly StringOption m_oAddress = new StringOption();
+		private readonly BaseOptionValue<long> m_oPort = new BaseOptionValue<long>();
+		private readonly BooleanOption m_oRunning = new BooleanOption();
+
+		public HttpRemoteServerOptions()
+		{
+			m_oAddress.Value = "";
+			m_oPort.Value = PORT_DEFAULT;
+			m_oRunning.Value = false;
+		}
+
+		public StringOption Address
+		{
+			get
+			{
+				return m_oAddress;
+			}
+		}
+
+		public BaseOptionValue<long> Port
+		{
+			get
+			{
+				return m_oPort;
+			}
+		}
+
+		public BooleanOption Running
+		{
+			get
+			{
+				return m_oRunning;
+			}
+		}
+	}
+}

@@ -6,7 +6,7 @@ namespace GALRARIX.HttpRemote2
 	/// The web remote's options: the address to listen on (empty for all of this machine's
 	/// addresses), the port, and whether the server runs.
 	/// </summary>
-	internal class HttpRemoteServerOptions : IBaseOptionStructure
+	internal class HttpRemoteServerOptions
 	{
 		public const long PORT_DEFAULT = 8000;
 

@@ -128,6 +128,23 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void NumberCommandsDriveTheirNumberContainer()
+        {
+            var Score = new GALRARIX.NumberComponents.NumberContainer();
+            Score.Value = 2;
+            new CommandReceiverNumber(m_oServer, "team-1-score", Score.GetExternalController());
+
+            Assert.Equal(HttpStatusCode.NoContent, Request("/team-1-score", "{\"Action\":\"change\",\"Value\":1}").Item1);
+            Assert.Equal(3, Score.Value);
+            Request("/team-1-score", "{\"Action\":\"set\",\"Value\":7}");
+            Assert.Equal(7, Score.Value);
+            Assert.Equal(Tuple.Create(HttpStatusCode.BadRequest, "Invalid command."), Request("/team-1-score", "{\"Action\":\"double\"}"));
+            Assert.Equal(7, Score.Value);
+            Request("/team-1-score", "{\"Action\":\"clear\"}");
+            Assert.True(Score.IsEmpty);
+        }
+
+        [Fact]
         public void ManagerStartsMovesAndStopsTheServerFromTheOptions()
         {
             var Options = new HttpRemoteServerOptions();

@@ -6,20 +6,13 @@ namespace GALRARIX.HttpRemote2
 	/// The web remote's options: the address to listen on (empty for all of this machine's
 	/// addresses), the port, and whether the server runs.
 	/// </summary>
-	internal class HttpRemoteServerOptions
+	internal class HttpRemoteServerOptions : BaseOptionStructure
 	{
 		public const long PORT_DEFAULT = 8000;
 
-		private readonly StringOption m_oAddress = new StringOption();
-		private readonly BaseOptionValue<long> m_oPort = new BaseOptionValue<long>();
-		private readonly BooleanOption m_oRunning = new BooleanOption();
-
-		public HttpRemoteServerOptions()
-		{
-			m_oAddress.Value = "";
-			m_oPort.Value = PORT_DEFAULT;
-			m_oRunning.Value = false;
-		}
+		private readonly StringOption m_oAddress = new StringOption("");
+		private readonly BaseOptionValue<long> m_oPort = new BaseOptionValue<long>(PORT_DEFAULT);
+		private readonly BooleanOption m_oRunning = new BooleanOption(false);
 
 		public StringOption Address
 		{

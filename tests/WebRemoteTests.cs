@@ -38,6 +38,7 @@ namespace Hockey_Scoreboard_Pro.Tests
         private Tuple<HttpStatusCode, string> Request(string Path, string Body = null)
         {
             var TheRequest = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + m_oServer.LocalEndPoint.Port + Path);
+            TheRequest.KeepAlive = false;
             if (Body is object)
             {
                 TheRequest.Method = "POST";
@@ -142,6 +143,21 @@ namespace Hockey_Scoreboard_Pro.Tests
             Assert.Equal(7, Score.Value);
             Request("/team-1-score", "{\"Action\":\"clear\"}");
             Assert.True(Score.IsEmpty);
+        }
+
+        [Fact]
+        public void PenaltyCommandsAddAndRemoveAndThePageListsThePenalties()
+        {
+            var Penalties = new GALRARIX.PenaltyComponents.PenaltyList();
+            new CommandReceiverPenaltyList(m_oServer, "team-1-penalties", Penalties.GetExternalController());
+            new TokenContentPenaltyList(m_oServer, "penalties-team-1", Penalties.GetExternalController());
+
+            Assert.Equal(HttpStatusCode.NoContent, Request("/team-1-penalties", "{\"Action\":\"add\",\"PlayerNumber\":\"17\",\"Seconds\":120}").Item1);
+            Assert.Equal(1, Penalties.PenaltyCount);
+            Assert.Contains("<li>17 &nbsp; ", Request("/").Item2);
+            Assert.Equal(HttpStatusCode.BadRequest, Request("/team-1-penalties", "{\"Action\":\"remove\",\"Index\":1}").Item1);
+            Assert.Equal(HttpStatusCode.NoContent, Request("/team-1-penalties", "{\"Action\":\"remove\",\"Index\":0}").Item1);
+            Assert.Equal(0, Penalties.PenaltyCount);
         }
 
         [Fact]

@@ -15,12 +15,14 @@ namespace GALRARIX.HttpConnection
 		private const int MAX_HEADER_LENGTH = 16384;
 
 		private readonly TcpClient m_oClient;
+		private readonly NetworkStream m_oStream;
 		private readonly HttpRequest m_oRequest;
 		private readonly HttpResponse m_oResponse;
 
-		private HttpServerContext(TcpClient TheClient, HttpRequest TheRequest)
+		private HttpServerContext(TcpClient TheClient, NetworkStream TheStream, HttpRequest TheRequest)
 		{
 			m_oClient = TheClient;
+			m_oStream = TheStream;
 			m_oRequest = TheRequest;
 			m_oResponse = new HttpResponse(this);
 		}
@@ -103,7 +105,7 @@ namespace GALRARIX.HttpConnection
 				}
 
 				var TheRequest = new HttpRequest(new Uri("http://" + Host + RequestLine[1]), Encoding.UTF8.GetString(Body));
-				return new HttpServerContext(TheClient, TheRequest);
+				return new HttpServerContext(TheClient, Stream, TheRequest);
 			}
 			catch (Exception)
 			{
@@ -243,7 +245,7 @@ namespace GALRARIX.HttpConnection
 				Head.Append("Cache-Control: no-store\r\nConnection: close\r\n\r\n");
 				try
 				{
-					var Stream = m_oContext.m_oClient.GetStream();
+					var Stream = m_oContext.m_oStream;
 					byte[] HeadBytes = Encoding.ASCII.GetBytes(Head.ToString());
 					Stream.Write(HeadBytes, 0, HeadBytes.Length);
 					Stream.Write(BodyBytes, 0, BodyBytes.Length);

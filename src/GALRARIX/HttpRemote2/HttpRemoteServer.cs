@@ -90,10 +90,7 @@ namespace GALRARIX.HttpRemote2
 			var Listener = new TcpListener(TheLocalEndPoint);
 			Listener.Start();
 			m_oListener = Listener;
-			var AcceptThread = new Thread(AcceptConnections);
-			AcceptThread.IsBackground = true;
-			AcceptThread.Name = "Web remote";
-			AcceptThread.Start(Listener);
+			Listener.BeginAcceptTcpClient(ConnectionAccepted, Listener);
 		}
 
 		public void StopServer()
@@ -117,33 +114,38 @@ namespace GALRARIX.HttpRemote2
 			m_oContentTokenHandlers.Add(TheHandler);
 		}
 
-		private void AcceptConnections(object TheListener)
+		/// <summary>
+		/// Takes the accepted connection, waits for the next one, and reads the request.
+		/// </summary>
+		private void ConnectionAccepted(System.IAsyncResult TheResult)
 		{
-			var Listener = (TcpListener)TheListener;
-			while (true)
+			var Listener = (TcpListener)TheResult.AsyncState;
+			TcpClient Client;
+			try
 			{
-				TcpClient Client;
-				try
-				{
-					Client = Listener.AcceptTcpClient();
-				}
-				catch (SocketException)
-				{
-					// The listener was stopped.
-					return;
-				}
-				catch (System.ObjectDisposedException)
-				{
-					return;
-				}
-
-				ThreadPool.QueueUserWorkItem(ReadRequest, Client);
+				Client = Listener.EndAcceptTcpClient(TheResult);
+				Listener.BeginAcceptTcpClient(ConnectionAccepted, Listener);
 			}
+			catch (SocketException)
+			{
+				// The listener was stopped.
+				return;
+			}
+			catch (System.ObjectDisposedException)
+			{
+				return;
+			}
+			catch (System.InvalidOperationException)
+			{
+				return;
+			}
+
+			ReadRequest(Client);
 		}
 
-		private void ReadRequest(object TheClient)
+		private void ReadRequest(TcpClient TheClient)
 		{
-			var Context = HttpServerContext.Read((TcpClient)TheClient);
+			var Context = HttpServerContext.Read(TheClient);
 			if (Context is null)
 			{
 				return;

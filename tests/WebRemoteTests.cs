@@ -33,36 +33,21 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         /// <summary>
-        /// Sends a POST with Body (or a GET when Body is null); returns the status code and body.
+        /// Sends a POST with Body (or a GET when Body is null) on a plain connection; returns the
+        /// status code and the body.
         /// </summary>
         private Tuple<HttpStatusCode, string> Request(string Path, string Body = null)
         {
-            var TheRequest = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + m_oServer.LocalEndPoint.Port + Path);
-            TheRequest.KeepAlive = false;
-            if (Body is object)
+            using (var Client = new TcpClient("127.0.0.1", m_oServer.LocalEndPoint.Port))
             {
-                TheRequest.Method = "POST";
-                byte[] Bytes = Encoding.UTF8.GetBytes(Body);
-                using (var Stream = TheRequest.GetRequestStream())
-                {
-                    Stream.Write(Bytes, 0, Bytes.Length);
-                }
-            }
-
-            HttpWebResponse TheResponse;
-            try
-            {
-                TheResponse = (HttpWebResponse)TheRequest.GetResponse();
-            }
-            catch (WebException ex) when (ex.Response is object)
-            {
-                TheResponse = (HttpWebResponse)ex.Response;
-            }
-
-            using (TheResponse)
-            using (var Reader = new StreamReader(TheResponse.GetResponseStream()))
-            {
-                return Tuple.Create(TheResponse.StatusCode, Reader.ReadToEnd());
+                var Stream = Client.GetStream();
+                byte[] BodyBytes = Encoding.UTF8.GetBytes(Body ?? "");
+                byte[] Head = Encoding.ASCII.GetBytes((Body is null ? "GET " : "POST ") + Path + " HTTP/1.1\r\nHost: 127.0.0.1\r\nContent-Length: " + BodyBytes.Length + "\r\n\r\n");
+                Stream.Write(Head, 0, Head.Length);
+                Stream.Write(BodyBytes, 0, BodyBytes.Length);
+                string Response = new StreamReader(Stream, Encoding.UTF8).ReadToEnd();
+                int BodyStart = Response.IndexOf("\r\n\r\n") + 4;
+                return Tuple.Create((HttpStatusCode)int.Parse(Response.Substring(9, 3)), Response.Substring(BodyStart));
             }
         }
 

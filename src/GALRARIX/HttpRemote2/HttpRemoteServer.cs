@@ -11,9 +11,9 @@ namespace GALRARIX.HttpRemote2
 	/// <summary>
 	/// The web remote's HTTP server. Each request is first offered to RequestReceived; a request
 	/// left unhandled goes to the command receiver registered under its path, or gets the remote's
-	/// page with its content tokens filled in. Requests are handled on the thread that started the
-	/// server when it has a synchronization context (the UI thread), so receivers and token
-	/// handlers may touch the scoreboard.
+	/// page with its content tokens filled in. Requests are handled on the UI thread when the server
+	/// was started from it, so receivers and token handlers may touch the scoreboard; otherwise on
+	/// the thread that read them.
 	/// </summary>
 	internal class HttpRemoteServer
 	{
@@ -86,7 +86,7 @@ namespace GALRARIX.HttpRemote2
 				StopServer();
 			}
 
-			m_oSynchronizationContext = SynchronizationContext.Current;
+			m_oSynchronizationContext = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
 			var Listener = new TcpListener(TheLocalEndPoint);
 			Listener.Start();
 			m_oListener = Listener;
@@ -115,7 +115,7 @@ namespace GALRARIX.HttpRemote2
 		}
 
 		/// <summary>
-		/// Takes the accepted connection, waits for the next one, and reads the request.
+		/// Takes the accepted connection and waits for the next one.
 		/// </summary>
 		private void ConnectionAccepted(System.IAsyncResult TheResult)
 		{
@@ -140,12 +140,13 @@ namespace GALRARIX.HttpRemote2
 				return;
 			}
 
-			ReadRequest(Client);
+			// The request is read on a thread of its own, so a slow client holds no pooled thread.
+			new Thread(ReadRequest) { IsBackground = true, Name = "Web remote request" }.Start(Client);
 		}
 
-		private void ReadRequest(TcpClient TheClient)
+		private void ReadRequest(object TheClient)
 		{
-			var Context = HttpServerContext.Read(TheClient);
+			var Context = HttpServerContext.Read((TcpClient)TheClient);
 			if (Context is null)
 			{
 				return;

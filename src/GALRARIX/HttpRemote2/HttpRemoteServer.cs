@@ -124,24 +124,31 @@ namespace GALRARIX.HttpRemote2
 			try
 			{
 				Client = Listener.EndAcceptTcpClient(TheResult);
-				Listener.BeginAcceptTcpClient(ConnectionAccepted, Listener);
 			}
-			catch (SocketException)
-			{
-				// The listener was stopped.
-				return;
-			}
-			catch (System.ObjectDisposedException)
-			{
-				return;
-			}
-			catch (System.InvalidOperationException)
+			catch (System.Exception ex) when (IsListenerStopped(ex))
 			{
 				return;
 			}
 
+			try
+			{
+				Listener.BeginAcceptTcpClient(ConnectionAccepted, Listener);
+			}
+			catch (System.Exception ex) when (IsListenerStopped(ex))
+			{
+				// Stopped meanwhile: the connection already taken is still answered.
+			}
+
 			// The request is read on a thread of its own, so a slow client holds no pooled thread.
 			new Thread(ReadRequest) { IsBackground = true, Name = "Web remote request" }.Start(Client);
+		}
+
+		/// <summary>
+		/// What accepting throws once the listener is stopped.
+		/// </summary>
+		private static bool IsListenerStopped(System.Exception ex)
+		{
+			return ex is SocketException || ex is System.ObjectDisposedException || ex is System.InvalidOperationException;
 		}
 
 		private void ReadRequest(object TheClient)

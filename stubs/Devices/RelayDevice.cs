@@ -68,6 +68,10 @@ namespace StandIns.Devices
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stopped between two accepts.
+            }
         }
 
         public void Dispose()

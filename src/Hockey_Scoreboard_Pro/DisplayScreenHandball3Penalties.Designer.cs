@@ -826,6 +826,16 @@ namespace Hockey_Scoreboard_Pro
 			this.PerformLayout();
 		}
 
+		private MD.Common.ShapeList withEventsField_shpLeftIndicators;
+		internal virtual MD.Common.ShapeList shpLeftIndicators {
+			get { return withEventsField_shpLeftIndicators; }
+			set { withEventsField_shpLeftIndicators = value; }
+		}
+		private System.Windows.Forms.TableLayoutPanel withEventsField_tlpLeftIndicators;
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpLeftIndicators {
+			get { return withEventsField_tlpLeftIndicators; }
+			set { withEventsField_tlpLeftIndicators = value; }
+		}
 		private MD.Common.ShapeList withEventsField_shpRightIndicators;
 		internal virtual MD.Common.ShapeList shpRightIndicators {
 			get { return withEventsField_shpRightIndicators; }

@@ -108,6 +108,11 @@ namespace Hockey_Scoreboard_Pro
 		}
 
 		// Specifies hockey scoreboard control associated with this correction screen.
+		/// <summary>
+		/// Setting the scoreboard loads its current numbers and times into the selects, points
+		/// the can-set watchers at it and applies its options. The screen then shows the values
+		/// as they were when it opened; the user's Set buttons write them back one by one.
+		/// </summary>
 		public HockeyScoreboardPro Scoreboard
 		{
 			get
@@ -117,6 +122,45 @@ namespace Hockey_Scoreboard_Pro
 			set
 			{
 				m_oScoreboard = value;
+				if (m_oScoreboard == null)
+				{
+					m_oCanSetMainClockWatcher.Source = null;
+					m_oCanSetShotClockWatcher.Source = null;
+					return;
+				}
+
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team1ScoreController, nsLeftScore);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team1ShotsOnGoalController, nsLeftShotsOnGoal);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team1FoulsController, nsLeftFouls);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team2ScoreController, nsRightScore);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team2ShotsOnGoalController, nsRightShotsOnGoal);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.Team2FoulsController, nsRightFouls);
+				NumberContainerControllerToNumberSelect(m_oScoreboard.PeriodController, nsPeriod);
+				ts2PeriodTime.Time = m_oScoreboard.PeriodTimeController.CurrentTime;
+				ts2ShotClockTime.Time = m_oScoreboard.ShotClockTimeController.CurrentTime;
+				ts2ShotClockTime.IsEmpty = m_oScoreboard.ShotClockTimeController.IsEmpty;
+
+				// The watchers enable or disable the clock rows as the can-set states change.
+				m_oCanSetMainClockWatcher.Source = m_oScoreboard.CanSetMainClock;
+				m_oCanSetShotClockWatcher.Source = m_oScoreboard.CanSetShotClock;
+
+				// Shots on goal or fouls rows are shown as the layout has them, or neither.
+				if (UIHelper.ShotsOnGoalAvailable(m_oScoreboard.Options))
+				{
+					psLeftShotsOnGoalFouls.CurrentPanel = pspLeftShotsOnGoal;
+					psRightShotsOnGoalFouls.CurrentPanel = pspRightShotsOnGoal;
+				}
+				else if (UIHelper.FoulsAvailable(m_oScoreboard.Options))
+				{
+					psLeftShotsOnGoalFouls.CurrentPanel = pspLeftFouls;
+					psRightShotsOnGoalFouls.CurrentPanel = pspRightFouls;
+				}
+				else
+				{
+					psLeftShotsOnGoalFouls.CurrentPanel = null;
+					psRightShotsOnGoalFouls.CurrentPanel = null;
+				}
+				ApplyOptions();
 			}
 		}
 		

@@ -24,7 +24,7 @@ namespace Hockey_Scoreboard_Pro
     /// Landscape display screen laid out for a 960x540 client area with no window border.
     /// </summary>
     [DesignerGenerated()]
-    internal class frmShotClockLandscape : GALRARIX.Scoreboard.BaseScoreboardForm
+    internal partial class frmShotClockLandscape : GALRARIX.Scoreboard.BaseScoreboardForm
     {
         private IContainer components;
         public frmShotClockLandscape()

@@ -44,6 +44,8 @@ namespace GALRARIX.Scoreboard
     }
     internal class BaseScoreboardForm : System.Windows.Forms.Form
     {
+        public delegate void CodeResizingChangedEventHandler(BaseScoreboardForm sender, bool IsCodeResizing);
+        public event CodeResizingChangedEventHandler CodeResizingChanged;
         public void FlipFullScreen() { }
         public bool CodeResizing { get; set; }
         public bool IsClosing { get; set; }

@@ -38,14 +38,6 @@ using NoticeLog;
 
 namespace Hockey_Scoreboard_Pro
 {
-    internal partial class DisplayScreenHandball3Penalties
-    {
-        public ShapeList shpLeftIndicators { get; set; }
-        public TableLayoutPanel tlpLeftIndicators { get; set; }
-    }
-    internal class frmDisplayScreen : GALRARIX.Scoreboard.BaseScoreboardForm
-    {
-    }
     internal partial class frmOptions
     {
         public bool CheckOptionsValid() { throw new System.NotImplementedException(); }
@@ -61,25 +53,6 @@ namespace Hockey_Scoreboard_Pro
     {
         public void frmOptions_Load(object sender, EventArgs e) { }
     }
-    internal class frmShotClockPortrait : GALRARIX.Scoreboard.BaseScoreboardForm
-    {
-    }
-    internal partial class HockeyScoreboardPro
-    {
-        public NumberFormattedString m_oPeriodFormatter { get; set; }
-        public NumberFormattedString m_oPeriodFormatterSportzcast { get; set; }
-        public TimeFormattedString m_oPeriodTimeFormatter { get; set; }
-        public TimeFormattedString m_oShotClockTimeFormatter { get; set; }
-        public TimeFormattedString m_oShotClockTimeFormatterSportzcast { get; set; }
-        public NumberFormattedString m_oTeam1FoulsFormatter { get; set; }
-        public NumberFormattedString m_oTeam1ScoreFormatter { get; set; }
-        public NumberFormattedString m_oTeam1ShotsOnGoalFormatter { get; set; }
-        public NumberFormattedString m_oTeam2FoulsFormatter { get; set; }
-        public NumberFormattedString m_oTeam2ScoreFormatter { get; set; }
-        public NumberFormattedString m_oTeam2ShotsOnGoalFormatter { get; set; }
-        public TimeFormattedString m_oTimeoutTimeFormatter { get; set; }
-        public enum MainClockConstantRunningEnum { ConstantRunning, ConstantStopped }
-    }
     internal class TeamOptions
     {
         public FileOption Logo { get; set; }
@@ -89,28 +62,6 @@ namespace Hockey_Scoreboard_Pro
     {
         public List<StringOption> ImportedFiles { get; set; }
         public GALRARIX.HttpRemote2.HttpRemoteServerOptions WebRemoteOptions { get; set; }
-    }
-    internal interface IOptionsUpgrader
-    {
-        bool CanUpgradeFromPreviousVersion();
-        void InsertPreviousVersionOptions(ScoreboardOptions V3Options, HockeyScoreboardPro V3Scoreboard, IWin32Window owner);
-        string PreviousVersionProgramName { get; }
-    }
-    internal class MainClockSourceOption
-    {
-        public MainClockSourceOption(StringReadOnly p1, Clock.ExternalController p2, string p3, ClockReadOnly p4) { }
-        public MainClockSourceOption(StringReadOnly TheSource, Clock.ExternalController TheController, string Title, ClockReadOnly SourceTime, MainClockSourceOption.ConstantRunningStateEnum ConstantRunningState) { }
-        public MainClockSourceOption(StringReadOnly p1, object p2, string p3) { }
-        public IClockSource Clock { get; set; }
-        public MainClockSourceOption.ConstantRunningStateEnum ConstantRunningState { get; set; }
-        public Clock.ExternalController Controller { get; set; }
-        public string DisplayText { get; set; }
-        public StringReadOnly Source { get; set; }
-        public enum ConstantRunningStateEnum { None, ConstantRunning, ConstantStopped }
-    }
-    internal class NonSavedOptions
-    {
-        public NonSavedOptions() { }
     }
     internal class ScoreboardOptions : GALRARIX.OptionsModular.IBaseOptionStructure
     {
@@ -194,6 +145,8 @@ namespace Hockey_Scoreboard_Pro
         public StringOption OvertimePeriodIndicator { get; set; }
         public EnumOption<TimeKeeper.CountDirectionEnum> PeriodClockDirection { get; set; }
         public PictureOption PictureScoreboardLogo { get; set; }
+        public PictureOption PictureBackgroundPictureDisplayScreen { get; set; }
+        public PictureOption PictureBackgroundPictureShotClockScreen { get; set; }
         public object PictureTopLeftPicture { get; set; }
         public object PictureTopRightPicture { get; set; }
         public BooleanOption RelayControlEnabled { get; set; }
@@ -255,30 +208,5 @@ namespace Hockey_Scoreboard_Pro
         public enum ShotClockDisplayScreenShowsEnum { ShotClock }
         public enum TimesToStopWhenShotClockExpiresEnum { AllTimes, PeriodTime }
         public delegate void TeamShotsOnGoalKeyTypeChangedEventHandler(object sender, EventArgs e);
-    }
-    internal class ScoreboardScreenControlBase : System.Windows.Forms.UserControl
-    {
-        public ScoreboardScreenControlBase(HockeyScoreboardPro p1) { }
-        public event ScoreboardScreenControlBase.CodeResizingChangedEventHandler CodeResizingChanged;
-        public event ScoreboardScreenControlBase.IsFormActiveChangedEventHandler IsFormActiveChanged;
-        protected virtual void ApplyOptions() { throw new System.NotImplementedException(); }
-        public bool CodeResizing { get; set; }
-        public bool IsFormActive { get; set; }
-        public delegate void CodeResizingChangedEventHandler(ScoreboardScreenControlBase sender, bool IsCodeResizing);
-        public delegate void IsFormActiveChangedEventHandler(ScoreboardScreenControlBase sender, bool IsFormActive);
-    }
-    internal class ShowOptionsInfo
-    {
-        public ShowOptionsInfo() { }
-        public bool NeedToShowOptions { get; set; }
-        public string ShowImportCompletedMessageProgramName { get; set; }
-        public bool ShowImportReviewMessage { get; set; }
-        public frmOptions.OptionsTabEnum TabToShow { get; set; }
-    }
-    internal static partial class UIHelper
-    {
-        public static void NewGameWithConfirmation(FormWrapper p1, HockeyScoreboardPro p2) { }
-        public static void PeriodTimeResetWithConfirmation(HockeyScoreboardPro p1) { }
-        public static bool RemovePenaltyConfirmationContinue(HockeyScoreboardPro p1) { throw new System.NotImplementedException(); }
     }
 }

@@ -1,0 +1,86 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using GALRARIX.OptionsModular;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Hockey_Scoreboard_Pro.Tests
+{
+    public class ProgramClassesTests : IDisposable
+    {
+        private const string TEST_KEY_PATH = "Software\\Hockey_Scoreboard_Pro.Tests";
+        private readonly string m_sKeyPath = TEST_KEY_PATH + "\\ProgramClassesTests " + Guid.NewGuid().ToString("N");
+
+        public void Dispose()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(m_sKeyPath, false);
+        }
+
+        [Fact]
+        public void SavedOptionsReadBackByANewInstanceAreEqual()
+        {
+            var TheOptions = new ScoreboardOptions();
+            TheOptions.Team1.Name.Value = "Eagles";
+            TheOptions.Team2.Logo.Value = "C:\\logos\\hawks.png";
+            TheOptions.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.Lacrosse;
+            TheOptions.ShowAndRunPenaltyCount.Value = (long)ScoreboardOptions.ShowAndRunPenaltyCountEnum.MoreThanTwo;
+            TheOptions.TimeShotClockLength1.Value = TimeSpan.FromSeconds(30);
+            TheOptions.KeyNewGame.Value = Keys.F5;
+            TheOptions.ColorScores.Value = Color.FromArgb(12, 34, 56);
+            TheOptions.FontTeam1.Value = new Font("Courier New", 10f, FontStyle.Italic);
+            TheOptions.ConfirmNewGame.Value = false;
+            TheOptions.PeriodClockDirection.Value = GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up;
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, m_sKeyPath, TheOptions).Save();
+
+            var ReadOptions = new ScoreboardOptions();
+            Assert.False(ReadOptions.IsEqual(TheOptions));
+            new OptionStorageRegistry.ParentKeyKeyPathOptions(Registry.CurrentUser, m_sKeyPath, ReadOptions).Load();
+
+            Assert.True(ReadOptions.IsEqual(TheOptions));
+            Assert.Equal("Eagles", ReadOptions.Team1.Name.Value);
+            Assert.Equal(ScoreboardOptions.ScoreboardLayoutEnum.Lacrosse, ReadOptions.ScoreboardLayout.Value);
+            Assert.Equal(Keys.F5, ReadOptions.KeyNewGame.Value);
+        }
+
+        [Fact]
+        public void ShotsOnGoalKeysCountFoulsOnlyInTheHandballLayoutWithFouls()
+        {
+            var TheOptions = new ScoreboardOptions();
+            int ChangedCount = 0;
+            TheOptions.TeamShotsOnGoalKeyTypeChanged += (sender, e) => ChangedCount++;
+            TheOptions.ScoreboardLayoutHandballShowFouls.Value = true;
+            Assert.Equal(ScoreboardOptions.TeamShotsOnGoalKeyTypeEnum.ShotsOnGoal, TheOptions.TeamShotsOnGoalKeyType);
+
+            TheOptions.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.Handball;
+            Assert.Equal(ScoreboardOptions.TeamShotsOnGoalKeyTypeEnum.Fouls, TheOptions.TeamShotsOnGoalKeyType);
+            Assert.Equal(1, ChangedCount);
+
+            TheOptions.ScoreboardLayoutHandballShowFouls.Value = false;
+            Assert.Equal(ScoreboardOptions.TeamShotsOnGoalKeyTypeEnum.ShotsOnGoal, TheOptions.TeamShotsOnGoalKeyType);
+            Assert.Equal(2, ChangedCount);
+
+            // A copy that changes the layout changes the key type of the copy too.
+            var Handball = new ScoreboardOptions();
+            Handball.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.Handball;
+            TheOptions.Copy(Handball);
+            Assert.Equal(ScoreboardOptions.TeamShotsOnGoalKeyTypeEnum.Fouls, TheOptions.TeamShotsOnGoalKeyType);
+        }
+
+        [Theory]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Hockey, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Normal, ScoreboardOptions.ScoreboardLayoutHandballEnum.ThreePenalties, typeof(DisplayScreenHockey))]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Hockey, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Minimal, ScoreboardOptions.ScoreboardLayoutHandballEnum.ThreePenalties, typeof(DisplayScreenHockeyMinimal))]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Handball, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Minimal, ScoreboardOptions.ScoreboardLayoutHandballEnum.TwoPenalties, typeof(DisplayScreenHandball2Penalties))]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Handball, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Minimal, ScoreboardOptions.ScoreboardLayoutHandballEnum.ThreePenalties, typeof(DisplayScreenHandball3Penalties))]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Handball, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Normal, ScoreboardOptions.ScoreboardLayoutHandballEnum.TwoPenaltiesMinimal, typeof(DisplayScreenHandball2PenaltiesMinimal))]
+        [InlineData(ScoreboardOptions.ScoreboardLayoutEnum.Lacrosse, ScoreboardOptions.ScoreboardLayoutHockeyEnum.Minimal, ScoreboardOptions.ScoreboardLayoutHandballEnum.ThreePenalties, typeof(DisplayScreenLacrosse2Penalties))]
+        internal void DisplayScreenShowsTheLayoutTheOptionsName(ScoreboardOptions.ScoreboardLayoutEnum Layout, ScoreboardOptions.ScoreboardLayoutHockeyEnum HockeyLayout, ScoreboardOptions.ScoreboardLayoutHandballEnum HandballLayout, Type ExpectedLayout)
+        {
+            var TheOptions = new ScoreboardOptions();
+            TheOptions.ScoreboardLayout.Value = Layout;
+            TheOptions.ScoreboardLayoutHockey.Value = HockeyLayout;
+            TheOptions.ScoreboardLayoutHandball.Value = HandballLayout;
+            Assert.Equal(ExpectedLayout, frmDisplayScreen.GetLayoutType(TheOptions));
+        }
+    }
+}

@@ -40,13 +40,6 @@ namespace Hockey_Scoreboard_Pro
 {
     internal partial class frmOptions
     {
-        public bool CheckOptionsValid() { throw new System.NotImplementedException(); }
-        public void ExportTeam(TeamOptions p1) { }
-        public void ImportTeam(TeamOptions p1, object p2) { }
-        private void ResetBindingSettings(frmOptions.IBindingSetting[] Settings, string p2) { }
-        public void ShowMessages(ShowOptionsInfo p1) { }
-        public void btnKeysReset_Click(object sender, EventArgs e) { }
-        public void btnResetScoreBannerWindowState_Click(object sender, EventArgs e) { }
         public void frmOptions_Load(object sender, EventArgs e) { }
     }
     internal partial class frmShotClockOptions

@@ -35,7 +35,7 @@ namespace Hockey_Scoreboard_Pro
             m_oSource = TheSource;
             m_oController = TheController;
             m_sDisplayText = Title;
-            m_oClock = (GALRARIX.TimeComponents.IClockSource)SourceTime;
+            m_oClock = SourceTime;
             m_lConstantRunningState = ConstantRunningState;
         }
 

@@ -101,17 +101,6 @@ namespace Hockey_Scoreboard_Pro
         }
 
         /// <summary>
-        /// The layout now shown; null only while the form is being disposed.
-        /// </summary>
-        internal ScoreboardScreenControlBase Layout
-        {
-            get
-            {
-                return m_oLayout;
-            }
-        }
-
-        /// <summary>
         /// The layout control for the options: Hockey normal or minimal, Handball with two or
         /// three penalties or minimal, or Lacrosse.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
@@ -11,10 +12,17 @@ namespace Hockey_Scoreboard_Pro.Tests
     {
         private const string TEST_KEY_PATH = "Software\\Hockey_Scoreboard_Pro.Tests";
         private readonly string m_sKeyPath = TEST_KEY_PATH + "\\ProgramClassesTests " + Guid.NewGuid().ToString("N");
+        private readonly string m_sFolder = Path.Combine(Path.GetTempPath(), "ProgramClassesTests " + Guid.NewGuid().ToString("N"));
+
+        public ProgramClassesTests()
+        {
+            Directory.CreateDirectory(m_sFolder);
+        }
 
         public void Dispose()
         {
             Registry.CurrentUser.DeleteSubKeyTree(m_sKeyPath, false);
+            Directory.Delete(m_sFolder, true);
         }
 
         [Fact]
@@ -81,6 +89,42 @@ namespace Hockey_Scoreboard_Pro.Tests
             TheOptions.ScoreboardLayoutHockey.Value = HockeyLayout;
             TheOptions.ScoreboardLayoutHandball.Value = HandballLayout;
             Assert.Equal(ExpectedLayout, frmDisplayScreen.GetLayoutType(TheOptions));
+        }
+    
+        [Fact]
+        public void ExportedTeamImportsWithACopyOfItsLogo()
+        {
+            string LogoFile = Path.Combine(m_sFolder, "eagles.png");
+            File.WriteAllBytes(LogoFile, new byte[] { 1, 2, 3, 4 });
+            var TheTeam = new TeamOptions();
+            TheTeam.Name.Value = "Eagles";
+            TheTeam.Logo.Value = LogoFile;
+            string TeamFile = Path.Combine(m_sFolder, "Eagles.team");
+            frmOptions.WriteTeamFile(TeamFile, TheTeam);
+
+            var ImportedTeam = new TeamOptions("Home Team");
+            var ImportedFiles = new BaseOptionList<StringOption>();
+            string ImportFolder = Path.Combine(m_sFolder, "Imported Files");
+            frmOptions.ReadTeamFile(TeamFile, ImportedTeam, ImportFolder, ImportedFiles);
+
+            Assert.Equal("Eagles", ImportedTeam.Name.Value);
+            Assert.Equal(ImportFolder, Path.GetDirectoryName(ImportedTeam.Logo.Value));
+            Assert.Equal(".png", Path.GetExtension(ImportedTeam.Logo.Value));
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(ImportedTeam.Logo.Value));
+            Assert.Equal(ImportedTeam.Logo.Value, Assert.Single(ImportedFiles).Value);
+        }
+
+        [Fact]
+        public void AFileThatIsNotATeamFileChangesNothing()
+        {
+            string OtherFile = Path.Combine(m_sFolder, "other.team");
+            File.WriteAllText(OtherFile, "Eagles");
+            var TheTeam = new TeamOptions("Home Team");
+            var ImportedFiles = new BaseOptionList<StringOption>();
+
+            Assert.Throws<InvalidDataException>(() => frmOptions.ReadTeamFile(OtherFile, TheTeam, m_sFolder, ImportedFiles));
+            Assert.Equal("Home Team", TheTeam.Name.Value);
+            Assert.Empty(ImportedFiles);
         }
     }
 }

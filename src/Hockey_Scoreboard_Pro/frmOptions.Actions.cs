@@ -95,32 +95,40 @@ namespace Hockey_Scoreboard_Pro
             m_sTeamExportImportPath = Path.GetDirectoryName(sfdTeam.FileName);
             try
             {
-                using (FileStream TheStream = File.Create(sfdTeam.FileName))
-                using (var TheArchive = new ZipArchive(TheStream, ZipArchiveMode.Create))
-                {
-                    string LogoEntryName = "";
-                    string LogoFile = TheTeam.Logo.UseFilePath;
-                    if (!string.IsNullOrEmpty(LogoFile) && File.Exists(LogoFile))
-                    {
-                        LogoEntryName = TEAM_FILE_LOGO_ENTRY + Path.GetExtension(LogoFile);
-                        using (Stream EntryStream = TheArchive.CreateEntry(LogoEntryName).Open())
-                        using (FileStream LogoStream = File.OpenRead(LogoFile))
-                        {
-                            LogoStream.CopyTo(EntryStream);
-                        }
-                    }
-                    var TheTeamData = new JObject();
-                    TheTeamData["Name"] = TheTeam.Name.Value;
-                    TheTeamData["Logo"] = LogoEntryName;
-                    using (var TheWriter = new StreamWriter(TheArchive.CreateEntry(TEAM_FILE_TEAM_ENTRY).Open()))
-                    {
-                        TheWriter.Write(TheTeamData.ToString());
-                    }
-                }
+                WriteTeamFile(sfdTeam.FileName, TheTeam);
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 MessageBox.Show(this, "The team could not be exported: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        /// <summary>
+        /// Writes the team's name and its logo, when the logo file exists, into a team file.
+        /// </summary>
+        internal static void WriteTeamFile(string FileName, TeamOptions TheTeam)
+        {
+            using (FileStream TheStream = File.Create(FileName))
+            using (var TheArchive = new ZipArchive(TheStream, ZipArchiveMode.Create))
+            {
+                string LogoEntryName = "";
+                string LogoFile = TheTeam.Logo.UseFilePath;
+                if (!string.IsNullOrEmpty(LogoFile) && File.Exists(LogoFile))
+                {
+                    LogoEntryName = TEAM_FILE_LOGO_ENTRY + Path.GetExtension(LogoFile);
+                    using (Stream EntryStream = TheArchive.CreateEntry(LogoEntryName).Open())
+                    using (FileStream LogoStream = File.OpenRead(LogoFile))
+                    {
+                        LogoStream.CopyTo(EntryStream);
+                    }
+                }
+                var TheTeamData = new JObject();
+                TheTeamData["Name"] = TheTeam.Name.Value;
+                TheTeamData["Logo"] = LogoEntryName;
+                using (var TheWriter = new StreamWriter(TheArchive.CreateEntry(TEAM_FILE_TEAM_ENTRY).Open()))
+                {
+                    TheWriter.Write(TheTeamData.ToString());
+                }
             }
         }
 
@@ -138,54 +146,62 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
             m_sTeamExportImportPath = Path.GetDirectoryName(ofdTeam.FileName);
-            string TeamName;
-            string LogoFile = "";
             try
             {
-                using (FileStream TheStream = File.OpenRead(ofdTeam.FileName))
-                using (var TheArchive = new ZipArchive(TheStream, ZipArchiveMode.Read))
-                {
-                    ZipArchiveEntry TeamEntry = TheArchive.GetEntry(TEAM_FILE_TEAM_ENTRY);
-                    if (TeamEntry is null)
-                    {
-                        throw new InvalidDataException("The file is not a team file.");
-                    }
-                    JObject TheTeamData;
-                    using (var TheReader = new StreamReader(TeamEntry.Open()))
-                    {
-                        TheTeamData = JObject.Parse(TheReader.ReadToEnd());
-                    }
-                    TeamName = (string)TheTeamData["Name"] ?? "";
-                    string LogoEntryName = (string)TheTeamData["Logo"] ?? "";
-                    if (LogoEntryName != "")
-                    {
-                        ZipArchiveEntry LogoEntry = TheArchive.GetEntry(LogoEntryName);
-                        if (LogoEntry is null)
-                        {
-                            throw new InvalidDataException("The team file has no logo.");
-                        }
-                        Directory.CreateDirectory(m_oScoreboard.ProgramDataFolder);
-                        LogoFile = Path.Combine(m_oScoreboard.ProgramDataFolder, Guid.NewGuid().ToString("N") + Path.GetExtension(LogoEntryName));
-                        using (Stream EntryStream = LogoEntry.Open())
-                        using (FileStream LogoStream = File.Create(LogoFile))
-                        {
-                            EntryStream.CopyTo(LogoStream);
-                        }
-                        var ImportedFile = new StringOption();
-                        ImportedFile.Value = LogoFile;
-                        m_oScoreboard.InteractiveOptions.ImportedFiles.Add(ImportedFile);
-                        m_oScoreboard.InteractiveOptionsSave();
-                    }
-                }
+                ReadTeamFile(ofdTeam.FileName, TheTeam, m_oScoreboard.ProgramDataFolder, m_oScoreboard.InteractiveOptions.ImportedFiles);
             }
             catch (Exception ex) when (ex is IOException || ex is InvalidDataException || ex is UnauthorizedAccessException || ex is JsonException)
             {
                 MessageBox.Show(this, "The team could not be imported: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            m_oScoreboard.InteractiveOptionsSave();
+            ImportTeamComplete?.Invoke();
+        }
+
+        /// <summary>
+        /// Reads a team file into the team's options. Its logo is copied into ImportFolder under
+        /// a new name and added to ImportedFiles. Nothing changes when the file is not a team
+        /// file (InvalidDataException).
+        /// </summary>
+        internal static void ReadTeamFile(string FileName, TeamOptions TheTeam, string ImportFolder, System.Collections.Generic.IList<StringOption> ImportedFiles)
+        {
+            string TeamName;
+            string LogoFile = "";
+            using (FileStream TheStream = File.OpenRead(FileName))
+            using (var TheArchive = new ZipArchive(TheStream, ZipArchiveMode.Read))
+            {
+                ZipArchiveEntry TeamEntry = TheArchive.GetEntry(TEAM_FILE_TEAM_ENTRY);
+                if (TeamEntry is null)
+                {
+                    throw new InvalidDataException("The file is not a team file.");
+                }
+                JObject TheTeamData;
+                using (var TheReader = new StreamReader(TeamEntry.Open()))
+                {
+                    TheTeamData = JObject.Parse(TheReader.ReadToEnd());
+                }
+                TeamName = (string)TheTeamData["Name"] ?? "";
+                string LogoEntryName = (string)TheTeamData["Logo"] ?? "";
+                if (LogoEntryName != "")
+                {
+                    ZipArchiveEntry LogoEntry = TheArchive.GetEntry(LogoEntryName);
+                    if (LogoEntry is null)
+                    {
+                        throw new InvalidDataException("The team file has no logo.");
+                    }
+                    Directory.CreateDirectory(ImportFolder);
+                    LogoFile = Path.Combine(ImportFolder, Guid.NewGuid().ToString("N") + Path.GetExtension(LogoEntryName));
+                    using (Stream EntryStream = LogoEntry.Open())
+                    using (FileStream LogoStream = File.Create(LogoFile))
+                    {
+                        EntryStream.CopyTo(LogoStream);
+                    }
+                    ImportedFiles.Add(new StringOption(LogoFile));
+                }
+            }
             TheTeam.Name.Value = TeamName;
             TheTeam.Logo.Value = LogoFile;
-            ImportTeamComplete?.Invoke();
         }
     }
 }

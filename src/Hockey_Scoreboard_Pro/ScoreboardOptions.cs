@@ -270,8 +270,7 @@ namespace Hockey_Scoreboard_Pro
         // Outputs: data output, score banner, videos, relays and the notice log
         public GALRARIX.DataOutput.DataOutputOptions DataOutput { get; } = new GALRARIX.DataOutput.DataOutputOptions();
         public BooleanOption ShowScoreBanner { get; } = new BooleanOption(false);
-        // PENDING: GALRARIX.ScoreBanner.ScoreBannerOptions is not merged yet.
-        public object ScoreBanner { get; } = null;
+        public GALRARIX.ScoreBanner.ScoreBannerOptions ScoreBanner { get; } = new GALRARIX.ScoreBanner.ScoreBannerOptions();
         public BooleanOption VideosEnabled { get; } = new BooleanOption(false);
         public VideoPlayerOption VideoPlayer { get; } = new VideoPlayerOption();
         public BooleanOption RelayControlEnabled { get; } = new BooleanOption(false);
@@ -282,7 +281,6 @@ namespace Hockey_Scoreboard_Pro
         public GALRARIX.RelayControl.RelayOption EndOfPeriodIndicatorRelay2 { get; } = new GALRARIX.RelayControl.RelayOption();
         public BooleanOption HornRelayWithHornSound { get; } = new BooleanOption(true);
         public BooleanOption HornRelayAtEndOfPeriod { get; } = new BooleanOption(true);
-        // PENDING: NoticeLog.NoticeLoggerOptions is not merged yet.
-        public object NoticeLogger { get; } = null;
+        public NoticeLog.NoticeLoggerOptions NoticeLogger { get; } = new NoticeLog.NoticeLoggerOptions();
     }
 }

@@ -76,8 +76,13 @@ namespace Hockey_Scoreboard_Pro
             ResetBindingSettings(m_oKeysSettings, "Are you sure you want to reset all keys?");
         }
 
+        /// <summary>
+        /// Puts the score banner window back to its default size and place at once. The edited
+        /// copy is reset too, so applying the dialog does not move it back.
+        /// </summary>
         private void btnResetScoreBannerWindowState_Click(object sender, EventArgs e)
         {
+            m_oOptions.ScoreBanner.ResetWindowState();
             m_oScoreboard.ResetScoreBannerWindowState();
         }
 

@@ -186,6 +186,7 @@ namespace Hockey_Scoreboard_Pro
 
             // Controls that edit a whole option structure.
             cdsTopDisplayContent.Options = m_oOptions.TopDisplayContent;
+            dosDataOutput.Options = m_oOptions.DataOutput;
             ctlCommonPenaltyLengths.Options = m_oOptions.CommonPenaltyLengths;
             vpsVideoPlayer.ProgramName = m_oScoreboard.ProgramName;
             vpsVideoPlayer.Options = m_oOptions.VideoPlayer;

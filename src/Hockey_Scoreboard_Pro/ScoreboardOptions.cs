@@ -199,8 +199,7 @@ namespace Hockey_Scoreboard_Pro
         public KeyOption KeyTeam2ScoreMinus1 { get; } = new KeyOption(Keys.None);
         public KeyOption KeyTeam2ShotsOnGoalPlus1 { get; } = new KeyOption(Keys.End);
         public KeyOption KeyTeam2ShotsOnGoalMinus1 { get; } = new KeyOption(Keys.None);
-        // PENDING: the key debounce options type of GALRARIX.Common.KeyDebounce is not written yet.
-        public object KeyDebounce { get; } = null;
+        public GALRARIX.Common.KeyDebounceOptions KeyDebounce { get; } = new GALRARIX.Common.KeyDebounceOptions();
 
         // Text shown on the screens
         public StringOption TextPeriod { get; } = new StringOption("Period");

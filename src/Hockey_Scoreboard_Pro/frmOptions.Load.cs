@@ -204,6 +204,10 @@ namespace Hockey_Scoreboard_Pro
             ctlScoreBannerColorSettings.Options = m_oOptions.ScoreBanner;
             ldNotices.Options = m_oOptions.NoticeLogger;
             ldNotices.NoticeLogger = m_oScoreboard.NoticeLogger;
+            pssScreens.Scoreboard = m_oScoreboard;
+            // The web remote's settings are kept with the interactive options; the manager shows
+            // them and passes changes to the running server.
+            m_oWebRemoteSelectManager = new GALRARIX.HttpRemote2.HttpRemoteServerSelectManager(hrssWebRemote, m_oScoreboard.WebRemoteServerManager);
 
             // A paid feature the main scoreboard turns off (its licence ended) is turned off here too,
             // so applying the dialog does not turn it on again.

@@ -15,7 +15,9 @@ namespace GALRARIX.Common
 		public enum UpgradeModeEnum
 		{
 			/// <summary>The user asked for the import (in the options).</summary>
-			UserChoseToUpgrade
+			UserChoseToUpgrade,
+			/// <summary>The program offers the import on its first start.</summary>
+			Startup
 		}
 
 		private readonly IOptionsUpgrader[] m_oUpgraders;

@@ -47,7 +47,9 @@ namespace GALRARIX.NetworkScoreboard
 			Application.SetCompatibleTextRenderingDefault(false);
 			T oScoreboard = CreateScoreboard<T>(null);
 			oScoreboard.m_LaunchMode = LaunchModeEnum.Standalone;
-			oScoreboard.ScoreboardClosed += (sender, e) => Application.ExitThread();
+			// The message loop ends once the messages in hand are done, so a screen that is closing
+			// the scoreboard finishes its own close first.
+			oScoreboard.ScoreboardClosed += (sender, e) => Application.Idle += (IdleSender, IdleArgs) => Application.ExitThread();
 			// The intro may already have closed the scoreboard during the launch.
 			if (!oScoreboard.StartScoreboard())
 				return;

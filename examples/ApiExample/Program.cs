@@ -12,6 +12,9 @@ namespace ApiExample
         [STAThread]
         private static void Main()
         {
+            // API access is a licensed feature. In an unlicensed copy the scoreboard shows its trial
+            // notice while it starts, and the constructor returns once the user has clicked Continue.
+            Console.WriteLine("Starting the scoreboard. This copy is not licensed for API access: click Continue on its trial notice to go on.");
             var oApi = new HockeyScoreboardProApi();
             if (!oApi.ScoreboardRunning)
             {

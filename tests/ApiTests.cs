@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GALRARIX.Registration;
 using Xunit;
 
 namespace Hockey_Scoreboard_Pro.Tests
@@ -14,31 +13,14 @@ namespace Hockey_Scoreboard_Pro.Tests
         [Fact]
         public void ApiStartsAfterTheTrialNoticeAndReportsScoreAndPenaltyChanges()
         {
-            // API access is unlicensed, so the start shows the trial notice modally. The user's
-            // part is played by a timer that ticks in the notice's loop: it reads the notice and
-            // clicks Continue. Any other dialog is closed after 30 s, so the test cannot hang.
-            var Notices = new List<string>();
-            DateTime GiveUpAt = DateTime.Now.AddSeconds(30);
+            // API access is unlicensed, so the start shows the trial notice modally; the user
+            // clicks Continue.
             HockeyScoreboardProApi Api;
-            using (var User = new Timer { Interval = 200 })
+            List<string> Notices;
+            using (var User = new TestUser())
             {
-                User.Tick += (sender, e) =>
-                {
-                    foreach (Form TheForm in Application.OpenForms.Cast<Form>().Where(TheForm => TheForm.Modal).ToList())
-                    {
-                        if (TheForm is TrialNoticeForm && TheForm.AcceptButton is Button Continue && Continue.Enabled)
-                        {
-                            Notices.Add(string.Join("\n", TheForm.Controls[0].Controls.Cast<Control>().Select(TheControl => TheControl.Text)));
-                            Continue.PerformClick();
-                        }
-                        else if (DateTime.Now > GiveUpAt)
-                        {
-                            TheForm.Close();
-                        }
-                    }
-                };
-                User.Start();
                 Api = new HockeyScoreboardProApi();
+                Notices = User.Answered;
             }
 
             var Notice = Assert.Single(Notices);

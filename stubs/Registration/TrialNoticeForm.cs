@@ -38,7 +38,7 @@ namespace GALRARIX.Registration
             AutoSize = true;
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
 
-            var Layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(12) };
+            var Layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Padding = new Padding(12) };
             Layout.Controls.Add(new Label { Text = Message, AutoSize = true, MaximumSize = new Size(420, 0) });
             foreach (FeatureWithDisable TheFeature in Features)
             {

@@ -58,13 +58,14 @@ namespace GALRARIX.Common
 		{
 			Form HelpForm = new Form();
 			HelpForm.Text = "Help";
-			HelpForm.Size = new Size(640, 520);
+			HelpForm.Size = new Size(780, 520);
 			HelpForm.ShowInTaskbar = false;
 
 			TextBox HelpText = new TextBox();
 			HelpText.Multiline = true;
 			HelpText.ReadOnly = true;
-			HelpText.ScrollBars = ScrollBars.Vertical;
+			HelpText.ScrollBars = ScrollBars.Both;
+			HelpText.WordWrap = false;
 			HelpText.Font = new Font(FontFamily.GenericMonospace, 9.75f);
 			HelpText.Text = GetHelpText().Replace("\r\n", "\n").Replace("\n", "\r\n");
 			HelpText.Dock = DockStyle.Fill;
@@ -72,7 +73,6 @@ namespace GALRARIX.Common
 			LinkLabel PurchaseLink = new LinkLabel();
 			PurchaseLink.Text = "Purchase information";
 			PurchaseLink.Dock = DockStyle.Bottom;
-			PurchaseLink.TextAlign = ContentAlignment.MiddleCenter;
 			PurchaseLink.Height = 28;
 			PurchaseLink.LinkClicked += (sender, e) =>
 				{
@@ -81,6 +81,7 @@ namespace GALRARIX.Common
 						Handler(this, HelpForm);
 				};
 
+			HelpForm.Shown += (sender, e) => HelpText.Select(0, 0);
 			HelpForm.Controls.Add(HelpText);
 			HelpForm.Controls.Add(PurchaseLink);
 			return HelpForm;

@@ -13,7 +13,7 @@ namespace GALRARIX.OptionsModularUI
 	/// </summary>
 	internal class VideoPlayerSelect : UserControl
 	{
-		private readonly ListBox m_oQueues = new ListBox { Width = 110, Height = 250 };
+		private readonly ListBox m_oQueues = new ListBox { Width = 110, Height = 250, FormattingEnabled = true };
 		private readonly Button m_oAddQueue = new Button { Text = "Add queue", AutoSize = true };
 		private readonly Button m_oRemoveQueue = new Button { Text = "Remove queue", AutoSize = true };
 		private readonly TextSelect m_oName = new TextSelect { TextLabel = "Name:", LabelWidth = 70, BoxWidth = 110, Width = 190, Height = 24 };
@@ -21,7 +21,7 @@ namespace GALRARIX.OptionsModularUI
 		private readonly ComboBox m_oNumberOfVideosToPlay = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 180 };
 		private readonly ComboBox m_oPlayOrder = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 180 };
 		private readonly ComboBox m_oWhereToStart = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 180 };
-		private readonly ListBox m_oVideos = new ListBox { Width = 180, Height = 100 };
+		private readonly ListBox m_oVideos = new ListBox { Width = 180, Height = 100, FormattingEnabled = true };
 		private readonly Button m_oAddVideo = new Button { Text = "Add video", AutoSize = true };
 		private readonly Button m_oRemoveVideo = new Button { Text = "Remove video", AutoSize = true };
 		private readonly FlowLayoutPanel m_oQueuePanel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
@@ -37,11 +37,11 @@ namespace GALRARIX.OptionsModularUI
 			FillEnumBox(m_oNumberOfVideosToPlay, typeof(VideoPlayerOptionVideoQueue.NumberOfVideosToPlayEnum));
 			FillEnumBox(m_oPlayOrder, typeof(VideoPlayerOptionVideoQueue.PlayOrderEnum));
 			FillEnumBox(m_oWhereToStart, typeof(VideoPlayerOptionVideoQueue.WhereToStartEnum));
-			var TheQueueButtons = new FlowLayoutPanel { AutoSize = true };
+			var TheQueueButtons = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
 			TheQueueButtons.Controls.AddRange(new Control[] { m_oAddQueue, m_oRemoveQueue });
 			var TheLeft = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
 			TheLeft.Controls.AddRange(new Control[] { m_oQueues, TheQueueButtons });
-			var TheVideoButtons = new FlowLayoutPanel { AutoSize = true };
+			var TheVideoButtons = new FlowLayoutPanel { WrapContents = false, AutoSize = true };
 			TheVideoButtons.Controls.AddRange(new Control[] { m_oAddVideo, m_oRemoveVideo });
 			m_oQueuePanel.Controls.AddRange(new Control[] { m_oName, m_oTriggerKey, m_oNumberOfVideosToPlay, m_oPlayOrder, m_oWhereToStart, m_oVideos, TheVideoButtons });
 			var TheColumns = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };

@@ -39,7 +39,10 @@ namespace GALRARIX.Registration
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
 
             var Layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Padding = new Padding(12) };
-            Layout.Controls.Add(new Label { Text = Message, AutoSize = true, MaximumSize = new Size(420, 0) });
+            // Sized from the wrapped text: an auto-sized wrapping label is measured one line high under Mono.
+            var MessageLabel = new Label { Text = Message };
+            MessageLabel.Size = TextRenderer.MeasureText(Message, MessageLabel.Font, new Size(420, 0), TextFormatFlags.WordBreak);
+            Layout.Controls.Add(MessageLabel);
             foreach (FeatureWithDisable TheFeature in Features)
             {
                 if (TheFeature.CanDisable)

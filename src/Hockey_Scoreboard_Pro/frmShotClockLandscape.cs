@@ -256,6 +256,19 @@ namespace Hockey_Scoreboard_Pro
             shpShotClockBorder.BorderWidth = Math.Max(1, (int)Math.Round(m_DesignBorderWidth * Math.Min(ScaleX, ScaleY)));
         }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            // The border is not a child control, so the automatic scaling (for a font or DPI
+            // other than designed) would leave it behind the clocks; it is scaled with them here.
+            if (ShapeContainer1 != null)
+            {
+                Microsoft.VisualBasic.PowerPacks.ShapeContainer TheShapeContainer = ShapeContainer1;
+                GALRARIX.Common.CommonFunctions.ScaleShapes(ref TheShapeContainer, factor, BoundsSpecified.All);
+                ShapeContainer1 = TheShapeContainer;
+            }
+            base.ScaleControl(factor, specified);
+        }
+
         private void frmShotClockLandscape_Deactivate(object sender, EventArgs e)
         {
             // Key-up events for keys released in another window never arrive here.

@@ -1085,10 +1085,20 @@ namespace GALRARIX.PenaltyComponents
 				m_oSeconds.Value = Math.Min(m_oSeconds.Maximum, Math.Round((decimal)TheTime.TotalSeconds - Minutes * 60m, m_oSeconds.DecimalPlaces));
 			}
 
+			/// <summary>
+			/// The number shown in the box: a typed number may not have reached Value yet (Mono
+			/// takes it in only on some ways of leaving the box).
+			/// </summary>
+			private static decimal TypedValue(NumericUpDown TheBox)
+			{
+				decimal Typed;
+				return decimal.TryParse(TheBox.Text, out Typed) ? Math.Max(TheBox.Minimum, Math.Min(TheBox.Maximum, Typed)) : TheBox.Value;
+			}
+
 			public void GetData(PenaltyData TheData)
 			{
 				TheData.PlayerNumber = m_oPlayerNumber.Text.Trim();
-				TheData.PenaltyTime = TimeSpan.FromMinutes((double)m_oMinutes.Value) + TimeSpan.FromSeconds((double)m_oSeconds.Value);
+				TheData.PenaltyTime = TimeSpan.FromMinutes((double)TypedValue(m_oMinutes)) + TimeSpan.FromSeconds((double)TypedValue(m_oSeconds));
 				TheData.PenaltyTimeEmpty = false;
 			}
 		}

@@ -62,7 +62,17 @@ namespace Hockey_Scoreboard_Pro
 
             {
                 Control StretchControl = this;
-                Microsoft.VisualBasic.Collection StretchControlList = null;
+                // The penalty lists place their own headers, buttons and rows whenever they are
+                // resized, so only the lists themselves are stretched.
+                Microsoft.VisualBasic.Collection StretchControlList = new Microsoft.VisualBasic.Collection();
+                foreach (Control PenaltyListPart in ctlLeftPenaltyList.Controls)
+                {
+                    StretchControlList.Add(PenaltyListPart);
+                }
+                foreach (Control PenaltyListPart in ctlRightPenaltyList.Controls)
+                {
+                    StretchControlList.Add(PenaltyListPart);
+                }
                 m_oStretch = new GALRARIX.Stretch.Stretch(ref StretchControl, ref StretchControlList);
                 m_oStretch.RecordProps();
             }

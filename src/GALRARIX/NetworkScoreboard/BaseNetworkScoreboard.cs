@@ -1,9 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using GALRARIX.NetworkScoreboardCommon;
+using GALRARIX.NetworkScoreboardComponents;
 using GALRARIX.OptionsModular;
 using GALRARIX.Scoreboard;
+using GALRARIX.ScoreboardStateSave;
 
 namespace GALRARIX.NetworkScoreboard
 {
@@ -12,6 +19,11 @@ namespace GALRARIX.NetworkScoreboard
 	/// (MainCore), keeps the profile of screens in the registry, opens and closes the screens'
 	/// forms, and runs the close of the whole scoreboard. The derived program creates its state in
 	/// Launch and opens the screens with OpenProfileScreens once its intro is done.
+	/// A screen of the profile can be shown on another computer: the scoreboard (the main one,
+	/// Standalone) then connects to that computer, where a second instance of its type runs in
+	/// LaunchMode Remote and shows the screens. The main scoreboard keeps the game: it sends
+	/// the screens, the options and the game state (the components of the program's
+	/// ScoreboardStateSaver) there, and runs the actions the operator takes over there.
 	/// </summary>
 	abstract class BaseNetworkScoreboard : BaseScoreboard
 	{
@@ -20,8 +32,17 @@ namespace GALRARIX.NetworkScoreboard
 			/// <summary>
 			/// The scoreboard runs on this computer only, with its screens here.
 			/// </summary>
-			Standalone
+			Standalone,
+			/// <summary>
+			/// The scoreboard shows screens of a main scoreboard on another computer: it shows
+			/// the state it receives and sends its operator's actions to the main scoreboard.
+			/// </summary>
+			Remote
 		}
+
+		const int STATE_SEND_INTERVAL = 100;
+		const string OPTIONS_SENT_KEY = "NetworkOptionsSent";
+		const string OPTIONS_RECEIVED_KEY = "NetworkOptionsReceived";
 
 		/// <summary>
 		/// Raised once, at the end of the close, after the screens are closed.
@@ -36,6 +57,11 @@ namespace GALRARIX.NetworkScoreboard
 		bool m_ScreensOpened;
 		bool m_ClosingScoreboard;
 		bool m_ScoreboardClosed;
+		Control m_oNetworkInvoker;
+		Dictionary<string, RemoteScoreboardConnection> m_oRemoteConnections = new Dictionary<string, RemoteScoreboardConnection>();
+		System.Windows.Forms.Timer m_oStateTimer;
+		NetworkScoreboardState m_oNetworkState;
+		Action<string> m_oSendToMain;
 
 		/// <summary>
 		/// Starts the scoreboard as its own program: creates T, launches it, and runs the message
@@ -55,6 +81,42 @@ namespace GALRARIX.NetworkScoreboard
 		}
 
 		/// <summary>
+		/// Starts a scoreboard of TheScoreboardType for a main scoreboard on another computer:
+		/// the receiving program calls this once the main scoreboard's StartScoreboard message
+		/// names the type. The scoreboard runs on a UI thread of its own and starts when the
+		/// main scoreboard's screens arrive. TheSendMessage takes each message line for the main
+		/// scoreboard, and null once this scoreboard has closed; the returned action takes each
+		/// message line from the main scoreboard, and null once the connection has ended.
+		/// </summary>
+		public static Action<string> MainNetworked(Type TheScoreboardType, Action<string> TheSendMessage)
+		{
+			Action<string> oReceive = null;
+			ManualResetEvent oReady = new ManualResetEvent(false);
+			Thread oThread = new Thread(() =>
+			{
+				Application.EnableVisualStyles();
+				BaseNetworkScoreboard oScoreboard = (BaseNetworkScoreboard)Activator.CreateInstance(TheScoreboardType, true);
+				oScoreboard.m_LaunchMode = LaunchModeEnum.Remote;
+				oScoreboard.m_oSendToMain = TheSendMessage;
+				Control oInvoker = oScoreboard.NetworkInvoker;
+				oScoreboard.ScoreboardClosed += (sender, e) =>
+				{
+					TheSendMessage(null);
+					Application.ExitThread();
+				};
+				oReceive = sLine => Invoke(oInvoker, () => oScoreboard.MainMessageReceived(sLine));
+				oReady.Set();
+				Application.Run();
+			});
+			oThread.SetApartmentState(ApartmentState.STA);
+			oThread.Name = "Network scoreboard";
+			oThread.Start();
+			oReady.WaitOne();
+			oReady.Close();
+			return oReceive;
+		}
+
+		/// <summary>
 		/// Loads the profile (the default one on a first start, saved at once) and calls the
 		/// program's Launch. False when the scoreboard closed during the launch.
 		/// </summary>
@@ -67,6 +129,7 @@ namespace GALRARIX.NetworkScoreboard
 				m_oProfile = Profile.CreateDefault(m_oProfileScreenTypeGroups, GetProfileScreenTypeGroupIdsForDefaultProfile());
 				SaveProfile();
 			}
+			RegisterScreenDestinations(m_oProfile);
 			Launch();
 			return !m_ScoreboardClosed;
 		}
@@ -109,17 +172,26 @@ namespace GALRARIX.NetworkScoreboard
 		protected abstract IBaseOptionStructure ScoreboardOptions { get; }
 
 		/// <summary>
-		/// Called when options have come from a peer scoreboard; a standalone scoreboard gets none.
+		/// Called when ScoreboardOptions have been replaced by options from the main scoreboard,
+		/// or, on the main scoreboard, from a scoreboard on another computer.
 		/// </summary>
 		protected virtual void ScoreboardOptionsReceived()
 		{
 		}
 
 		/// <summary>
-		/// Sends the changed options to the peer scoreboards; a standalone scoreboard has none.
+		/// Sends the changed options to the scoreboards on other computers, or from there to the
+		/// main scoreboard (which passes them on).
 		/// </summary>
 		public void ScoreboardOptionsSend()
 		{
+			if (m_LaunchMode == LaunchModeEnum.Remote)
+				SendToMain(CreateOptionsMessage());
+			else
+			{
+				foreach (RemoteScoreboardConnection oConnection in m_oRemoteConnections.Values)
+					oConnection.Send(CreateOptionsMessage());
+			}
 		}
 
 		/// <summary>
@@ -146,9 +218,13 @@ namespace GALRARIX.NetworkScoreboard
 			get { return new ScreenDestinationCollectionReadOnly(m_oScreenDestinations); }
 		}
 
+		/// <summary>
+		/// Saves the profile; a scoreboard on another computer has its screens from the main
+		/// scoreboard and saves none.
+		/// </summary>
 		public void SaveProfile()
 		{
-			if (m_oProfile != null)
+			if (m_oProfile != null && m_LaunchMode == LaunchModeEnum.Standalone)
 				m_oProfile.Save(ProfileRegistryParentKey, ProfileRegistryKeyPath);
 		}
 
@@ -214,6 +290,7 @@ namespace GALRARIX.NetworkScoreboard
 			Dictionary<ProfileScreen, BaseScoreboardForm> oOldOpenScreens = m_oOpenScreens;
 			m_oOpenScreens = new Dictionary<ProfileScreen, BaseScoreboardForm>();
 			m_oProfile = TheProfile;
+			RegisterScreenDestinations(m_oProfile);
 			foreach (ProfileScreen oProfileScreen in m_oProfile.ProfileScreens)
 			{
 				if (!IsShownHere(oProfileScreen))
@@ -265,6 +342,8 @@ namespace GALRARIX.NetworkScoreboard
 				if (IsShownHere(oProfileScreen) && !m_oOpenScreens.ContainsKey(oProfileScreen))
 					OpenScreen(oProfileScreen);
 			}
+			if (m_LaunchMode == LaunchModeEnum.Standalone)
+				UpdateRemoteConnections();
 		}
 
 		/// <summary>
@@ -357,6 +436,11 @@ namespace GALRARIX.NetworkScoreboard
 		/// </summary>
 		protected virtual void CloseScoreboard()
 		{
+			foreach (RemoteScoreboardConnection oConnection in m_oRemoteConnections.Values)
+				oConnection.Close();
+			m_oRemoteConnections.Clear();
+			if (m_oStateTimer != null)
+				m_oStateTimer.Dispose();
 			foreach (BaseScoreboardForm oForm in new List<BaseScoreboardForm>(m_oOpenScreens.Values))
 				CloseScreenForm(oForm);
 			m_oOpenScreens.Clear();
@@ -390,6 +474,320 @@ namespace GALRARIX.NetworkScoreboard
 			}
 			if (TheSaveProfile)
 				SaveProfile();
+		}
+
+		/// <summary>
+		/// The destination of an address, one object per computer; a new address is offered
+		/// from then on.
+		/// </summary>
+		internal ScreenDestination GetScreenDestination(string TheAddress)
+		{
+			ScreenDestination oScreenDestination = ScreenDestination.FromAddress(TheAddress);
+			if (oScreenDestination.IsThisComputer)
+				return oScreenDestination;
+			ScreenDestination oKnown = m_oScreenDestinations.Find(oDestination => oDestination.Name == oScreenDestination.Name);
+			if (oKnown != null)
+				return oKnown;
+			m_oScreenDestinations.Add(oScreenDestination);
+			return oScreenDestination;
+		}
+
+		private void RegisterScreenDestinations(Profile TheProfile)
+		{
+			foreach (ProfileScreen oProfileScreen in TheProfile.ProfileScreens)
+				oProfileScreen.ScreenDestination = GetScreenDestination(oProfileScreen.ScreenDestination.Address);
+		}
+
+		/// <summary>
+		/// A control of the UI thread that network threads hand their work to.
+		/// </summary>
+		private Control NetworkInvoker
+		{
+			get
+			{
+				if (m_oNetworkInvoker == null)
+				{
+					m_oNetworkInvoker = new Control();
+					IntPtr oHandle = m_oNetworkInvoker.Handle;
+				}
+				return m_oNetworkInvoker;
+			}
+		}
+
+		private static void Invoke(Control TheInvoker, MethodInvoker TheAction)
+		{
+			try
+			{
+				TheInvoker.BeginInvoke(TheAction);
+			}
+			catch (Exception)
+			{
+				// The scoreboard has closed.
+			}
+		}
+
+		/// <summary>
+		/// The game state to send or to show, once the program has created its
+		/// ScoreboardStateSaver (in Launch); null before.
+		/// </summary>
+		private NetworkScoreboardState NetworkState
+		{
+			get
+			{
+				for (Type oType = GetType(); m_oNetworkState == null && oType != typeof(BaseNetworkScoreboard); oType = oType.BaseType)
+				{
+					foreach (FieldInfo oField in oType.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						ScoreboardStateSaver oScoreboardStateSaver = oField.GetValue(this) as ScoreboardStateSaver;
+						if (oScoreboardStateSaver != null)
+							m_oNetworkState = new NetworkScoreboardState(oScoreboardStateSaver);
+					}
+				}
+				return m_oNetworkState;
+			}
+		}
+
+		private static NetworkMessage CreateMessage(NetworkScoreboardMessage TheData)
+		{
+			return new NetworkMessage { MessageType = NetworkMessage.MessageTypeEnum.NetworkScoreboard, Data = TheData };
+		}
+
+		private NetworkMessage CreateOptionsMessage()
+		{
+			using (RegistryKey oWorkKey = ProfileRegistryParentKey.CreateSubKey(ProfileRegistryKeyPath + "\\" + OPTIONS_SENT_KEY))
+				return CreateMessage(new NetworkScoreboardMessage { Kind = NetworkScoreboardMessage.KindEnum.Options, Values = NetworkScoreboardMessage.OptionsToValues(ScoreboardOptions, oWorkKey) });
+		}
+
+		private void ReceiveOptions(Dictionary<string, string> TheValues)
+		{
+			if (ScoreboardOptions == null)
+				return;
+			using (RegistryKey oWorkKey = ProfileRegistryParentKey.CreateSubKey(ProfileRegistryKeyPath + "\\" + OPTIONS_RECEIVED_KEY))
+				NetworkScoreboardMessage.ValuesToOptions(TheValues, ScoreboardOptions, oWorkKey);
+			ScoreboardOptionsReceived();
+		}
+
+		/// <summary>
+		/// Runs the [NetworkAction] method of this scoreboard that a scoreboard on another
+		/// computer sent, with the arguments it was called with there.
+		/// </summary>
+		internal void RunNetworkAction(string TheName, object[] TheArguments)
+		{
+			object[] oArguments = TheArguments ?? new object[0];
+			foreach (MethodInfo oMethod in GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+			{
+				ParameterInfo[] oParameters = oMethod.GetParameters();
+				if (oMethod.Name != TheName || oParameters.Length != oArguments.Length || !oMethod.IsDefined(typeof(NetworkActionAttribute), true))
+					continue;
+				object[] oValues = new object[oArguments.Length];
+				for (int i = 0; i < oArguments.Length; i++)
+					oValues[i] = oArguments[i] == null ? null : JToken.FromObject(oArguments[i]).ToObject(oParameters[i].ParameterType);
+				oMethod.Invoke(this, oValues);
+				return;
+			}
+		}
+
+		// ----- On another computer (LaunchMode Remote) -----
+
+		private void SendToMain(NetworkMessage TheMessage)
+		{
+			m_oSendToMain(NetworkMessageText.ToLine(TheMessage));
+		}
+
+		/// <summary>
+		/// Sends a [NetworkAction] call made here to the main scoreboard (NetworkActionSender).
+		/// </summary>
+		internal void SendActionToMain(string TheName, object[] TheArguments)
+		{
+			SendToMain(CreateMessage(new NetworkScoreboardMessage { Kind = NetworkScoreboardMessage.KindEnum.Action, Name = TheName, Arguments = TheArguments }));
+		}
+
+		private void SendControllerActionToMain(string TheName, string TheOperation, object[] TheArguments)
+		{
+			SendToMain(CreateMessage(new NetworkScoreboardMessage { Kind = NetworkScoreboardMessage.KindEnum.ControllerAction, Name = TheName, Operation = TheOperation, Arguments = TheArguments }));
+		}
+
+		/// <summary>
+		/// A message line from the main scoreboard, null when the connection has ended (this
+		/// scoreboard then closes). The first screens start the scoreboard: the program
+		/// launches without intro and opens them; later ones replace them.
+		/// </summary>
+		private void MainMessageReceived(string TheLine)
+		{
+			if (TheLine == null)
+			{
+				DoCloseScoreboardProcess();
+				return;
+			}
+			NetworkMessage oMessage = NetworkMessageText.FromLine(TheLine);
+			if (oMessage.MessageType != NetworkMessage.MessageTypeEnum.NetworkScoreboard || m_ClosingScoreboard)
+				return;
+			NetworkScoreboardMessage oData = ((JToken)oMessage.Data).ToObject<NetworkScoreboardMessage>();
+			switch (oData.Kind)
+			{
+				case NetworkScoreboardMessage.KindEnum.Screens:
+					if (oData.Screens.Count == 0)
+						DoCloseScoreboardProcess();
+					else if (m_oProfile != null)
+						ReplaceCurrentProfile(oData.Screens);
+					else
+					{
+						m_oProfileScreenTypeGroups = GetProfileScreenTypeGroups();
+						m_oProfile = new Profile();
+						ReplaceCurrentProfile(oData.Screens);
+						Launch();
+						if (!m_ScoreboardClosed && NetworkState != null)
+							NetworkState.RedirectControllers(SendControllerActionToMain);
+					}
+					break;
+				case NetworkScoreboardMessage.KindEnum.Options:
+					ReceiveOptions(oData.Values);
+					break;
+				case NetworkScoreboardMessage.KindEnum.State:
+					if (NetworkState != null)
+						NetworkState.Apply(oData.Values);
+					break;
+			}
+		}
+
+		// ----- On the main scoreboard (LaunchMode Standalone) -----
+
+		/// <summary>
+		/// Connects to each computer that shows screens of the profile, sends changed screens to
+		/// those connected, and ends the connections to computers left without screens.
+		/// </summary>
+		private void UpdateRemoteConnections()
+		{
+			Dictionary<string, ScreenDestination> oScreenDestinations = new Dictionary<string, ScreenDestination>();
+			foreach (ProfileScreen oProfileScreen in m_oProfile.ProfileScreens)
+			{
+				if (oProfileScreen.Enabled && oProfileScreen.ProfileScreenType != null && !oProfileScreen.ScreenDestination.IsThisComputer)
+					oScreenDestinations[oProfileScreen.ScreenDestination.Name] = oProfileScreen.ScreenDestination;
+			}
+			foreach (RemoteScoreboardConnection oConnection in new List<RemoteScoreboardConnection>(m_oRemoteConnections.Values))
+			{
+				if (!oScreenDestinations.ContainsKey(oConnection.ScreenDestination.Name))
+				{
+					m_oRemoteConnections.Remove(oConnection.ScreenDestination.Name);
+					oConnection.Close();
+				}
+			}
+			foreach (ScreenDestination oScreenDestination in oScreenDestinations.Values)
+			{
+				RemoteScoreboardConnection oConnection;
+				if (m_oRemoteConnections.TryGetValue(oScreenDestination.Name, out oConnection))
+					SendScreens(oConnection);
+				else
+					m_oRemoteConnections[oScreenDestination.Name] = new RemoteScoreboardConnection(this, oScreenDestination, NetworkInvoker);
+			}
+		}
+
+		private bool IsCurrentConnection(RemoteScoreboardConnection TheConnection)
+		{
+			RemoteScoreboardConnection oConnection;
+			return m_oRemoteConnections.TryGetValue(TheConnection.ScreenDestination.Name, out oConnection) && ReferenceEquals(oConnection, TheConnection);
+		}
+
+		/// <summary>
+		/// The computer has started the scoreboard: it gets its screens, the options and the
+		/// state, and from then on the state as it changes.
+		/// </summary>
+		internal void RemoteConnected(RemoteScoreboardConnection TheConnection)
+		{
+			if (!IsCurrentConnection(TheConnection))
+			{
+				TheConnection.Close();
+				return;
+			}
+			SendScreens(TheConnection);
+			TheConnection.Send(CreateOptionsMessage());
+			SendState(TheConnection);
+			if (m_oStateTimer == null)
+			{
+				m_oStateTimer = new System.Windows.Forms.Timer();
+				m_oStateTimer.Interval = STATE_SEND_INTERVAL;
+				m_oStateTimer.Tick += m_oStateTimer_Tick;
+				m_oStateTimer.Start();
+			}
+		}
+
+		/// <summary>
+		/// The connection has ended; the computer's screens stay in the profile and are
+		/// connected again when the profile next changes.
+		/// </summary>
+		internal void RemoteConnectionClosed(RemoteScoreboardConnection TheConnection)
+		{
+			if (IsCurrentConnection(TheConnection))
+				m_oRemoteConnections.Remove(TheConnection.ScreenDestination.Name);
+		}
+
+		/// <summary>
+		/// A message from a scoreboard on another computer: an action of its operator, run here,
+		/// or its changed options, which become the options here and go on to every computer.
+		/// </summary>
+		internal void RemoteMessageReceived(RemoteScoreboardConnection TheConnection, string TheLine)
+		{
+			NetworkMessage oMessage = NetworkMessageText.FromLine(TheLine);
+			if (oMessage.MessageType != NetworkMessage.MessageTypeEnum.NetworkScoreboard || m_ClosingScoreboard)
+				return;
+			NetworkScoreboardMessage oData = ((JToken)oMessage.Data).ToObject<NetworkScoreboardMessage>();
+			switch (oData.Kind)
+			{
+				case NetworkScoreboardMessage.KindEnum.Action:
+					RunNetworkAction(oData.Name, oData.Arguments);
+					break;
+				case NetworkScoreboardMessage.KindEnum.ControllerAction:
+					if (NetworkState != null)
+						NetworkState.RunControllerAction(oData.Name, oData.Operation, oData.Arguments);
+					break;
+				case NetworkScoreboardMessage.KindEnum.Options:
+					ReceiveOptions(oData.Values);
+					ScoreboardOptionsSend();
+					break;
+			}
+		}
+
+		private void SendScreens(RemoteScoreboardConnection TheConnection)
+		{
+			ReplaceProfileScreenList oScreens = new ReplaceProfileScreenList();
+			foreach (ProfileScreen oProfileScreen in m_oProfile.ProfileScreens)
+			{
+				if (!oProfileScreen.Enabled || oProfileScreen.ProfileScreenType == null || !ReferenceEquals(oProfileScreen.ScreenDestination, TheConnection.ScreenDestination))
+					continue;
+				ReplaceProfileScreen oScreen = new ReplaceProfileScreen();
+				oScreen.Enabled = true;
+				oScreen.ScreenTypeId = oProfileScreen.ProfileScreenTypeID;
+				oScreen.FormStateMode = oProfileScreen.FormState.FormStateMode;
+				oScreen.ClientBounds = oProfileScreen.FormState.ClientBounds;
+				oScreen.IsMaximized = oProfileScreen.FormState.IsMaximized;
+				oScreen.IsFullScreen = oProfileScreen.FormState.IsFullScreen;
+				oScreen.DisplayBounds = oProfileScreen.FormState.DisplayBounds;
+				oScreen.CurrentBounds = oProfileScreen.FormState.CurrentBounds;
+				oScreens.Add(oScreen);
+			}
+			string sScreens = JsonConvert.SerializeObject(oScreens);
+			if (sScreens == TheConnection.LastScreens)
+				return;
+			TheConnection.LastScreens = sScreens;
+			TheConnection.Send(CreateMessage(new NetworkScoreboardMessage { Kind = NetworkScoreboardMessage.KindEnum.Screens, Screens = oScreens }));
+		}
+
+		private void SendState(RemoteScoreboardConnection TheConnection)
+		{
+			if (NetworkState == null || !TheConnection.IsConnected)
+				return;
+			Dictionary<string, string> oValues = NetworkState.Capture();
+			string sState = JsonConvert.SerializeObject(oValues);
+			if (sState == TheConnection.LastState)
+				return;
+			TheConnection.LastState = sState;
+			TheConnection.Send(CreateMessage(new NetworkScoreboardMessage { Kind = NetworkScoreboardMessage.KindEnum.State, Values = oValues }));
+		}
+
+		private void m_oStateTimer_Tick(object sender, EventArgs e)
+		{
+			foreach (RemoteScoreboardConnection oConnection in m_oRemoteConnections.Values)
+				SendState(oConnection);
 		}
 	}
 }

@@ -8,7 +8,7 @@ using GALRARIX.Scoreboard;
 namespace GALRARIX.NetworkScoreboard
 {
 	/// <summary>
-	/// The screens a scoreboard shows, with their window states. It is kept in the registry: one
+	/// The screens a scoreboard shows, with their window states and computers. It is kept in the registry: one
 	/// sub-key per screen under "Screens", numbered in profile order, and their "Count"; saving
 	/// overwrites the numbered keys, and those past the count are not read.
 	/// </summary>
@@ -92,6 +92,7 @@ namespace GALRARIX.NetworkScoreboard
 						oProfileScreen.ProfileScreenTypeID = (string)oScreenKey.GetValue("ScreenTypeId", "");
 						oProfileScreen.ProfileScreenType = FindProfileScreenType(TheProfileScreenTypeGroups, oProfileScreen.ProfileScreenTypeID);
 						oProfileScreen.Enabled = ReadBoolean(oScreenKey, "Enabled");
+						oProfileScreen.ScreenDestination = ScreenDestination.FromAddress((string)oScreenKey.GetValue("ScreenDestination", ""));
 						FormState oFormState = new FormState();
 						oFormState.FormStateMode = (FormState.FormStateModeEnum)Enum.Parse(typeof(FormState.FormStateModeEnum), (string)oScreenKey.GetValue("FormStateMode", "Interactive"));
 						oFormState.ClientBounds = ReadRectangle(oScreenKey, "ClientBounds");
@@ -124,6 +125,7 @@ namespace GALRARIX.NetworkScoreboard
 						oScreenKey.SetValue("Guid", oProfileScreen.Guid);
 						oScreenKey.SetValue("ScreenTypeId", oProfileScreen.ProfileScreenTypeID ?? "");
 						oScreenKey.SetValue("Enabled", oProfileScreen.Enabled.ToString());
+						oScreenKey.SetValue("ScreenDestination", oProfileScreen.ScreenDestination.Address);
 						oScreenKey.SetValue("FormStateMode", oProfileScreen.FormState.FormStateMode.ToString());
 						oScreenKey.SetValue("ClientBounds", RectangleToString(oProfileScreen.FormState.ClientBounds));
 						oScreenKey.SetValue("IsMaximized", oProfileScreen.FormState.IsMaximized.ToString());

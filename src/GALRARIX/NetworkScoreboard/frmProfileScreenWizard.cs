@@ -6,7 +6,8 @@ namespace GALRARIX.NetworkScoreboard
 {
 	/// <summary>
 	/// Wizard that adds a screen to the profile, or replaces a screen of it: the user picks the
-	/// screen (group), its type and where it is shown. The choices and the result are kept in the
+	/// screen (group), its type and where it is shown: this computer, a computer the profile
+	/// already uses, or another computer whose address the user types. The choices and the result are kept in the
 	/// ProfileScreenWizardData; on Finish the profile is changed and the open screens follow.
 	/// </summary>
 	class frmProfileScreenWizard : Form
@@ -38,6 +39,7 @@ namespace GALRARIX.NetworkScoreboard
 			AddRow("Screen:", cboProfileScreenTypeGroup, 15);
 			AddRow("Type:", cboProfileScreenType, 45);
 			AddRow("Shown on:", cboScreenDestination, 75);
+			cboScreenDestination.DropDownStyle = ComboBoxStyle.DropDown;
 			btnFinish.Text = "Finish";
 			btnFinish.SetBounds(180, 112, 80, 26);
 			btnFinish.Click += btnFinish_Click;
@@ -107,7 +109,8 @@ namespace GALRARIX.NetworkScoreboard
 		{
 			ProfileScreen oProfileScreen = new ProfileScreen((ProfileScreenType)((ListItem)cboProfileScreenType.SelectedItem).Value);
 			oProfileScreen.Enabled = true;
-			oProfileScreen.ScreenDestination = (ScreenDestination)((ListItem)cboScreenDestination.SelectedItem).Value;
+			int iDestination = cboScreenDestination.FindStringExact(cboScreenDestination.Text);
+			oProfileScreen.ScreenDestination = iDestination >= 0 ? (ScreenDestination)((ListItem)cboScreenDestination.Items[iDestination]).Value : m_oData.Scoreboard.GetScreenDestination(cboScreenDestination.Text);
 			ProfileScreen oEarlierProfileScreen = m_oData.OriginalProfileScreen ?? m_oData.Profile.FindProfileScreen(m_oData.ProfileScreenTypeGroup);
 			int iIndex = m_oData.Profile.ProfileScreens.Count;
 			if (oEarlierProfileScreen != null)

@@ -6,7 +6,10 @@ namespace GALRARIX.NetworkScoreboardComponents
 {
 	/// <summary>
 	/// Timer of a scoreboard's running state: it ticks on the UI thread every Interval
-	/// milliseconds while enabled, and stops for good when its scoreboard closes.
+	/// milliseconds while enabled, and stops for good when its scoreboard closes. On a
+	/// scoreboard showing screens of a main scoreboard on another computer it never ticks: the
+	/// clocks, goal indicator and saves it drives are the main scoreboard's, whose state is
+	/// shown there as it arrives.
 	/// </summary>
 	class NetworkTimer : IDisposable
 	{
@@ -15,9 +18,11 @@ namespace GALRARIX.NetworkScoreboardComponents
 		public event TickEventHandler Tick;
 
 		Timer m_oTimer = new Timer();
+		BaseNetworkScoreboard m_oScoreboard;
 
 		public NetworkTimer(BaseNetworkScoreboard TheScoreboard)
 		{
+			m_oScoreboard = TheScoreboard;
 			m_oTimer.Tick += m_oTimer_Tick;
 			TheScoreboard.ScoreboardClosed += (sender, e) => Dispose();
 		}
@@ -55,7 +60,7 @@ namespace GALRARIX.NetworkScoreboardComponents
 		private void m_oTimer_Tick(object sender, EventArgs e)
 		{
 			TickEventHandler handler = Tick;
-			if (handler != null)
+			if (handler != null && m_oScoreboard.LaunchMode == BaseNetworkScoreboard.LaunchModeEnum.Standalone)
 				handler(this);
 		}
 	}

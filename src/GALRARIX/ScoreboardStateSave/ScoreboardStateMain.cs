@@ -19,6 +19,14 @@ namespace GALRARIX.ScoreboardStateSave
 			TheScoreboardStateSaver.WriteState(this);
 		}
 
+		/// <summary>
+		/// Every value by name, e.g. to send the state to a networked scoreboard.
+		/// </summary>
+		internal Dictionary<string, string> Values
+		{
+			get { return m_oValues; }
+		}
+
 		internal string this[string TheName]
 		{
 			get

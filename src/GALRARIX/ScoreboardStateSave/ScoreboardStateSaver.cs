@@ -25,6 +25,7 @@ namespace GALRARIX.ScoreboardStateSave
 		}
 
 		List<StateItem> m_oStateItems = new List<StateItem>();
+		Dictionary<string, object> m_oComponents = new Dictionary<string, object>();
 		bool m_LoadingScoreboardState;
 
 		/// <summary>
@@ -36,18 +37,30 @@ namespace GALRARIX.ScoreboardStateSave
 			get { return m_LoadingScoreboardState; }
 		}
 
+		/// <summary>
+		/// The registered components by name (a networked scoreboard finds its clocks and numbers
+		/// here).
+		/// </summary>
+		internal Dictionary<string, object> Components
+		{
+			get { return m_oComponents; }
+		}
+
 		public void RegisterClock(string TheName, Clock TheClock)
 		{
+			m_oComponents[TheName] = TheClock;
 			AddItem(oState => oState[TheName] = TimeSpanToString(TheClock.CurrentTime), oState => TheClock.CurrentTime = StringToTimeSpan(oState[TheName]));
 		}
 
 		public void RegisterNumber(string TheName, NumberContainer TheNumber)
 		{
+			m_oComponents[TheName] = TheNumber;
 			AddItem(oState => oState[TheName] = TheNumber.Value.ToString(CultureInfo.InvariantCulture), oState => TheNumber.Value = long.Parse(oState[TheName], CultureInfo.InvariantCulture));
 		}
 
 		public void RegisterPossession(string TheName, Possession ThePossession)
 		{
+			m_oComponents[TheName] = ThePossession;
 			AddItem(oState => oState[TheName] = ThePossession.Value.ToString(), oState => ThePossession.Value = (Possession.PossessionEnum)Enum.Parse(typeof(Possession.PossessionEnum), oState[TheName]));
 		}
 
@@ -57,6 +70,7 @@ namespace GALRARIX.ScoreboardStateSave
 		/// </summary>
 		public void RegisterPenaltyList(string TheName, PenaltyList ThePenaltyList)
 		{
+			m_oComponents[TheName] = ThePenaltyList;
 			AddItem(oState =>
 			{
 				PenaltyList.ExternalController oController = ThePenaltyList.GetExternalController();

@@ -1,0 +1,285 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using GALRARIX.NetworkScoreboard;
+using GALRARIX.NetworkScoreboardCommon;
+using GALRARIX.NetworkScoreboardComponents;
+using GALRARIX.NumberComponents;
+using GALRARIX.OptionsModular;
+using GALRARIX.Scoreboard;
+using GALRARIX.ScoreboardStateSave;
+using GALRARIX.TimeComponents;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Hockey_Scoreboard_Pro.Tests
+{
+	public class NetworkTests : IDisposable
+	{
+		internal class NetOptions : BaseOptionStructure
+		{
+			public StringOption Title { get; } = new StringOption("Home");
+		}
+
+		internal class ScreenForm : BaseScoreboardForm
+		{
+			public ScreenForm(BaseNetworkScoreboard TheScoreboard)
+			{
+			}
+		}
+
+		/// <summary>
+		/// A scoreboard whose game is a score and a clock, with one [NetworkAction]; screen "a"
+		/// stays here and screen "b" goes to another computer.
+		/// </summary>
+		internal class NetScoreboard : BaseNetworkScoreboard
+		{
+			public static string ProfileKeyPath;
+			public static NetScoreboard Remote;
+
+			public NumberContainer m_oScore = new NumberContainer();
+			public Clock m_oTime = new Clock();
+			NetOptions m_oOptions;
+			ScoreboardStateSaver m_oScoreboardStateSaver;
+			NetworkActionSender m_oActionSender;
+			public int LocalActionRuns;
+			public int OptionsReceived;
+
+			protected override void Launch()
+			{
+				m_oOptions = new NetOptions();
+				m_oActionSender = new NetworkActionSender(this);
+				m_oScoreboardStateSaver = new ScoreboardStateSaver();
+				m_oScoreboardStateSaver.RegisterNumber("Score", m_oScore);
+				m_oScoreboardStateSaver.RegisterClock("Time", m_oTime);
+				if (LaunchMode == LaunchModeEnum.Remote)
+				{
+					OpenProfileScreens();
+					Remote = this;
+				}
+			}
+
+			[NetworkAction]
+			public void AddGoals(long TheGoals)
+			{
+				if (m_oActionSender.SendActionForCaller(TheGoals))
+					return;
+				LocalActionRuns++;
+				m_oScore.Value += TheGoals;
+			}
+
+			public bool OpenScreens()
+			{
+				return OpenProfileScreens();
+			}
+
+			public NetOptions Options
+			{
+				get { return m_oOptions; }
+			}
+
+			protected override void ScoreboardOptionsReceived()
+			{
+				OptionsReceived++;
+			}
+
+			public override string ProgramName
+			{
+				get { return "Net Test Scoreboard"; }
+			}
+
+			protected override RegistryKey ProfileRegistryParentKey
+			{
+				get { return Registry.CurrentUser; }
+			}
+
+			protected override string ProfileRegistryKeyPath
+			{
+				get { return ProfileKeyPath; }
+			}
+
+			protected override ProfileScreenTypeGroupList GetProfileScreenTypeGroups()
+			{
+				return new ProfileScreenTypeGroupList(new[]
+				{
+					new ProfileScreenTypeGroup("A", "", new[] { new ProfileScreenType("a", "Default", typeof(ScreenForm)) }),
+					new ProfileScreenTypeGroup("B", "", new[] { new ProfileScreenType("b", "Default", typeof(ScreenForm)) })
+				});
+			}
+
+			protected override string[] GetProfileScreenTypeGroupIdsForDefaultProfile()
+			{
+				return new[] { "a", "b" };
+			}
+
+			protected override IBaseOptionStructure ScoreboardOptions
+			{
+				get { return m_oOptions; }
+			}
+		}
+
+		string TestKeyPath = "Software\\Hockey_Scoreboard_Pro.Tests." + Guid.NewGuid().ToString("N");
+
+		public NetworkTests()
+		{
+			NetScoreboard.ProfileKeyPath = TestKeyPath + "\\Profile";
+			NetScoreboard.Remote = null;
+		}
+
+		public void Dispose()
+		{
+			Registry.CurrentUser.DeleteSubKeyTree(TestKeyPath, false);
+		}
+
+		/// <summary>
+		/// Pumps this thread's messages until TheCondition holds; false after 10 seconds.
+		/// </summary>
+		private static bool WaitFor(Func<bool> TheCondition)
+		{
+			Stopwatch oStopwatch = Stopwatch.StartNew();
+			while (!TheCondition())
+			{
+				if (oStopwatch.ElapsedMilliseconds > 10000)
+					return false;
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// The other computer's side on a loopback port: answers Initialize, starts the named
+		/// scoreboard type through MainNetworked and hands it the messages. Returns the
+		/// StartScoreboard message it got, or null.
+		/// </summary>
+		private static void ServeOneScoreboard(TcpListener TheListener, MessageStartScoreboard[] TheStartMessage)
+		{
+			using (TcpClient oClient = TheListener.AcceptTcpClient())
+			{
+				StreamReader oReader = new StreamReader(oClient.GetStream(), new UTF8Encoding(false));
+				StreamWriter oWriter = new StreamWriter(oClient.GetStream(), new UTF8Encoding(false)) { AutoFlush = true };
+				Action<string> oSend = sLine =>
+				{
+					lock (oWriter)
+					{
+						if (sLine == null)
+							oClient.Close();
+						else
+							oWriter.WriteLine(sLine);
+					}
+				};
+				Action<string> oReceive = null;
+				try
+				{
+					string sLine;
+					while ((sLine = oReader.ReadLine()) != null)
+					{
+						if (oReceive != null)
+						{
+							oReceive(sLine);
+							continue;
+						}
+						NetworkMessage oMessage = NetworkMessageText.FromLine(sLine);
+						if (oMessage.MessageType == NetworkMessage.MessageTypeEnum.Initialize)
+							oSend(NetworkMessageText.ToLine(new NetworkMessage { MessageType = NetworkMessage.MessageTypeEnum.Initialize, Data = new MessageInitialize { ProgramName = "Test Host" } }));
+						else if (oMessage.MessageType == NetworkMessage.MessageTypeEnum.StartScoreboard)
+						{
+							TheStartMessage[0] = (MessageStartScoreboard)oMessage.Data;
+							oReceive = BaseNetworkScoreboard.MainNetworked(typeof(NetScoreboard).Assembly.GetType(TheStartMessage[0].TypeFullName), oSend);
+						}
+					}
+				}
+				catch (IOException)
+				{
+				}
+				if (oReceive != null)
+					oReceive(null);
+			}
+		}
+
+		[Fact]
+		public void ScreenOnAnotherComputerShowsTheMainStateAndSendsItsActionsBack()
+		{
+			TcpListener oListener = new TcpListener(IPAddress.Loopback, 0);
+			oListener.Start();
+			int iPort = ((IPEndPoint)oListener.LocalEndpoint).Port;
+			MessageStartScoreboard[] oStartMessage = new MessageStartScoreboard[1];
+			Thread oHost = new Thread(() => ServeOneScoreboard(oListener, oStartMessage)) { IsBackground = true };
+			oHost.Start();
+			try
+			{
+				NetScoreboard oMain = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
+				ProfileScreen oScreenB = oMain.CurrentProfile.ProfileScreens[1];
+				oScreenB.ScreenDestination = oMain.GetScreenDestination("127.0.0.1:" + iPort);
+				oMain.SaveProfile();
+				Assert.True(oMain.OpenScreens());
+
+				// The other computer starts this type and opens only screen "b"; the main
+				// scoreboard opened only "a".
+				Assert.True(WaitFor(() => NetScoreboard.Remote != null));
+				NetScoreboard oRemote = NetScoreboard.Remote;
+				Assert.Equal(typeof(NetScoreboard).FullName, oStartMessage[0].TypeFullName);
+				Assert.Equal(typeof(NetScoreboard).Assembly.Location, oStartMessage[0].AssemblyFile);
+				Assert.Equal(BaseNetworkScoreboard.LaunchModeEnum.Remote, oRemote.LaunchMode);
+				Assert.Equal(new[] { "b" }, oRemote.CurrentProfile.ProfileScreens.ConvertAll(oScreen => oScreen.ProfileScreenTypeID));
+				Assert.NotNull(oMain.GetScreenForm(oMain.CurrentProfile.ProfileScreens[0]));
+				Assert.Null(oMain.GetScreenForm(oScreenB));
+				BaseScoreboardForm oRemoteForm = oRemote.GetScreenForm(oRemote.CurrentProfile.ProfileScreens[0]);
+				Assert.NotNull(oRemoteForm);
+
+				// State and options go from the main scoreboard to the other computer.
+				oMain.m_oScore.Value = 5;
+				oMain.m_oTime.CurrentTime = TimeSpan.FromMinutes(12);
+				Assert.True(WaitFor(() => oRemote.m_oScore.Value == 5 && oRemote.m_oTime.CurrentTime == TimeSpan.FromMinutes(12)));
+				oMain.Options.Title.Value = "Visitors";
+				oMain.ScoreboardOptionsSend();
+				Assert.True(WaitFor(() => oRemote.OptionsReceived > 0 && oRemote.Options.Title.Value == "Visitors"));
+
+				// An action over there runs here only, and its result goes back.
+				oRemoteForm.BeginInvoke((MethodInvoker)(() => oRemote.AddGoals(2)));
+				Assert.True(WaitFor(() => oMain.m_oScore.Value == 7 && oRemote.m_oScore.Value == 7));
+				Assert.Equal(1, oMain.LocalActionRuns);
+				Assert.Equal(0, oRemote.LocalActionRuns);
+
+				// A clock started over there through its controller starts here; the other
+				// computer's own timer never runs it.
+				oRemoteForm.BeginInvoke((MethodInvoker)(() => oRemote.m_oTime.GetExternalController().StartRunning()));
+				Assert.True(WaitFor(() => oMain.m_oTime.Running && oRemote.m_oTime.Running));
+
+				// Closing the main scoreboard closes the one over there.
+				bool RemoteClosed = false;
+				oRemote.ScoreboardClosed += (sender, e) => RemoteClosed = true;
+				oMain.DoCloseScoreboardProcess();
+				Assert.True(WaitFor(() => RemoteClosed));
+			}
+			finally
+			{
+				oListener.Stop();
+			}
+		}
+
+		[Fact]
+		public void ScreenDestinationIsKeptInTheProfileAndOneObjectPerAddress()
+		{
+			NetScoreboard oFirst = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
+			ScreenDestination oDestination = oFirst.GetScreenDestination("127.0.0.1:9001");
+			Assert.Same(oDestination, oFirst.GetScreenDestination(" 127.0.0.1:9001 "));
+			Assert.Same(ScreenDestination.ThisComputer, oFirst.GetScreenDestination(""));
+			Assert.Equal("127.0.0.1", oDestination.Host);
+			Assert.Equal(9001, oDestination.Port);
+			Assert.Equal(General.PORT_DEFAULT, oFirst.GetScreenDestination("127.0.0.1").Port);
+			oFirst.CurrentProfile.ProfileScreens[1].ScreenDestination = oDestination;
+			oFirst.SaveProfile();
+
+			NetScoreboard oNext = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
+			Assert.True(oNext.CurrentProfile.ProfileScreens[0].ScreenDestination.IsThisComputer);
+			Assert.Equal("127.0.0.1:9001", oNext.CurrentProfile.ProfileScreens[1].ScreenDestination.Name);
+			Assert.Contains(oNext.CurrentProfile.ProfileScreens[1].ScreenDestination, oNext.ScreenDestinations);
+		}
+	}
+}

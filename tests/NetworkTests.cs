@@ -59,6 +59,11 @@ namespace Hockey_Scoreboard_Pro.Tests
 				m_oScoreboardStateSaver.RegisterClock("Time", m_oTime);
 				if (LaunchMode == LaunchModeEnum.Remote)
 				{
+					// As the program does: an action while starting, and a clock stopped
+					// whenever its time is set. Over there both follow from the main
+					// scoreboard's state and must not go back to it.
+					AddGoals(100);
+					m_oTime.TimeChanged += (sender, NewTime) => m_oTime.GetExternalController().StopRunning();
 					OpenProfileScreens();
 					Remote = this;
 				}
@@ -250,6 +255,12 @@ namespace Hockey_Scoreboard_Pro.Tests
 				// computer's own timer never runs it.
 				oRemoteForm.BeginInvoke((MethodInvoker)(() => oRemote.m_oTime.GetExternalController().StartRunning()));
 				Assert.True(WaitFor(() => oMain.m_oTime.Running && oRemote.m_oTime.Running));
+				// (A running clock moves by itself.)
+				oMain.m_oTime.CurrentTime = TimeSpan.FromMinutes(11);
+				Assert.True(WaitFor(() => oRemote.m_oTime.CurrentTime <= TimeSpan.FromMinutes(11)));
+				oRemoteForm.BeginInvoke((MethodInvoker)(() => oRemote.AddGoals(1)));
+				Assert.True(WaitFor(() => oMain.m_oScore.Value == 8));
+				Assert.True(oMain.m_oTime.Running);
 
 				// Closing the main scoreboard closes the one over there.
 				bool RemoteClosed = false;

@@ -62,6 +62,7 @@ namespace GALRARIX.NetworkScoreboard
 		System.Windows.Forms.Timer m_oStateTimer;
 		NetworkScoreboardState m_oNetworkState;
 		Action<string> m_oSendToMain;
+		bool m_ReceivingFromMain;
 
 		/// <summary>
 		/// Starts the scoreboard as its own program: creates T, launches it, and runs the message
@@ -589,8 +590,15 @@ namespace GALRARIX.NetworkScoreboard
 
 		// ----- On another computer (LaunchMode Remote) -----
 
+		/// <summary>
+		/// Sends to the main scoreboard what the operator does here. What the program does
+		/// while it handles a message from the main scoreboard (starting, taking its state or
+		/// options) follows from the main scoreboard's own doing, so it is not sent back.
+		/// </summary>
 		private void SendToMain(NetworkMessage TheMessage)
 		{
+			if (m_ReceivingFromMain)
+				return;
 			m_oSendToMain(NetworkMessageText.ToLine(TheMessage));
 		}
 
@@ -622,30 +630,42 @@ namespace GALRARIX.NetworkScoreboard
 			NetworkMessage oMessage = NetworkMessageText.FromLine(TheLine);
 			if (oMessage.MessageType != NetworkMessage.MessageTypeEnum.NetworkScoreboard || m_ClosingScoreboard)
 				return;
-			NetworkScoreboardMessage oData = ((JToken)oMessage.Data).ToObject<NetworkScoreboardMessage>();
-			switch (oData.Kind)
+			m_ReceivingFromMain = true;
+			try
+			{
+				MainMessageReceived(((JToken)oMessage.Data).ToObject<NetworkScoreboardMessage>());
+			}
+			finally
+			{
+				m_ReceivingFromMain = false;
+			}
+		}
+
+		private void MainMessageReceived(NetworkScoreboardMessage TheData)
+		{
+			switch (TheData.Kind)
 			{
 				case NetworkScoreboardMessage.KindEnum.Screens:
-					if (oData.Screens.Count == 0)
+					if (TheData.Screens.Count == 0)
 						DoCloseScoreboardProcess();
 					else if (m_oProfile != null)
-						ReplaceCurrentProfile(oData.Screens);
+						ReplaceCurrentProfile(TheData.Screens);
 					else
 					{
 						m_oProfileScreenTypeGroups = GetProfileScreenTypeGroups();
 						m_oProfile = new Profile();
-						ReplaceCurrentProfile(oData.Screens);
+						ReplaceCurrentProfile(TheData.Screens);
 						Launch();
 						if (!m_ScoreboardClosed && NetworkState != null)
 							NetworkState.RedirectControllers(SendControllerActionToMain);
 					}
 					break;
 				case NetworkScoreboardMessage.KindEnum.Options:
-					ReceiveOptions(oData.Values);
+					ReceiveOptions(TheData.Values);
 					break;
 				case NetworkScoreboardMessage.KindEnum.State:
 					if (NetworkState != null)
-						NetworkState.Apply(oData.Values);
+						NetworkState.Apply(TheData.Values);
 					break;
 			}
 		}

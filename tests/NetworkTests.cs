@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -159,8 +160,8 @@ namespace Hockey_Scoreboard_Pro.Tests
 
 		/// <summary>
 		/// The other computer's side on a loopback port: answers Initialize, starts the named
-		/// scoreboard type through MainNetworked and hands it the messages. Returns the
-		/// StartScoreboard message it got, or null.
+		/// scoreboard type through MainNetworked and hands it the messages. TheStartMessage[0]
+		/// gets the StartScoreboard message.
 		/// </summary>
 		private static void ServeOneScoreboard(TcpListener TheListener, MessageStartScoreboard[] TheStartMessage)
 		{
@@ -219,10 +220,23 @@ namespace Hockey_Scoreboard_Pro.Tests
 			try
 			{
 				NetScoreboard oMain = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
-				ProfileScreen oScreenB = oMain.CurrentProfile.ProfileScreens[1];
-				oScreenB.ScreenDestination = oMain.GetScreenDestination("127.0.0.1:" + iPort);
-				oMain.SaveProfile();
 				Assert.True(oMain.OpenScreens());
+
+				// The user replaces screen "b" in the wizard, typing the other computer's address.
+				ProfileScreenWizardData oData = new ProfileScreenWizardData();
+				oData.Scoreboard = oMain;
+				oData.Profile = oMain.CurrentProfile;
+				oData.OriginalProfileScreenTypeGroup = oMain.ProfileScreenTypeGroups.ProfileScreenTypeGroups[1];
+				oData.OriginalProfileScreen = oMain.CurrentProfile.ProfileScreens[1];
+				using (frmProfileScreenWizard oWizard = new frmProfileScreenWizard(oData))
+				{
+					oWizard.Show();
+					oWizard.Controls.OfType<ComboBox>().Last().Text = "127.0.0.1:" + iPort;
+					oWizard.AcceptButton.PerformClick();
+				}
+				ProfileScreen oScreenB = oMain.CurrentProfile.ProfileScreens[1];
+				Assert.Equal("127.0.0.1", oScreenB.ScreenDestination.Host);
+				Assert.Equal(iPort, oScreenB.ScreenDestination.Port);
 
 				// The other computer starts this type and opens only screen "b"; the main
 				// scoreboard opened only "a".

@@ -280,7 +280,7 @@ namespace Hockey_Scoreboard_Pro.Tests
 				bool RemoteClosed = false;
 				oRemote.ScoreboardClosed += (sender, e) => RemoteClosed = true;
 				oMain.DoCloseScoreboardProcess();
-				Assert.True(WaitFor(() => RemoteClosed));
+				Assert.True(WaitFor(() => RemoteClosed && !oHost.IsAlive));
 			}
 			finally
 			{

@@ -57,7 +57,7 @@ namespace GALRARIX.NetworkScoreboard
 		bool m_ScreensOpened;
 		bool m_ClosingScoreboard;
 		bool m_ScoreboardClosed;
-		Control m_oNetworkInvoker;
+		Form m_oNetworkInvoker;
 		Dictionary<string, RemoteScoreboardConnection> m_oRemoteConnections = new Dictionary<string, RemoteScoreboardConnection>();
 		System.Windows.Forms.Timer m_oStateTimer;
 		NetworkScoreboardState m_oNetworkState;
@@ -101,15 +101,19 @@ namespace GALRARIX.NetworkScoreboard
 				BaseNetworkScoreboard oScoreboard = (BaseNetworkScoreboard)Activator.CreateInstance(TheScoreboardType, true);
 				oScoreboard.m_LaunchMode = LaunchModeEnum.Remote;
 				oScoreboard.m_oSendToMain = TheSendMessage;
-				Control oInvoker = oScoreboard.NetworkInvoker;
+				Form oInvoker = oScoreboard.NetworkInvoker;
+				ApplicationContext oContext = new ApplicationContext();
 				oScoreboard.ScoreboardClosed += (sender, e) =>
 				{
 					TheSendMessage(null);
+					// The end of the loop goes to the context's main form, a form of this thread
+					// (Mono sends it to the first UI thread of the program when there is none).
+					oContext.MainForm = oInvoker;
 					Application.ExitThread();
 				};
 				oReceive = sLine => Invoke(oInvoker, () => oScoreboard.MainMessageReceived(sLine));
 				oReady.Set();
-				Application.Run();
+				Application.Run(oContext);
 			});
 			oThread.SetApartmentState(ApartmentState.STA);
 			oThread.Name = "Network scoreboard";
@@ -502,15 +506,15 @@ namespace GALRARIX.NetworkScoreboard
 		}
 
 		/// <summary>
-		/// A control of the UI thread that network threads hand their work to.
+		/// A form of the UI thread, never shown, that network threads hand their work to.
 		/// </summary>
-		private Control NetworkInvoker
+		private Form NetworkInvoker
 		{
 			get
 			{
 				if (m_oNetworkInvoker == null)
 				{
-					m_oNetworkInvoker = new Control();
+					m_oNetworkInvoker = new Form();
 					IntPtr oHandle = m_oNetworkInvoker.Handle;
 				}
 				return m_oNetworkInvoker;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRARIX.OptionsModular;
@@ -125,6 +126,48 @@ namespace Hockey_Scoreboard_Pro.Tests
             Assert.Throws<InvalidDataException>(() => frmOptions.ReadTeamFile(OtherFile, TheTeam, m_sFolder, ImportedFiles));
             Assert.Equal("Home Team", TheTeam.Name.Value);
             Assert.Empty(ImportedFiles);
+        }
+
+        [Fact]
+        public void ImportingThePreviousVersionsOptionsFillsTheOptions()
+        {
+            const string PREVIOUS_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro";
+            Assert.Null(Registry.CurrentUser.OpenSubKey(PREVIOUS_KEY_PATH));
+            using (var User = new TestUser())
+            {
+                // The previous version's settings are written once the program runs, so its start
+                // does not offer to import them.
+                var Scoreboard = User.Start();
+                var StartProfile = Scoreboard.CurrentProfile;
+                try
+                {
+                    Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Text").SetValue("TeamNameHome", "Eagles");
+                    Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Key").SetValue("NewGame", ((int)Keys.J).ToString());
+                    Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Color").SetValue("Scores", Color.FromArgb(12, 34, 56).ToArgb().ToString());
+                    Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Time").SetValue("PeriodLength", "00:15:00");
+                    var Upgrader = new OptionsUpgraderHockeyProV2();
+                    Assert.True(Upgrader.CanUpgradeFromPreviousVersion());
+
+                    var EditOptions = new ScoreboardOptions();
+                    EditOptions.Copy(Scoreboard.Options);
+                    Upgrader.InsertPreviousVersionOptions(EditOptions, Scoreboard, null);
+
+                    Assert.Equal("Eagles", EditOptions.Team1.Name.Value);
+                    Assert.Equal("Visitor Team", EditOptions.Team2.Name.Value);
+                    Assert.Equal(Keys.J, EditOptions.KeyNewGame.Value);
+                    Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), EditOptions.ColorScores.Value.ToArgb());
+                    Assert.Equal(TimeSpan.FromMinutes(15), EditOptions.TimePeriodLength.Value);
+                    Assert.NotEqual("Eagles", Scoreboard.Options.Team1.Name.Value);
+                }
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(PREVIOUS_KEY_PATH, false);
+                    // The import also replaced the screens: the next start gets the ones it had.
+                    Scoreboard.SetProfile(StartProfile);
+                    Scoreboard.SaveProfile();
+                    Scoreboard.CloseScoreboardApi();
+                }
+            }
         }
     }
 }

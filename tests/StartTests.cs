@@ -18,32 +18,32 @@ namespace Hockey_Scoreboard_Pro.Tests
         {
             using (var User = new TestUser())
             {
-                var Scoreboard = Start(User);
+                var Scoreboard = User.Start();
                 try
                 {
                     Scoreboard.NewGame();
-                    var ControlScreen = OpenForm<frmControlScreen>();
-                    var DisplayScreen = OpenForm<frmDisplayScreen>();
-                    Assert.NotNull(OpenForm<frmShotClockLandscape>());
+                    var ControlScreen = TestUser.OpenForm<frmControlScreen>();
+                    var DisplayScreen = TestUser.OpenForm<frmDisplayScreen>();
+                    Assert.NotNull(TestUser.OpenForm<frmShotClockLandscape>());
 
                     // The period clock started on the control screen counts down on the display screen.
-                    var DisplayClock = Find(DisplayScreen, "ledtMainClock");
+                    var DisplayClock = TestUser.Find(DisplayScreen, "ledtMainClock");
                     string StoppedTime = DisplayClock.Text;
-                    ((Button)Find(ControlScreen, "btnMainClockStart")).PerformClick();
+                    ((Button)TestUser.Find(ControlScreen, "btnMainClockStart")).PerformClick();
                     Assert.True(TestUser.WaitFor(() => DisplayClock.Text != StoppedTime, 5));
                     Assert.True(Scoreboard.PeriodTime.Running);
 
                     // A score entered for team 1 on the control screen shows on the display screen.
-                    ((Button)Find(ControlScreen, "btnLeftScorePlus1")).PerformClick();
-                    Assert.Equal("1", Find(DisplayScreen, "lednLeftScore").Text.Trim());
+                    ((Button)TestUser.Find(ControlScreen, "btnLeftScorePlus1")).PerformClick();
+                    Assert.Equal("1", TestUser.Find(DisplayScreen, "lednLeftScore").Text.Trim());
 
                     // A penalty added for team 2 runs on both screens.
                     Scoreboard.Team2PenaltiesController.AddPenalty(new PenaltyData { PlayerNumber = "12", PenaltyTime = TimeSpan.FromMinutes(2) });
-                    ((Button)Find(ControlScreen, "btnAllPenaltiesStart")).PerformClick();
-                    var DisplayPenaltyTime = Find(DisplayScreen, "ledtRightPenaltyTime1");
-                    Assert.Equal("12", Find(DisplayScreen, "lednRightPlayerNumber1").Text.Trim());
+                    ((Button)TestUser.Find(ControlScreen, "btnAllPenaltiesStart")).PerformClick();
+                    var DisplayPenaltyTime = TestUser.Find(DisplayScreen, "ledtRightPenaltyTime1");
+                    Assert.Equal("12", TestUser.Find(DisplayScreen, "lednRightPlayerNumber1").Text.Trim());
                     Assert.True(TestUser.WaitFor(() => DisplayPenaltyTime.Text.Trim() != "" && DisplayPenaltyTime.Text.Trim() != "2:00", 5));
-                    Assert.Contains(DisplayPenaltyTime.Text.Trim(), AllControls(ControlScreen).Select(TheControl => TheControl.Text.Trim()));
+                    Assert.Contains(DisplayPenaltyTime.Text.Trim(), TestUser.AllControls(ControlScreen).Select(TheControl => TheControl.Text.Trim()));
                 }
                 finally
                 {
@@ -58,7 +58,7 @@ namespace Hockey_Scoreboard_Pro.Tests
         {
             using (var User = new TestUser())
             {
-                var Scoreboard = Start(User);
+                var Scoreboard = User.Start();
                 Scoreboard.NewGame();
                 Scoreboard.Team1ScoreController.SetValue(4);
                 Scoreboard.Team2PenaltiesController.AddPenalty(new PenaltyData { PlayerNumber = "7", PenaltyTime = TimeSpan.FromMinutes(5) });
@@ -66,12 +66,12 @@ namespace Hockey_Scoreboard_Pro.Tests
                 Scoreboard.ScoreboardClosedFriend += (sender, e) => Closed = true;
                 int Questions = User.Answered.Count;
 
-                OpenForm<frmControlScreen>().Close();
+                TestUser.OpenForm<frmControlScreen>().Close();
                 Assert.True(TestUser.WaitFor(() => Closed));
                 Assert.Equal("Yes\nNo", User.Answered.Skip(Questions).Single());
                 Assert.Empty(Application.OpenForms.OfType<GALRARIX.Scoreboard.BaseScoreboardForm>());
 
-                var Restarted = Start(User);
+                var Restarted = User.Start();
                 try
                 {
                     Assert.Equal(4L, Restarted.Team1ScoreController.Value);
@@ -81,40 +81,6 @@ namespace Hockey_Scoreboard_Pro.Tests
                 finally
                 {
                     Restarted.CloseScoreboardApi();
-                }
-            }
-        }
-
-        /// <summary>
-        /// Starts the program's scoreboard on its own (no API info): the user starts it from the
-        /// intro and continues past the trial notice; it then opens its screens.
-        /// </summary>
-        private static HockeyScoreboardPro Start(TestUser User)
-        {
-            var Scoreboard = GALRARIX.Scoreboard.BaseScoreboard.InstantiateScoreboard<HockeyScoreboardPro>(null);
-            Assert.NotNull(Scoreboard);
-            Assert.True(TestUser.WaitFor(() => OpenForm<frmControlScreen>() != null && !Application.OpenForms.Cast<Form>().Any(TheForm => TheForm.Modal)));
-            return Scoreboard;
-        }
-
-        private static T OpenForm<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().FirstOrDefault();
-        }
-
-        private static Control Find(Control TheParent, string TheName)
-        {
-            return AllControls(TheParent).First(TheControl => TheControl.Name == TheName);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control TheParent)
-        {
-            foreach (Control TheControl in TheParent.Controls)
-            {
-                yield return TheControl;
-                foreach (Control TheChild in AllControls(TheControl))
-                {
-                    yield return TheChild;
                 }
             }
         }

@@ -47,7 +47,29 @@ namespace Hockey_Scoreboard_Pro.Tests
             }
         }
 
-        private static IEnumerable<Control> AllControls(Control TheParent)
+        /// <summary>
+        /// Starts the program's scoreboard on its own (no API info): the user starts it from the
+        /// intro and continues past the trial notice; it then opens its screens.
+        /// </summary>
+        public HockeyScoreboardPro Start()
+        {
+            var Scoreboard = GALRARIX.Scoreboard.BaseScoreboard.InstantiateScoreboard<HockeyScoreboardPro>(null);
+            Xunit.Assert.NotNull(Scoreboard);
+            Xunit.Assert.True(WaitFor(() => OpenForm<frmControlScreen>() != null && !Application.OpenForms.Cast<Form>().Any(TheForm => TheForm.Modal)));
+            return Scoreboard;
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        public static Control Find(Control TheParent, string TheName)
+        {
+            return AllControls(TheParent).First(TheControl => TheControl.Name == TheName);
+        }
+
+        public static IEnumerable<Control> AllControls(Control TheParent)
         {
             foreach (Control TheControl in TheParent.Controls)
             {

@@ -128,10 +128,11 @@ namespace Hockey_Scoreboard_Pro.Tests
             Assert.Empty(ImportedFiles);
         }
 
+        private const string PREVIOUS_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro";
+
         [Fact]
         public void ImportingThePreviousVersionsOptionsFillsTheOptions()
         {
-            const string PREVIOUS_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro";
             Assert.Null(Registry.CurrentUser.OpenSubKey(PREVIOUS_KEY_PATH));
             using (var User = new TestUser())
             {
@@ -166,6 +167,32 @@ namespace Hockey_Scoreboard_Pro.Tests
                     Scoreboard.SetProfile(StartProfile);
                     Scoreboard.SaveProfile();
                     Scoreboard.CloseScoreboardApi();
+                }
+            }
+        }
+
+        [Fact]
+        public void TheFirstStartImportsThePreviousVersionsOptionsTheUserPicks()
+        {
+            const string PROGRAM_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro v3";
+            Assert.Null(Registry.CurrentUser.OpenSubKey(PREVIOUS_KEY_PATH));
+            // No saved options make a first start.
+            Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH + "\\Options", false);
+            Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Text").SetValue("TeamNameHome", "Eagles");
+            using (var User = new TestUser())
+            {
+                try
+                {
+                    var Scoreboard = User.Start();
+                    Assert.Contains(User.Answered, TheText => TheText.Contains("Hockey Scoreboard Pro v2") && TheText.Contains("Import"));
+                    Assert.Equal("Eagles", Scoreboard.Options.Team1.Name.Value);
+                    Scoreboard.CloseScoreboardApi();
+                }
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(PREVIOUS_KEY_PATH, false);
+                    // The import replaced the screens too: the next start is a first start again.
+                    Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH, false);
                 }
             }
         }

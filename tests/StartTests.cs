@@ -9,7 +9,7 @@ namespace Hockey_Scoreboard_Pro.Tests
     /// <summary>
     /// The program's start and its main jobs, driven through its screens as the operator does.
     /// The program keeps its options, screens and game in the registry: CI gives the tests a
-    /// registry of their own (MONO_REGISTRY_PATH in .ci/run).
+    /// registry of their own (HOME in .ci/run).
     /// </summary>
     public class StartTests
     {

@@ -8,13 +8,14 @@ namespace Hockey_Scoreboard_Pro.Tests
     /// <summary>
     /// Plays the user's part while the program runs in a test: a timer that ticks in the program's
     /// message loops (modal ones too) and clicks the button a user would click on the intro
-    /// ("Start Scoreboard"), the trial notice ("Continue", once it is enabled) and a question
-    /// ("Yes"). It keeps the text of each window it answered. Any other dialog still open after
-    /// 30 s is closed, so a test cannot hang.
+    /// ("Start Scoreboard"), the trial notice ("Continue", once it is enabled), a question
+    /// ("Yes") and the offer of a previous version's options ("Import"). It keeps the text of
+    /// each window it answered. Any other dialog still open after 30 s is closed, so a test
+    /// cannot hang.
     /// </summary>
     internal sealed class TestUser : IDisposable
     {
-        private static readonly string[] ANSWERS = { "Start Scoreboard", "Continue", "Yes" };
+        private static readonly string[] ANSWERS = { "Start Scoreboard", "Continue", "Yes", "Import" };
         private readonly Timer m_oTimer = new Timer { Interval = 200 };
         private readonly DateTime m_oGiveUpAt = DateTime.Now.AddSeconds(30);
 

@@ -89,7 +89,9 @@ namespace Hockey_Scoreboard_Pro
             var EditOptions = new ScoreboardOptions();
             EditOptions.Copy(m_oOptions);
             Upgrader.InsertPreviousVersionOptions(EditOptions, this, null);
-            ApplyOptionsFromOptionsScreen(EditOptions);
+            // As the options screen's OK does, without the options screen, which is not open yet.
+            m_oOptions.Copy(EditOptions);
+            SaveAndApplyOptions();
             m_oStartupShowOptionsInfo = new ShowOptionsInfo();
             m_oStartupShowOptionsInfo.NeedToShowOptions = true;
             m_oStartupShowOptionsInfo.ShowImportCompletedMessageProgramName = Upgrader.PreviousVersionProgramName;

@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
 using GALRARIX.LED;
-using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.StringComponents;
 
 namespace GALRARIX.TimeComponents
@@ -14,7 +11,7 @@ namespace GALRARIX.TimeComponents
 	/// and seconds, or seconds and tenths); Up and Down add or take away one change unit; the
 	/// clear key empties the clock.
 	/// </summary>
-	internal class TimeHandler
+	internal class TimeHandler : LEDHandler<Clock.ExternalController>
 	{
 		public enum TimeModeEnum
 		{
@@ -38,125 +35,34 @@ namespace GALRARIX.TimeComponents
 		private TimeModeEnum m_lTimeMode;
 		private TimeChangeUnitEnum m_lTimeChangeUnit;
 		private TimeChangeEntryModeEnum m_lTimeChangeEntryMode;
-		private List<LEDTime> m_oLEDs = new List<LEDTime>();
-		private StringReadOnly m_oSource;
-		private Clock.ExternalController m_oController;
-		private Keys m_lClearKey = Keys.None;
-		private string m_sEntry = "";
 
-		public TimeHandler(TimeModeEnum TheTimeMode, TimeChangeUnitEnum TheTimeChangeUnit, TimeChangeEntryModeEnum TheTimeChangeEntryMode)
+		public TimeHandler(TimeModeEnum TheTimeMode, TimeChangeUnitEnum TheTimeChangeUnit, TimeChangeEntryModeEnum TheTimeChangeEntryMode) : base(MAX_ENTRY_LENGTH)
 		{
 			m_lTimeMode = TheTimeMode;
 			m_lTimeChangeUnit = TheTimeChangeUnit;
 			m_lTimeChangeEntryMode = TheTimeChangeEntryMode;
 		}
 
-		public StringReadOnly Source
-		{
-			get { return m_oSource; }
-			set
-			{
-				if (m_oSource != null)
-				{
-					m_oSource.DataChanged -= m_oSource_DataChanged;
-				}
-
-				m_oSource = value;
-				if (m_oSource != null)
-				{
-					m_oSource.DataChanged += m_oSource_DataChanged;
-				}
-
-				UpdateLEDs();
-			}
-		}
-
-		public Clock.ExternalController Controller
-		{
-			get { return m_oController; }
-			set
-			{
-				m_oController = value;
-				m_sEntry = "";
-			}
-		}
-
-		public Keys ClearKey
-		{
-			get { return m_lClearKey; }
-			set { m_lClearKey = value; }
-		}
-
 		public void AddLEDTime(ref LEDTime TheLED)
 		{
-			m_oLEDs.Add(TheLED);
-			TheLED.KeyDown += LED_KeyDown;
-			TheLED.Leave += LED_Leave;
-			TheLED.Text = SourceText();
+			AddLED(TheLED);
 		}
 
-		private string SourceText()
+		protected override void ClearValue()
 		{
-			if (m_oSource == null)
-			{
-				return "";
-			}
-
-			return m_oSource.Data;
+			Controller.ClearTime();
 		}
 
-		private void m_oSource_DataChanged(ISourceGeneric<string> sender, string NewData)
+		protected override bool ChangeValue(bool TheUp)
 		{
-			UpdateLEDs();
+			TimeSpan Unit = m_lTimeChangeUnit == TimeChangeUnitEnum.Minutes ? TimeSpan.FromMinutes(1.0) : TimeSpan.FromSeconds(1.0);
+			Controller.ChangeTime(TheUp ? Unit : Unit.Negate());
+			return true;
 		}
 
-		private void UpdateLEDs()
+		protected override void SetValue(string TheEntry)
 		{
-			string NewText = SourceText();
-			foreach (LEDTime TheLED in m_oLEDs)
-			{
-				TheLED.Text = NewText;
-			}
-		}
-
-		private void LED_Leave(object sender, EventArgs e)
-		{
-			m_sEntry = "";
-		}
-
-		private void LED_KeyDown(object sender, KeyEventArgs e)
-		{
-			if (m_oController == null)
-			{
-				return;
-			}
-
-			if (m_lClearKey != Keys.None && e.KeyCode == m_lClearKey)
-			{
-				m_sEntry = "";
-				m_oController.ClearTime();
-				e.Handled = true;
-				return;
-			}
-
-			if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
-			{
-				TimeSpan Unit = m_lTimeChangeUnit == TimeChangeUnitEnum.Minutes ? TimeSpan.FromMinutes(1.0) : TimeSpan.FromSeconds(1.0);
-				m_sEntry = "";
-				m_oController.ChangeTime(e.KeyCode == Keys.Up ? Unit : Unit.Negate());
-				e.Handled = true;
-				return;
-			}
-
-			int Digit = KeyEntry.DigitFromKey(e.KeyCode);
-			if (Digit < 0)
-			{
-				return;
-			}
-
-			m_sEntry = KeyEntry.AppendDigit(m_sEntry, Digit, MAX_ENTRY_LENGTH);
-			m_oController.SetTime(EntryToTime(m_sEntry));
-			e.Handled = true;
+			Controller.SetTime(EntryToTime(TheEntry));
 		}
 
 		/// <summary>
@@ -171,19 +77,6 @@ namespace GALRARIX.TimeComponents
 			}
 
 			return TimeSpan.FromMinutes(Number / 100L) + TimeSpan.FromSeconds(Number % 100L);
-		}
-
-		public void Dispose()
-		{
-			foreach (LEDTime TheLED in m_oLEDs)
-			{
-				TheLED.KeyDown -= LED_KeyDown;
-				TheLED.Leave -= LED_Leave;
-			}
-
-			m_oLEDs.Clear();
-			Source = null;
-			m_oController = null;
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace GALRARIX.Options
 	/// A number box with up/down arrows and, when CanClear and ShowClearButton, a clear button.
 	/// A cleared box is empty (IsEmpty) until a number is entered again.
 	/// </summary>
-	internal class NumberSelect : UserControl
+	internal class NumberSelect : UserControl, System.ComponentModel.ISupportInitialize
 	{
 		public event EventHandler ValueChanged;
 
@@ -18,6 +18,13 @@ namespace GALRARIX.Options
 		private bool m_IsEmpty;
 		private bool m_CanClear;
 		private bool m_ShowClearButton;
+
+		/// <summary>The designer brackets its settings with these; nothing waits for the end.</summary>
+
+		void System.ComponentModel.ISupportInitialize.BeginInit() { }
+
+		void System.ComponentModel.ISupportInitialize.EndInit() { }
+
 
 		public NumberSelect()
 		{
@@ -164,10 +171,17 @@ namespace GALRARIX.Options
 			set { m_oBox.Font = value; }
 		}
 
+		/// <summary>With AutoSize, the row of the box and its button gives the size.</summary>
+		public override Size GetPreferredSize(Size proposedSize)
+		{
+			return m_oRow.GetPreferredSize(proposedSize);
+		}
+
+		/// <summary>The width of the number's text; the up/down arrows come on top of it.</summary>
 		public int BoxWidth
 		{
-			get { return m_oBox.Width; }
-			set { m_oBox.Width = value; }
+			get { return m_oBox.Width - SystemInformation.VerticalScrollBarWidth; }
+			set { m_oBox.Width = value + SystemInformation.VerticalScrollBarWidth; }
 		}
 
 		public int ButtonWidth

@@ -10,7 +10,7 @@ namespace GALRARIX.Options
 	/// takes the rest of the time. Seconds may have decimals. With CanClear and ShowClearButton a
 	/// clear button empties the time (IsEmpty).
 	/// </summary>
-	internal class TimeSelect2 : UserControl
+	internal class TimeSelect2 : UserControl, System.ComponentModel.ISupportInitialize
 	{
 		public event EventHandler TimeChanged;
 
@@ -25,6 +25,13 @@ namespace GALRARIX.Options
 		private bool m_CanClear;
 		private bool m_ShowClearButton;
 		private bool m_Updating;
+
+		/// <summary>The designer brackets its settings with these; nothing waits for the end.</summary>
+
+		void System.ComponentModel.ISupportInitialize.BeginInit() { }
+
+		void System.ComponentModel.ISupportInitialize.EndInit() { }
+
 
 		public TimeSelect2()
 		{
@@ -239,22 +246,23 @@ namespace GALRARIX.Options
 			}
 		}
 
+		/// <summary>The widths of the numbers' text; the up/down arrows come on top of them.</summary>
 		public long BoxWidthHours
 		{
-			get { return m_oHours.Width; }
-			set { m_oHours.Width = (int)value; }
+			get { return m_oHours.Width - SystemInformation.VerticalScrollBarWidth; }
+			set { m_oHours.Width = (int)value + SystemInformation.VerticalScrollBarWidth; }
 		}
 
 		public long BoxWidthMinutes
 		{
-			get { return m_oMinutes.Width; }
-			set { m_oMinutes.Width = (int)value; }
+			get { return m_oMinutes.Width - SystemInformation.VerticalScrollBarWidth; }
+			set { m_oMinutes.Width = (int)value + SystemInformation.VerticalScrollBarWidth; }
 		}
 
 		public long BoxWidthSeconds
 		{
-			get { return m_oSeconds.Width; }
-			set { m_oSeconds.Width = (int)value; }
+			get { return m_oSeconds.Width - SystemInformation.VerticalScrollBarWidth; }
+			set { m_oSeconds.Width = (int)value + SystemInformation.VerticalScrollBarWidth; }
 		}
 
 		public int ButtonWidth

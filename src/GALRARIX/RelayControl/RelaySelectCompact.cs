@@ -8,7 +8,7 @@ namespace GALRARIX.RelayControl
     /// One relay row of the options: its label, a preview of what is set, and a button that opens
     /// a dialog to edit the relay's address and commands (Options).
     /// </summary>
-    internal class RelaySelectCompact : UserControl
+    internal class RelaySelectCompact : UserControl, System.ComponentModel.ISupportInitialize
     {
         private RelayOption m_oOptions;
         private Icon m_oIcon;
@@ -18,6 +18,13 @@ namespace GALRARIX.RelayControl
         private readonly Label m_oLabel = new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Label m_oPreview = new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = BorderStyle.Fixed3D };
         private readonly Button m_oButton = new Button { Text = "...", UseVisualStyleBackColor = true };
+
+        /// <summary>The designer brackets its settings with these; nothing waits for the end.</summary>
+
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
+
 
         public RelaySelectCompact()
         {

@@ -18,7 +18,10 @@ namespace GALRARIX.Options
 		public ColorSelect()
 		{
 			m_oRow = new SelectRow(m_oSample, m_oChangeButton);
-			m_oRow.LabelWidth = 120;
+			// The label takes the first line, the colour and its button the second.
+			m_oRow.WrapContents = true;
+			m_oRow.Label.AutoSize = true;
+			m_oRow.SetFlowBreak(m_oRow.Label, true);
 			Controls.Add(m_oRow);
 			m_oChangeButton.Click += m_oChangeButton_Click;
 		}

@@ -24,12 +24,17 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         /// <summary>
-        /// An auto-sized number select (the correction dialog's) must be as large as its box and
-        /// clear button, or it shrinks to nothing and the dialog's lines cover it.
+        /// Auto-sized selects (the correction dialog's numbers, the options' top-of-scoreboard
+        /// content) must be as large as their parts, or they shrink to nothing.
         /// </summary>
         [Fact]
-        public void AutoSizedNumberSelectFitsItsBoxAndButton()
+        public void AutoSizedSelectsFitTheirParts()
         {
+            using (var TheContentSelect = new GALRARIX.OptionsModularUI.ContentDisplaySelect { HeaderText = "Top", MessageLabel = "Title:" })
+            {
+                Size Preferred = TheContentSelect.GetPreferredSize(Size.Empty);
+                Assert.True(Preferred.Width >= 290 && Preferred.Height >= 24, "content " + Preferred);
+            }
             using (var TheSelect = new NumberSelect { BoxWidth = 32, CanClear = true, ShowClearButton = true })
             {
                 Size Preferred = TheSelect.GetPreferredSize(Size.Empty);

@@ -19,15 +19,21 @@ namespace GALRARIX.OptionsModularUI
 		private readonly PictureSelect m_oPicture = new PictureSelect { Size = new Size(290, 100) };
 		private readonly StringBindingList m_oStringBindings = new StringBindingList();
 		private readonly PictureBindingList m_oPictureBindings = new PictureBindingList();
+		private readonly FlowLayoutPanel m_oRows = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, Dock = DockStyle.Fill };
 		private ContentDisplayOptions m_oOptions;
 
 		public ContentDisplaySelect()
 		{
-			var TheRows = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, Dock = DockStyle.Fill };
-			TheRows.Controls.Add(m_oHeader);
-			TheRows.Controls.Add(m_oMessage);
-			TheRows.Controls.Add(m_oPicture);
-			Controls.Add(TheRows);
+			m_oRows.Controls.Add(m_oHeader);
+			m_oRows.Controls.Add(m_oMessage);
+			m_oRows.Controls.Add(m_oPicture);
+			Controls.Add(m_oRows);
+		}
+
+		/// <summary>With AutoSize, the rows give the size.</summary>
+		public override Size GetPreferredSize(Size proposedSize)
+		{
+			return m_oRows.GetPreferredSize(proposedSize);
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -75,6 +75,13 @@ namespace Hockey_Scoreboard_Pro
         public ScoreboardOptions()
         {
             m_lTeamShotsOnGoalKeyType = GetTeamShotsOnGoalKeyType();
+            // The common lengths the operator picks from: minor, major and misconduct.
+            foreach (double Minutes in new[] { 2.0, 5.0, 10.0 })
+            {
+                var CommonPenaltyLength = new GALRARIX.PenaltyComponents.CommonPenaltyLengthOptionListItem();
+                CommonPenaltyLength.PenaltyLength.Value = TimeSpan.FromMinutes(Minutes);
+                CommonPenaltyLengths.PenaltyLengths.Add(CommonPenaltyLength);
+            }
             ScoreboardLayout.ValueChanged += ScoreboardLayout_ValueChanged;
             ScoreboardLayoutHandballShowFouls.ValueChanged += ScoreboardLayoutHandballShowFouls_ValueChanged;
         }

@@ -64,7 +64,10 @@ namespace Hockey_Scoreboard_Pro
         private void LaunchOptions()
         {
             // No saved options means the first start, when the previous version's options are offered.
-            m_FirstStart = ProfileRegistryParentKey.OpenSubKey(OptionsRegistryKeyPath) is null;
+            using (var OptionsKey = ProfileRegistryParentKey.OpenSubKey(OptionsRegistryKeyPath))
+            {
+                m_FirstStart = OptionsKey is null;
+            }
             m_oOptions = new ScoreboardOptions();
             m_oOptionsStorage = new GALRARIX.OptionsModular.OptionStorageRegistry.ParentKeyKeyPathOptions(ProfileRegistryParentKey, OptionsRegistryKeyPath, m_oOptions);
             m_oOptionsStorage.Load();

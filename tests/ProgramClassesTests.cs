@@ -172,6 +172,44 @@ namespace Hockey_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void TheDisplayScreenSwitchesToTheLayoutChosenInTheOptions()
+        {
+            using (var User = new TestUser())
+            {
+                var Scoreboard = User.Start();
+                try
+                {
+                    var DisplayScreen = TestUser.OpenForm<frmDisplayScreen>();
+                    Assert.IsType<DisplayScreenHockey>(DisplayScreen.Controls.OfType<ScoreboardScreenControlBase>().Single());
+
+                    ChooseLayoutInTheOptions(Scoreboard, "rbScoreboardLayoutLacrosse");
+                    Assert.Equal(ScoreboardOptions.ScoreboardLayoutEnum.Lacrosse, Scoreboard.Options.ScoreboardLayout.Value);
+                    Assert.IsType<DisplayScreenLacrosse2Penalties>(DisplayScreen.Controls.OfType<ScoreboardScreenControlBase>().Single());
+
+                    // Back to the layout the other tests' starts expect.
+                    ChooseLayoutInTheOptions(Scoreboard, "rbScoreboardLayoutHockey");
+                    Assert.IsType<DisplayScreenHockey>(DisplayScreen.Controls.OfType<ScoreboardScreenControlBase>().Single());
+                }
+                finally
+                {
+                    Scoreboard.CloseScoreboardApi();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the options from the control screen, picks the layout's button and presses OK.
+        /// </summary>
+        private static void ChooseLayoutInTheOptions(HockeyScoreboardPro Scoreboard, string TheLayoutButton)
+        {
+            Scoreboard.ShowOptions(new GALRARIX.Common.FormWrapper(TestUser.OpenForm<frmControlScreen>()));
+            var OptionsForm = TestUser.OpenForm<frmOptions>();
+            ((RadioButton)TestUser.Find(OptionsForm, TheLayoutButton)).Checked = true;
+            ((Button)TestUser.Find(OptionsForm, "btnOk")).PerformClick();
+            Assert.True(TestUser.WaitFor(() => TestUser.OpenForm<frmOptions>() == null));
+        }
+
+        [Fact]
         public void TheFirstStartImportsThePreviousVersionsOptionsTheUserPicks()
         {
             const string PROGRAM_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro v3";
@@ -181,15 +219,20 @@ namespace Hockey_Scoreboard_Pro.Tests
             Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Text").SetValue("TeamNameHome", "Eagles");
             using (var User = new TestUser())
             {
+                HockeyScoreboardPro Scoreboard = null;
                 try
                 {
-                    var Scoreboard = User.Start();
+                    Scoreboard = User.Start();
                     Assert.Contains(User.Answered, TheText => TheText.Contains("Hockey Scoreboard Pro v2") && TheText.Contains("Import"));
                     Assert.Equal("Eagles", Scoreboard.Options.Team1.Name.Value);
-                    Scoreboard.CloseScoreboardApi();
+                    // The options screen then opens for the user to look through the imported
+                    // options, after two messages: imported, and please look through them.
+                    Assert.True(TestUser.WaitFor(() => User.Answered.Count(TheText => TheText == "OK") == 2));
+                    Assert.NotNull(TestUser.OpenForm<frmOptions>());
                 }
                 finally
                 {
+                    Scoreboard?.CloseScoreboardApi();
                     Registry.CurrentUser.DeleteSubKeyTree(PREVIOUS_KEY_PATH, false);
                     // The import replaced the screens too: the next start is a first start again.
                     Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH, false);

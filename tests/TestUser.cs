@@ -9,9 +9,9 @@ namespace Hockey_Scoreboard_Pro.Tests
     /// Plays the user's part while the program runs in a test: a timer that ticks in the program's
     /// message loops (modal ones too) and clicks the button a user would click on the intro
     /// ("Start Scoreboard"), the trial notice ("Continue", once it is enabled), a question
-    /// ("Yes") and the offer of a previous version's options ("Import"). It keeps the text of
-    /// each window it answered. Any other dialog still open after 30 s is closed, so a test
-    /// cannot hang.
+    /// ("Yes"), the offer of a previous version's options ("Import") and a message ("OK"). It
+    /// keeps the text of each window it answered. Any other dialog still open after 30 s is
+    /// closed, so a test cannot hang.
     /// </summary>
     internal sealed class TestUser : IDisposable
     {
@@ -34,7 +34,7 @@ namespace Hockey_Scoreboard_Pro.Tests
         {
             foreach (Form TheForm in Application.OpenForms.Cast<Form>().ToList())
             {
-                var TheButton = AllControls(TheForm).OfType<Button>().FirstOrDefault(Candidate => ANSWERS.Contains(Candidate.Text) && Candidate.Enabled && Candidate.Visible);
+                var TheButton = AllControls(TheForm).OfType<Button>().FirstOrDefault(Candidate => (ANSWERS.Contains(Candidate.Text) || TheForm.Modal && Candidate.Text == "OK") && Candidate.Enabled && Candidate.Visible);
                 if (TheButton != null)
                 {
                     Answered.Add(string.Join("\n", AllControls(TheForm).Select(TheControl => TheControl.Text)));

@@ -12,7 +12,9 @@ using GALRARIX.NetworkScoreboardCommon;
 using GALRARIX.NetworkScoreboardComponents;
 using GALRARIX.NumberComponents;
 using GALRARIX.OptionsModular;
+using GALRARIX.PenaltyComponents;
 using GALRARIX.Scoreboard;
+using GALRARIX.ScoreboardComponentsGeneric;
 using GALRARIX.ScoreboardStateSave;
 using GALRARIX.TimeComponents;
 using Microsoft.Win32;
@@ -34,9 +36,16 @@ namespace Hockey_Scoreboard_Pro.Tests
 			}
 		}
 
+		internal enum ClockSourceEnum
+		{
+			Period,
+			Timeout
+		}
+
 		/// <summary>
-		/// A scoreboard whose game is a score and a clock, with one [NetworkAction]; screen "a"
-		/// stays here and screen "b" goes to another computer.
+		/// A scoreboard whose game is a score, a clock and penalties, with one [NetworkAction] and
+		/// a timeout that is not saved; screen "a" stays here and screen "b" goes to another
+		/// computer.
 		/// </summary>
 		internal class NetScoreboard : BaseNetworkScoreboard
 		{
@@ -45,6 +54,9 @@ namespace Hockey_Scoreboard_Pro.Tests
 
 			public NumberContainer m_oScore = new NumberContainer();
 			public Clock m_oTime = new Clock();
+			public PenaltyList m_oPenalties = new PenaltyList();
+			public Clock m_oTimeout = new Clock();
+			public EnumValueGeneric<ClockSourceEnum> m_oClockSource = new EnumValueGeneric<ClockSourceEnum>();
 			NetOptions m_oOptions;
 			ScoreboardStateSaver m_oScoreboardStateSaver;
 			NetworkActionSender m_oActionSender;
@@ -58,6 +70,9 @@ namespace Hockey_Scoreboard_Pro.Tests
 				m_oScoreboardStateSaver = new ScoreboardStateSaver();
 				m_oScoreboardStateSaver.RegisterNumber("Score", m_oScore);
 				m_oScoreboardStateSaver.RegisterClock("Time", m_oTime);
+				m_oScoreboardStateSaver.RegisterPenaltyList("Penalties", m_oPenalties);
+				RegisterNetworkState("ClockSource", m_oClockSource);
+				RegisterNetworkState("Timeout", m_oTimeout);
 				if (LaunchMode == LaunchModeEnum.Remote)
 				{
 					// As the program does: an action while starting, and a clock stopped
@@ -284,6 +299,72 @@ namespace Hockey_Scoreboard_Pro.Tests
 			}
 			finally
 			{
+				oListener.Stop();
+			}
+		}
+
+		/// <summary>
+		/// Starts a main scoreboard whose screen "b" is on the other computer (TheListener, on
+		/// loopback) and waits for the scoreboard there.
+		/// </summary>
+		private static NetScoreboard StartWithRemote(TcpListener TheListener, out NetScoreboard TheRemote)
+		{
+			TheListener.Start();
+			new Thread(() => ServeOneScoreboard(TheListener, new MessageStartScoreboard[1])) { IsBackground = true }.Start();
+			NetScoreboard oMain = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
+			Assert.True(oMain.OpenScreens());
+			oMain.CurrentProfile.ProfileScreens[1].ScreenDestination = oMain.GetScreenDestination("127.0.0.1:" + ((IPEndPoint)TheListener.LocalEndpoint).Port);
+			oMain.ApplyProfile();
+			Assert.True(WaitFor(() => NetScoreboard.Remote != null));
+			TheRemote = NetScoreboard.Remote;
+			return oMain;
+		}
+
+		[Fact]
+		public void PenaltyRequestsOnTheOtherComputerAreMadeOnTheMainScoreboard()
+		{
+			TcpListener oListener = new TcpListener(IPAddress.Loopback, 0);
+			NetScoreboard oRemote;
+			NetScoreboard oMain = StartWithRemote(oListener, out oRemote);
+			try
+			{
+				Form oRemoteForm = oRemote.GetScreenForm(oRemote.CurrentProfile.ProfileScreens[0]);
+				PenaltyList.ExternalController oRemotePenalties = oRemote.m_oPenalties.GetExternalController();
+				object[] oAdded = { "not run" };
+				Action<MethodInvoker> RunRemote = TheAction => oRemoteForm.BeginInvoke(TheAction);
+				RunRemote(() => oAdded[0] = oRemotePenalties.AddPenalty(new PenaltyData { PlayerNumber = "17", PenaltyTime = TimeSpan.FromMinutes(2) }));
+				Assert.True(WaitFor(() => oMain.m_oPenalties.PenaltyCount == 1 && oRemote.m_oPenalties.PenaltyCount == 1));
+				Assert.Null(oAdded[0]);
+				RunRemote(() => oRemotePenalties[0].PenaltyTimeController.StartRunning());
+				Assert.True(WaitFor(() => oMain.m_oPenalties.Running && oRemote.m_oPenalties.Running));
+				RunRemote(() => oRemotePenalties[0].PlayerNumberController.SetValue("18"));
+				Assert.True(WaitFor(() => oMain.m_oPenalties[0].PlayerNumber == "18"));
+				RunRemote(() => oRemotePenalties.RemovePenalty(0));
+				Assert.True(WaitFor(() => oMain.m_oPenalties.PenaltyCount == 0 && oRemote.m_oPenalties.PenaltyCount == 0));
+			}
+			finally
+			{
+				oMain.DoCloseScoreboardProcess();
+				oListener.Stop();
+			}
+		}
+
+		[Fact]
+		public void TimeoutStartedOnTheMainScoreboardShowsOnTheOtherComputer()
+		{
+			TcpListener oListener = new TcpListener(IPAddress.Loopback, 0);
+			NetScoreboard oRemote;
+			NetScoreboard oMain = StartWithRemote(oListener, out oRemote);
+			try
+			{
+				oMain.m_oClockSource.Value = ClockSourceEnum.Timeout;
+				oMain.m_oTimeout.CurrentTime = TimeSpan.FromSeconds(30);
+				oMain.m_oTimeout.Running = true;
+				Assert.True(WaitFor(() => oRemote.m_oClockSource.Value == ClockSourceEnum.Timeout && oRemote.m_oTimeout.Running && oRemote.m_oTimeout.LastTickTime > TimeSpan.FromSeconds(20)));
+			}
+			finally
+			{
+				oMain.DoCloseScoreboardProcess();
 				oListener.Stop();
 			}
 		}

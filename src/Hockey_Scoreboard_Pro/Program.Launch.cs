@@ -206,6 +206,12 @@ namespace Hockey_Scoreboard_Pro
             m_oScoreboardStateSaver.RegisterPenaltyList("Team2Penalties", m_oTeam2Penalties);
             m_oScoreboardStateSaver.RegisterNumber("Period", m_oPeriod);
             m_oScoreboardStateSaver.RegisterPossession("Goal", m_oGoal);
+            // The timeout and the time of day are not saved with the game, but a screen on
+            // another computer shows them too.
+            RegisterNetworkState("MainClockSource", m_oMainClockSource);
+            RegisterNetworkState("TimeoutType", m_oTimeoutType);
+            RegisterNetworkState("TimeoutTime", m_oTimeoutTime);
+            RegisterNetworkState("TimeOfDay", m_oTimeOfDay);
             m_oScoreboardStateStorage = new GALRARIX.OptionsModular.OptionStorageRegistry.ParentKeyKeyPath(ProfileRegistryParentKey, ProgramRegistryKeyPath + "\\State");
         }
 

@@ -554,6 +554,16 @@ namespace GALRARIX.NetworkScoreboard
 			}
 		}
 
+		/// <summary>
+		/// Sends TheComponent (a clock or a single value, e.g. the timeout or the main clock's
+		/// source) to the other computers with the game state, without saving it with the game.
+		/// The program calls this in Launch, after creating its ScoreboardStateSaver.
+		/// </summary>
+		protected void RegisterNetworkState(string TheName, object TheComponent)
+		{
+			NetworkState.Register(TheName, TheComponent);
+		}
+
 		private static NetworkMessage CreateMessage(NetworkScoreboardMessage TheData)
 		{
 			return new NetworkMessage { MessageType = NetworkMessage.MessageTypeEnum.NetworkScoreboard, Data = TheData };

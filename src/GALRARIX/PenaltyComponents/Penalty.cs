@@ -133,6 +133,14 @@ namespace GALRARIX.PenaltyComponents
 			get { return m_oPlayerNumberFormatted; }
 		}
 
+		/// <summary>
+		/// The player number's value, whose external requests a networked scoreboard redirects.
+		/// </summary>
+		internal StringValue PlayerNumberValue
+		{
+			get { return m_oPlayerNumber; }
+		}
+
 		internal string PlayerNumber
 		{
 			get { return m_oPlayerNumber.Value ?? ""; }

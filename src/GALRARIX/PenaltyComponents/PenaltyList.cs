@@ -16,10 +16,14 @@ namespace GALRARIX.PenaltyComponents
 		public delegate void CanStartChangedEventHandler(object sender, CanStartChangedEventArgs e);
 		public delegate void CanStopChangedEventHandler(object sender, CanStopChangedEventArgs e);
 		public delegate void PenaltyRunningChangingEventHandler(object sender, PenaltyRunningChangingEventArgs e);
+		public delegate void ExternalAddPenaltyEventHandler(PenaltyList sender, PenaltyData TheData, ref bool Cancel);
+		public delegate void ExternalRemovePenaltyEventHandler(PenaltyList sender, int PenaltyIndex, ref bool Cancel);
 
 		public event CanStartChangedEventHandler CanStartChanged;
 		public event CanStopChangedEventHandler CanStopChanged;
 		public event PenaltyRunningChangingEventHandler PenaltyRunningChanging;
+		public event ExternalAddPenaltyEventHandler ExternalAddPenalty;
+		public event ExternalRemovePenaltyEventHandler ExternalRemovePenalty;
 
 		private List<Penalty> m_oPenalties = new List<Penalty>();
 		private long m_RunningTimes = 2L;
@@ -422,11 +426,14 @@ namespace GALRARIX.PenaltyComponents
 			}
 
 			/// <summary>
-			/// Adds a penalty at the end of the list and returns its controller.
+			/// Adds a penalty at the end of the list and returns its controller; null when the
+			/// list's owner cancels.
 			/// </summary>
 			public Penalty.ExternalController AddPenalty(PenaltyData TheData)
 			{
-				return m_oPenaltyList.AddPenalty(TheData).GetExternalController();
+				bool Cancel = false;
+				m_oPenaltyList.ExternalAddPenalty?.Invoke(m_oPenaltyList, TheData, ref Cancel);
+				return Cancel ? null : m_oPenaltyList.AddPenalty(TheData).GetExternalController();
 			}
 
 			/// <summary>
@@ -444,17 +451,21 @@ namespace GALRARIX.PenaltyComponents
 
 			public bool RemovePenalty(Penalty.ExternalController ThePenalty)
 			{
-				if (ThePenalty == null)
-				{
-					return false;
-				}
-
-				return m_oPenaltyList.RemovePenalty(ThePenalty.Penalty, true);
+				return RemovePenalty(GetIndexOfPenalty(ThePenalty));
 			}
 
+			/// <summary>
+			/// Removes the penalty at PenaltyIndex unless the list's owner cancels.
+			/// </summary>
 			public bool RemovePenalty(int PenaltyIndex)
 			{
-				if (!IsPenaltyIndexValid(PenaltyIndex))
+				bool Cancel = false;
+				if (IsPenaltyIndexValid(PenaltyIndex))
+				{
+					m_oPenaltyList.ExternalRemovePenalty?.Invoke(m_oPenaltyList, PenaltyIndex, ref Cancel);
+				}
+
+				if (Cancel || !IsPenaltyIndexValid(PenaltyIndex))
 				{
 					return false;
 				}

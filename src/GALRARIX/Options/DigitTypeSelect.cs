@@ -7,20 +7,24 @@ using GALRARIX.LED;
 namespace GALRARIX.Options
 {
 	/// <summary>
-	/// Chooses the digit type of the scoreboard's numbers among AllowedDigitTypes. DigitSize is
-	/// the size, in points, of the list's text.
+	/// Chooses the digit type of the scoreboard's numbers among AllowedDigitTypes, shown in words
+	/// below the label at the box's own font. DigitSize, the digit height the choice is for, is kept
+	/// only (it is no text size: the designer's 45 would not fit the box).
 	/// </summary>
 	internal class DigitTypeSelect : UserControl
 	{
 		public event EventHandler DigitTypeSettingChanged;
 
-		private readonly ComboBox m_oBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 100 };
+		private readonly ComboBox m_oBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 100, FormattingEnabled = true };
 		private readonly SelectRow m_oRow;
 		private LEDTypeEnum m_oDigitTypeSetting;
+		private long m_DigitSize = 20L;
 
 		public DigitTypeSelect()
 		{
-			m_oRow = new SelectRow(m_oBox);
+			m_oRow = new SelectRow(m_oBox) { FlowDirection = FlowDirection.TopDown };
+			m_oRow.Label.AutoSize = true;
+			m_oBox.Format += (s, e) => e.Value = GALRARIX.OptionsModularUI.OptionStructureEditor.NameInWords(e.ListItem.ToString()).TrimEnd(':');
 			Controls.Add(m_oRow);
 			AllowedDigitTypes = (LEDTypeEnum[])Enum.GetValues(typeof(LEDTypeEnum));
 			m_oBox.SelectedIndexChanged += (s, e) =>
@@ -78,8 +82,8 @@ namespace GALRARIX.Options
 
 		public long DigitSize
 		{
-			get { return (long)m_oBox.Font.SizeInPoints; }
-			set { m_oBox.Font = new Font(m_oBox.Font.FontFamily, value); }
+			get { return m_DigitSize; }
+			set { m_DigitSize = value; }
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace GALRARIX.OptionsModularUI
 			AutoScroll = true;
 		}
 
-		private static string NameInWords(string TheName)
+		internal static string NameInWords(string TheName)
 		{
 			string TheWords = Regex.Replace(TheName, "(?<=[a-z0-9])(?=[A-Z])", " ").ToLowerInvariant();
 			return char.ToUpperInvariant(TheWords[0]) + TheWords.Substring(1) + ":";

@@ -66,6 +66,8 @@ namespace GALRARIX.OptionsModularUI
 
 		private static void FillEnumBox(ComboBox TheBox, Type TheEnumType)
 		{
+			TheBox.FormattingEnabled = true;
+			TheBox.Format += (s, e) => e.Value = OptionStructureEditor.NameInWords(e.ListItem.ToString()).TrimEnd(':');
 			foreach (object TheValue in Enum.GetValues(TheEnumType))
 			{
 				TheBox.Items.Add(TheValue);

@@ -133,12 +133,22 @@ namespace GALRARIX.PenaltyComponents
 		private int m_TimeSelectSecondsDecimals;
 		private Keys m_ToggleRunningKey = Keys.None;
 		private TimeHandler.TimeChangeUnitEnum m_UpDownKeysIncrementDecrementUnit = TimeHandler.TimeChangeUnitEnum.Minutes;
+		// The size the list has when it is put on its screen: the sizes above are designed for it, and
+		// are scaled by how much the list has grown or shrunk since (fonts by the smaller of the two).
+		private Size m_oDesignSize = Size.Empty;
+		private float m_ScaleX = 1f;
+		private float m_ScaleY = 1f;
+		private float m_FontScale;
+		private Font m_oHeaderFont;
+		private Font m_oAddButtonFont = new Font(FontFamily.GenericSansSerif, 12f, FontStyle.Bold);
+		private Font m_oButtonFont;
 
 		public PenaltyListControl()
 		{
 			m_oPlayerNumberHeader = new Label() { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.BottomCenter, Text = "PLAYER" };
 			m_oPenaltyTimeHeader = new Label() { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.BottomCenter, Text = "PENALTY" };
-			m_oAddButton = new Button() { Text = "+", TabStop = true, Font = new Font(FontFamily.GenericSansSerif, 12f, FontStyle.Bold) };
+			m_oHeaderFont = m_oPlayerNumberHeader.Font;
+			m_oAddButton = new Button() { Text = "+", TabStop = true };
 			m_oIndicator = new ShapeList();
 			m_oIndicatorPanel = new Panel() { Visible = false };
 			m_oIndicatorPanel.Controls.Add(m_oIndicator);
@@ -191,11 +201,11 @@ namespace GALRARIX.PenaltyComponents
 
 		public Font HeaderFont
 		{
-			get { return m_oPlayerNumberHeader.Font; }
+			get { return m_oHeaderFont; }
 			set
 			{
-				m_oPlayerNumberHeader.Font = value;
-				m_oPenaltyTimeHeader.Font = value;
+				m_oHeaderFont = value;
+				m_FontScale = 0f;
 				UpdateLayout();
 			}
 		}
@@ -587,19 +597,30 @@ namespace GALRARIX.PenaltyComponents
 				return;
 			}
 
-			int ButtonsWidth = VisibleButtonCount * (m_oButtonSize.Width + m_ButtonSpacing);
+			m_ScaleX = m_oDesignSize.Width > 0 ? (float)Width / m_oDesignSize.Width : 1f;
+			m_ScaleY = m_oDesignSize.Height > 0 ? (float)Height / m_oDesignSize.Height : 1f;
+			if (Math.Min(m_ScaleX, m_ScaleY) != m_FontScale)
+			{
+				m_FontScale = Math.Min(m_ScaleX, m_ScaleY);
+				m_oPlayerNumberHeader.Font = m_oPenaltyTimeHeader.Font = ScaledFont(m_oHeaderFont);
+				m_oAddButton.Font = ScaledFont(m_oAddButtonFont);
+				m_oButtonFont = ScaledFont(Font);
+			}
+
+			Size ButtonSize = new Size(X(m_oButtonSize.Width), Y(m_oButtonSize.Height));
+			int ButtonsWidth = VisibleButtonCount * (ButtonSize.Width + X(m_ButtonSpacing));
 			bool ButtonsLeft = m_AddPenaltyLocation == AddPenaltyLocationEnum.Left;
-			int LedLeft = (ButtonsLeft ? ButtonsWidth : 0) + m_LedMargin;
-			int PlayerNumberSpace = m_PlayerNumberVisible ? PlayerNumberWidth + m_PlayerNumberPenaltyTimeSpacing : 0;
+			int LedLeft = (ButtonsLeft ? ButtonsWidth : 0) + X(m_LedMargin);
+			int PlayerNumberSpace = m_PlayerNumberVisible ? X(PlayerNumberWidth) + X(m_PlayerNumberPenaltyTimeSpacing) : 0;
 
 			// The header is as high as the add button; the captions sit at its bottom, centred over
 			// their LEDs.
-			int HeaderAreaHeight = Math.Max(m_HeaderHeight, m_oButtonSize.Height);
+			int HeaderAreaHeight = Math.Max(Y(m_HeaderHeight), ButtonSize.Height);
 			m_oPlayerNumberHeader.Visible = m_PlayerNumberVisible;
-			PlaceHeader(m_oPlayerNumberHeader, LedLeft, PlayerNumberWidth, HeaderAreaHeight);
-			PlaceHeader(m_oPenaltyTimeHeader, LedLeft + PlayerNumberSpace, PenaltyTimeWidth, HeaderAreaHeight);
-			int AddButtonLeft = ButtonsLeft ? 0 : Width - m_ScrollBarWidth - m_ButtonSpacing - m_oButtonSize.Width;
-			m_oAddButton.SetBounds(AddButtonLeft, 0, m_oButtonSize.Width, m_oButtonSize.Height);
+			PlaceHeader(m_oPlayerNumberHeader, LedLeft, X(PlayerNumberWidth), HeaderAreaHeight);
+			PlaceHeader(m_oPenaltyTimeHeader, LedLeft + PlayerNumberSpace, X(PenaltyTimeWidth), HeaderAreaHeight);
+			int AddButtonLeft = ButtonsLeft ? 0 : Width - m_ScrollBarWidth - X(m_ButtonSpacing) - ButtonSize.Width;
+			m_oAddButton.SetBounds(AddButtonLeft, 0, ButtonSize.Width, ButtonSize.Height);
 
 			// The indicator sits beside the add button, toward the middle: its lamps, ShapeSpacingPercent
 			// of a lamp apart, inside the indicator's padding.
@@ -610,15 +631,15 @@ namespace GALRARIX.PenaltyComponents
 			Padding IndicatorPadding = m_oIndicatorPanel.Padding;
 			Padding IndicatorMargin = m_oIndicatorPanel.Margin;
 			int IndicatorWidth = LampsWidth + IndicatorPadding.Horizontal;
-			int IndicatorLeft = ButtonsLeft ? m_oButtonSize.Width + IndicatorMargin.Left : AddButtonLeft - IndicatorMargin.Right - IndicatorWidth;
+			int IndicatorLeft = ButtonsLeft ? ButtonSize.Width + IndicatorMargin.Left : AddButtonLeft - IndicatorMargin.Right - IndicatorWidth;
 			m_oIndicatorPanel.SetBounds(IndicatorLeft, IndicatorMargin.Top, IndicatorWidth, ShapeSize.Height + IndicatorPadding.Vertical);
 			m_oIndicator.SetBounds(IndicatorPadding.Left, IndicatorPadding.Top, LampsWidth, ShapeSize.Height);
 			UpdateIndicator();
 
-			int HeaderBottom = HeaderAreaHeight + m_HeaderMarginBottom;
+			int HeaderBottom = HeaderAreaHeight + Y(m_HeaderMarginBottom);
 			m_oRowPanel.SetBounds(0, HeaderBottom, Width, Math.Max(0, Height - HeaderBottom));
 
-			int RowHeight = Math.Max(LedHeight, m_oButtonSize.Height) + m_PenaltySpacing;
+			int RowHeight = Math.Max(Y(LedHeight), ButtonSize.Height) + Y(m_PenaltySpacing);
 			for (int RowIndex = 0; RowIndex < m_oRows.Count; RowIndex++)
 			{
 				m_oRows[RowIndex].Arrange(RowIndex * RowHeight + m_oRowPanel.AutoScrollPosition.Y, LedLeft, PlayerNumberSpace, ButtonsLeft ? 0 : Width - m_ScrollBarWidth - ButtonsWidth);
@@ -628,7 +649,38 @@ namespace GALRARIX.PenaltyComponents
 		private void PlaceHeader(Label TheHeader, int LedLeft, int LedWidth, int HeaderAreaHeight)
 		{
 			int HeaderWidth = Math.Max(LedWidth, TheHeader.PreferredWidth);
-			TheHeader.SetBounds(LedLeft + (LedWidth - HeaderWidth) / 2, HeaderAreaHeight - m_HeaderHeight, HeaderWidth, m_HeaderHeight);
+			TheHeader.SetBounds(LedLeft + (LedWidth - HeaderWidth) / 2, HeaderAreaHeight - Y(m_HeaderHeight), HeaderWidth, Y(m_HeaderHeight));
+		}
+
+		private int X(int Value)
+		{
+			return (int)Math.Round(Value * m_ScaleX);
+		}
+
+		private int Y(int Value)
+		{
+			return (int)Math.Round(Value * m_ScaleY);
+		}
+
+		private Font ScaledFont(Font TheFont)
+		{
+			return new Font(TheFont.FontFamily, Math.Max(1f, TheFont.Size * m_FontScale), TheFont.Style, TheFont.Unit);
+		}
+
+		protected override void OnFontChanged(EventArgs e)
+		{
+			base.OnFontChanged(e);
+			m_FontScale = 0f;
+			UpdateLayout();
+		}
+
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			if (m_oDesignSize.IsEmpty && Parent != null)
+			{
+				m_oDesignSize = Size;
+			}
 		}
 
 		protected override void OnResize(EventArgs e)
@@ -958,17 +1010,18 @@ namespace GALRARIX.PenaltyComponents
 				m_oPlayerNumberLed.PaddingVertical = o.m_LedPaddingVertical;
 				m_oPlayerNumberLed.Spacing = o.m_LedSpacing;
 				m_oPlayerNumberLed.Visible = o.m_PlayerNumberVisible;
-				m_oPlayerNumberLed.SetBounds(LedLeft, Top, o.PlayerNumberWidth, o.LedHeight);
-				m_oPenaltyTimeLed.SetBounds(LedLeft + PlayerNumberSpace, Top, o.PenaltyTimeWidth, o.LedHeight);
+				m_oPlayerNumberLed.SetBounds(LedLeft, Top, o.X(o.PlayerNumberWidth), o.Y(o.LedHeight));
+				m_oPenaltyTimeLed.SetBounds(LedLeft + PlayerNumberSpace, Top, o.X(o.PenaltyTimeWidth), o.Y(o.LedHeight));
 
 				int ButtonLeft = ButtonsLeft;
 				foreach (var Item in new[] { Tuple.Create(m_oStartButton, o.m_StartPenaltyVisible), Tuple.Create(m_oStopButton, o.m_StopPenaltyVisible), Tuple.Create(m_oEditButton, o.m_EditPenaltyVisible), Tuple.Create(m_oRemoveButton, o.m_RemovePenaltyVisible) })
 				{
 					Item.Item1.Visible = Item.Item2;
+					Item.Item1.Font = o.m_oButtonFont;
 					if (Item.Item2)
 					{
-						Item.Item1.SetBounds(ButtonLeft, Top, o.ButtonSize.Width, o.ButtonSize.Height);
-						ButtonLeft += o.ButtonSize.Width + o.m_ButtonSpacing;
+						Item.Item1.SetBounds(ButtonLeft, Top, o.X(o.ButtonSize.Width), o.Y(o.ButtonSize.Height));
+						ButtonLeft += o.X(o.ButtonSize.Width) + o.X(o.m_ButtonSpacing);
 					}
 				}
 			}

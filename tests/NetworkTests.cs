@@ -350,6 +350,26 @@ namespace Hockey_Scoreboard_Pro.Tests
 		}
 
 		[Fact]
+		public void ReceivedStateKeepsTheRunningPenaltyAndAddsOnlyTheNewOne()
+		{
+			ScoreboardStateSaver oMainSaver = new ScoreboardStateSaver(), oRemoteSaver = new ScoreboardStateSaver();
+			PenaltyList oMainPenalties = new PenaltyList(), oRemotePenalties = new PenaltyList();
+			oMainSaver.RegisterPenaltyList("Penalties", oMainPenalties);
+			oRemoteSaver.RegisterPenaltyList("Penalties", oRemotePenalties);
+			NetworkScoreboardState oMain = new NetworkScoreboardState(oMainSaver), oRemote = new NetworkScoreboardState(oRemoteSaver);
+			oMainPenalties.GetExternalController().AddPenalty(new PenaltyData { PlayerNumber = "17", PenaltyTime = TimeSpan.FromMinutes(2) });
+			oMainPenalties.Running = true;
+			oRemote.Apply(oMain.Capture());
+			Penalty.ExternalController oRow = oRemotePenalties.GetExternalController()[0];
+			oMainPenalties[0].PenaltyTime.CurrentTime = TimeSpan.FromSeconds(90);
+			oMainPenalties.GetExternalController().AddPenalty(new PenaltyData { PlayerNumber = "18", PenaltyTime = TimeSpan.FromMinutes(5) });
+			oRemote.Apply(oMain.Capture());
+			Assert.Same(oRow, oRemotePenalties.GetExternalController()[0]);
+			Assert.True(oRow.PenaltyTime.Running && oRow.PenaltyTime.LastTickTime <= TimeSpan.FromSeconds(90));
+			Assert.Equal(new[] { "17", "18" }, new[] { oRemotePenalties[0].PlayerNumber, oRemotePenalties[1].PlayerNumber });
+		}
+
+		[Fact]
 		public void TimeoutStartedOnTheMainScoreboardShowsOnTheOtherComputer()
 		{
 			TcpListener oListener = new TcpListener(IPAddress.Loopback, 0);

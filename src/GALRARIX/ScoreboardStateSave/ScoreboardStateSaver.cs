@@ -66,7 +66,10 @@ namespace GALRARIX.ScoreboardStateSave
 
 		/// <summary>
 		/// Saves each penalty's player number and time, in list order; loading replaces the
-		/// list's penalties with the saved ones.
+		/// list's penalties with the saved ones. The first penalties whose player numbers match
+		/// the saved ones only get the saved time, so a penalty running on another computer
+		/// keeps its place (and its row on the control screen) while the main scoreboard sends
+		/// its time.
 		/// </summary>
 		public void RegisterPenaltyList(string TheName, PenaltyList ThePenaltyList)
 		{
@@ -86,8 +89,13 @@ namespace GALRARIX.ScoreboardStateSave
 			}, oState =>
 			{
 				PenaltyList.ExternalController oController = ThePenaltyList.GetExternalController();
-				ThePenaltyList.RemoveAllPenalties();
 				int iCount = int.Parse(oState[TheName + ".Count"], CultureInfo.InvariantCulture);
+				int iKept = 0;
+				while (iKept < Math.Min(iCount, oController.PenaltyCount) && oController[iKept].PlayerNumberController.Value == oState[TheName + "." + iKept.ToString(CultureInfo.InvariantCulture) + ".PlayerNumber"])
+					iKept++;
+				// From the last and without starting the next ones, as RemoveAllPenalties does.
+				while (oController.PenaltyCount > iKept)
+					ThePenaltyList.RemovePenalty(ThePenaltyList[oController.PenaltyCount - 1], false);
 				for (int i = 0; i < iCount; i++)
 				{
 					string sPrefix = TheName + "." + i.ToString(CultureInfo.InvariantCulture);
@@ -95,7 +103,12 @@ namespace GALRARIX.ScoreboardStateSave
 					oData.PlayerNumber = oState[sPrefix + ".PlayerNumber"];
 					oData.PenaltyTimeEmpty = bool.Parse(oState[sPrefix + ".TimeEmpty"]);
 					oData.PenaltyTime = StringToTimeSpan(oState[sPrefix + ".Time"]);
-					oController.AddPenalty(oData);
+					if (i >= iKept)
+						oController.AddPenalty(oData);
+					else if (oData.PenaltyTimeEmpty)
+						oController[i].PenaltyTimeController.ClearTime();
+					else
+						ThePenaltyList[i].PenaltyTime.CurrentTime = oData.PenaltyTime;
 				}
 			});
 		}

@@ -8,6 +8,21 @@ namespace Hockey_Scoreboard_Pro
     internal static partial class UIHelper
     {
         /// <summary>
+        /// Closing a screen by the user closes the scoreboard, after the confirmation when it is
+        /// on. The scoreboard's own closing, Windows' shutdown and the owner's closing ask nothing.
+        /// </summary>
+        public static void ScreenFormClosing(GALRARIX.Scoreboard.BaseScoreboardForm TheForm, FormClosingEventArgs e, HockeyScoreboardPro TheScoreboard)
+        {
+            if (TheForm.IsClosing || e.CloseReason == CloseReason.ApplicationExitCall || e.CloseReason == CloseReason.FormOwnerClosing)
+            {
+                return;
+            }
+            bool Cancel = e.Cancel;
+            TheScoreboard.FormClosing(ref Cancel, TheScoreboard.Options.ConfirmCloseScoreboard.Value);
+            e.Cancel = Cancel;
+        }
+
+        /// <summary>
         /// Resets the period time, first asking the user when the "Reset period time"
         /// confirmation is on. A "No" leaves the clocks as they are.
         /// </summary>

@@ -227,27 +227,9 @@ namespace Hockey_Scoreboard_Pro
             m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
         }
 
-        /// <summary>
-        /// Closing the display screen by the user closes the scoreboard, after the confirmation
-        /// when it is on. The scoreboard's own closing and Windows' shutdown ask nothing.
-        /// </summary>
         private void frmDisplayScreen_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (IsClosing)
-            {
-                return;
-            }
-            switch (e.CloseReason)
-            {
-                case CloseReason.ApplicationExitCall:
-                case CloseReason.FormOwnerClosing:
-                    {
-                        return;
-                    }
-            }
-            bool Cancel = e.Cancel;
-            m_oScoreboard.FormClosing(ref Cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-            e.Cancel = Cancel;
+            UIHelper.ScreenFormClosing(this, e, m_oScoreboard);
         }
 
         private void frmDisplayScreen_KeyDown(object sender, KeyEventArgs e)

@@ -285,27 +285,9 @@ namespace Hockey_Scoreboard_Pro
             m_oScoreboard.RegistrationMain.UnlicensedNoticeContainers.Remove(this);
         }
 
-        /// <summary>
-        /// Closing the screen by the user closes the scoreboard, after the confirmation when it
-        /// is on, as the display screen does.
-        /// </summary>
         private void frmShotClockLandscape_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (IsClosing)
-            {
-                return;
-            }
-            switch (e.CloseReason)
-            {
-                case CloseReason.ApplicationExitCall:
-                case CloseReason.FormOwnerClosing:
-                    {
-                        return;
-                    }
-            }
-            bool Cancel = e.Cancel;
-            m_oScoreboard.FormClosing(ref Cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-            e.Cancel = Cancel;
+            UIHelper.ScreenFormClosing(this, e, m_oScoreboard);
         }
 
         private void frmShotClockLandscape_KeyDown(object sender, KeyEventArgs e)

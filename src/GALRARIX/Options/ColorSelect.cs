@@ -11,16 +11,18 @@ namespace GALRARIX.Options
 	{
 		public event EventHandler SelectedColorChanged;
 
-		private readonly Panel m_oSample = new Panel { Width = 40, Height = 20, BorderStyle = BorderStyle.FixedSingle };
-		private readonly Button m_oChangeButton = new Button { Text = "Change", AutoSize = true };
+		private readonly Panel m_oSample = new Panel { Width = 20, Height = 20, BorderStyle = BorderStyle.FixedSingle };
+		private readonly Button m_oChangeButton = new Button { Text = "Change", Width = 60 };
 		private readonly SelectRow m_oRow;
 
 		public ColorSelect()
 		{
 			m_oRow = new SelectRow(m_oSample, m_oChangeButton);
-			// The label takes the first line, the colour and its button the second.
+			// The label takes the first line, the colour and its button the second; the two fit
+			// the 86 x 39 pixels the forms give a select.
 			m_oRow.WrapContents = true;
 			m_oRow.Label.AutoSize = true;
+			m_oRow.Label.Margin = Padding.Empty;
 			m_oRow.SetFlowBreak(m_oRow.Label, true);
 			Controls.Add(m_oRow);
 			m_oChangeButton.Click += m_oChangeButton_Click;
@@ -57,7 +59,7 @@ namespace GALRARIX.Options
 		public string ColorLabel
 		{
 			get { return m_oRow.Label.Text; }
-			set { m_oRow.Label.Text = value; }
+			set { m_oRow.Label.Text = value; m_oRow.Label.Visible = value != ""; }
 		}
 
 		public string ChangeButtonText

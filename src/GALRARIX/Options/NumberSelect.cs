@@ -6,7 +6,7 @@ namespace GALRARIX.Options
 {
 	/// <summary>
 	/// A number box with up/down arrows and, when CanClear and ShowClearButton, a clear button.
-	/// A cleared box is empty (IsEmpty) until a number is entered again.
+	/// A cleared box is empty (IsEmpty) until a number is typed or set again.
 	/// </summary>
 	internal class NumberSelect : UserControl, System.ComponentModel.ISupportInitialize
 	{
@@ -31,7 +31,12 @@ namespace GALRARIX.Options
 			m_oRow = new SelectRow(m_oBox, m_oClearButton);
 			m_oRow.LabelWidth = 0;
 			Controls.Add(m_oRow);
+			// Mono docks the box's text (Fill) before its arrows (Right) unless the text comes first,
+			// and right-aligned numbers then lie under the arrows.
+			m_oBox.Controls[1].BringToFront();
 			m_oBox.ValueChanged += m_oBox_ValueChanged;
+			// Typed text is a value even before the box takes it as its number.
+			m_oBox.TextChanged += (s, e) => m_IsEmpty = m_IsEmpty && m_oBox.Text == "";
 			m_oClearButton.Click += (s, e) => IsEmpty = true;
 		}
 

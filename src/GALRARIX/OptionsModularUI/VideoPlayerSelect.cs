@@ -56,7 +56,6 @@ namespace GALRARIX.OptionsModularUI
 					ShowQueue();
 				}
 			};
-			m_oName.TextChanged += (s, e) => RefreshQueueName();
 			m_oAddQueue.Click += m_oAddQueue_Click;
 			m_oRemoveQueue.Click += m_oRemoveQueue_Click;
 			m_oAddVideo.Click += m_oAddVideo_Click;
@@ -119,6 +118,9 @@ namespace GALRARIX.OptionsModularUI
 				return;
 			}
 			m_oStringBindings.Add(m_oName, TheQueue.Name);
+			// After the binding's handler, so the list shows the name the binding has just written.
+			m_oName.TextChanged -= RefreshQueueName;
+			m_oName.TextChanged += RefreshQueueName;
 			m_oKeyBindings.Add(m_oTriggerKey, TheQueue.TriggerKey);
 			BindEnumBox(m_oNumberOfVideosToPlay, TheQueue.NumberOfVideosToPlay);
 			BindEnumBox(m_oPlayOrder, TheQueue.PlayOrder);
@@ -129,7 +131,7 @@ namespace GALRARIX.OptionsModularUI
 			}
 		}
 
-		private void RefreshQueueName()
+		private void RefreshQueueName(object sender, EventArgs e)
 		{
 			int TheIndex = m_oQueues.SelectedIndex;
 			if (TheIndex < 0 || m_RefreshingName)

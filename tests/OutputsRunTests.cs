@@ -32,12 +32,21 @@ namespace Hockey_Scoreboard_Pro.Tests
             Queue.Videos.Add(Video);
             Options.VideoQueues.Add(Queue);
 
+            using (var TheForm = new Form())
             using (var Select = new VideoPlayerSelect { Options = Options })
             {
+                TheForm.Controls.Add(Select);
+                TheForm.Show();
                 var Lists = AllControls(Select).OfType<ListBox>().ToList();
                 Assert.Equal(2, Lists.Count);
                 Assert.Equal("Goal", Lists[0].GetItemText(Lists[0].Items[0]));
                 Assert.Equal("goal-horn.mp4", Lists[1].GetItemText(Lists[1].Items[0]));
+
+                // A name typed for the queue shows in the list whole.
+                string ShownName = null;
+                Lists[0].Format += (s, e) => ShownName = (string)e.Value;
+                AllControls(Select).OfType<TextBox>().Single(TheBox => TheBox.Text == "Goal").Text = "Goal video";
+                Assert.Equal("Goal video", ShownName);
             }
         }
     }

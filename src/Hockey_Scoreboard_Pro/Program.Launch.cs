@@ -50,12 +50,12 @@ namespace Hockey_Scoreboard_Pro
 
             UpdateAllowedActions();
             ScoreboardOptionsChanged();
-            PeriodTimeReset();
 
             if (m_FirstStart && CanUpgradeOptionsFromPreviousVersion())
             {
                 UpgradeOptionsAtStartup();
             }
+            PeriodTimeReset();
 
             m_oScoreboardIntro = new GALRARIX.ScoreboardIntro.ScoreboardIntro(ProgramName, LaunchAfterIntro);
             m_oScoreboardIntro.ShowIntro(LaunchMode == LaunchModeEnum.Standalone && InstantiateInfoTyped is null && m_oOptions.ShowIntroScreenAtStartup.Value);

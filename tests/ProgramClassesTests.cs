@@ -214,9 +214,10 @@ namespace Hockey_Scoreboard_Pro.Tests
         {
             const string PROGRAM_KEY_PATH = "Software\\VB and VBA Program Settings\\Hockey Scoreboard Pro v3";
             Assert.Null(Registry.CurrentUser.OpenSubKey(PREVIOUS_KEY_PATH));
-            // No saved options make a first start.
-            Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH + "\\Options", false);
+            // No saved options (nor game) make a first start.
+            Registry.CurrentUser.DeleteSubKeyTree(PROGRAM_KEY_PATH, false);
             Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Text").SetValue("TeamNameHome", "Eagles");
+            Registry.CurrentUser.CreateSubKey(PREVIOUS_KEY_PATH + "\\Time").SetValue("PeriodLength", "00:15:00");
             using (var User = new TestUser())
             {
                 HockeyScoreboardPro Scoreboard = null;
@@ -225,6 +226,8 @@ namespace Hockey_Scoreboard_Pro.Tests
                     Scoreboard = User.Start();
                     Assert.Contains(User.Answered, TheText => TheText.Contains("Hockey Scoreboard Pro v2") && TheText.Contains("Import"));
                     Assert.Equal("Eagles", Scoreboard.Options.Team1.Name.Value);
+                    // The period clock starts at the imported length.
+                    Assert.Equal(TimeSpan.FromMinutes(15), Scoreboard.PeriodTimeController.CurrentTime);
                     // The options screen then opens for the user to look through the imported
                     // options, after two messages: imported, and please look through them.
                     Assert.True(TestUser.WaitFor(() => User.Answered.Count(TheText => TheText == "OK") == 2));

@@ -2175,10 +2175,24 @@ namespace Hockey_Scoreboard_Pro
                 return ((bool)(m_oTeam1Penalties.Running));
             }
 
+            // Each penalty is started or stopped through its time's controller, so on another
+            // computer the request goes to the main scoreboard.
             set
             {
-                m_oTeam1Penalties.Running = (value);
-                m_oTeam2Penalties.Running = (value);
+                foreach (GALRARIX.PenaltyComponents.PenaltyList ThePenaltyList in new[] { m_oTeam1Penalties, m_oTeam2Penalties })
+                {
+                    for (int PenaltyIndex = 0; PenaltyIndex < ThePenaltyList.PenaltyCount; PenaltyIndex++)
+                    {
+                        if (value)
+                        {
+                            ThePenaltyList[PenaltyIndex].PenaltyTimeController.StartRunning();
+                        }
+                        else
+                        {
+                            ThePenaltyList[PenaltyIndex].PenaltyTimeController.StopRunning();
+                        }
+                    }
+                }
             }
         }
 

@@ -111,8 +111,8 @@ namespace GALRARIX.NetworkScoreboard
 
 		/// <summary>
 		/// From now on every external request to a registered clock, number or penalty list, or to
-		/// a penalty's time or player number, is cancelled here and raised to TheControllerAction
-		/// instead.
+		/// a penalty's time or player number (also of the penalties received already, e.g. while
+		/// the program was launching), is cancelled here and raised to TheControllerAction instead.
 		/// </summary>
 		public void RedirectControllers(ControllerActionEventHandler TheControllerAction)
 		{
@@ -126,6 +126,8 @@ namespace GALRARIX.NetworkScoreboard
 					oPenaltyList.ExternalAddPenalty += PenaltyList_ExternalAddPenalty;
 					oPenaltyList.ExternalRemovePenalty += PenaltyList_ExternalRemovePenalty;
 					oPenaltyList.GetExternalController().PenaltyAdded += PenaltyList_PenaltyAdded;
+					for (int i = 0; i < oPenaltyList.PenaltyCount; i++)
+						PenaltyList_PenaltyAdded(oPenaltyList, new PenaltyList.ExternalController.PenaltyAddedEventArgs(oPenaltyList.GetExternalController()[i], i));
 				}
 				NumberContainer oNumber = oComponent as NumberContainer;
 				if (oNumber != null)

@@ -284,6 +284,7 @@ namespace GALRARIX.NetworkScoreboard
 				if (oWizard.ShowDialog(FindForm()) != DialogResult.OK)
 					return;
 			}
+			m_oScoreboard.SetProfile(oData.Profile);
 			UpdateRows();
 			OnProfileScreenChanged(TheRow == null ? ProfileScreenChangeTypeEnum.Add : ProfileScreenChangeTypeEnum.Edit);
 		}

@@ -8,7 +8,8 @@ namespace GALRARIX.NetworkScoreboard
 	/// Wizard that adds a screen to the profile, or replaces a screen of it: the user picks the
 	/// screen (group), its type and where it is shown: this computer, a computer the profile
 	/// already uses, or another computer whose address the user types. The choices and the result are kept in the
-	/// ProfileScreenWizardData; on Finish the profile is changed and the open screens follow.
+	/// ProfileScreenWizardData; on Finish the profile is changed, and once the wizard has returned OK
+	/// its caller applies it, so the open screens follow.
 	/// </summary>
 	class frmProfileScreenWizard : Form
 	{
@@ -64,7 +65,7 @@ namespace GALRARIX.NetworkScoreboard
 			if (cboProfileScreenTypeGroup.Items.Count > 0)
 				cboProfileScreenTypeGroup.SelectedIndex = 0;
 			if (cboScreenDestination.Items.Count > 0)
-				cboScreenDestination.SelectedIndex = 0;
+				cboScreenDestination.SelectedIndex = IsReplacing ? m_oData.Scoreboard.ScreenDestinations.IndexOf(m_oData.OriginalProfileScreen.ScreenDestination) : 0;
 			PreventNextButton = (cboProfileScreenTypeGroup.Items.Count == 0);
 		}
 
@@ -122,7 +123,6 @@ namespace GALRARIX.NetworkScoreboard
 			}
 			m_oData.Profile.ProfileScreens.Insert(iIndex, oProfileScreen);
 			m_oData.ProfileScreen = oProfileScreen;
-			m_oData.Scoreboard.SetProfile(m_oData.Profile);
 			DialogResult = DialogResult.OK;
 			Close();
 		}

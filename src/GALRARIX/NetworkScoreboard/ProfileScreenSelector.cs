@@ -250,6 +250,7 @@ namespace GALRARIX.NetworkScoreboard
 			oWizard.Controls.Add(lblInstructions);
 			oWizard.Controls.Add(btnDone);
 			oWizard.AcceptButton = btnDone;
+			btnDone.Click += (sender, e) => oWizard.Close();
 			oWizard.FormClosed += (sender, e) =>
 			{
 				if (IsCoordinates && !oForm.IsDisposed)

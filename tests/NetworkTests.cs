@@ -188,10 +188,17 @@ namespace Hockey_Scoreboard_Pro.Tests
 				{
 					lock (oWriter)
 					{
-						if (sLine == null)
-							oClient.Close();
-						else
-							oWriter.WriteLine(sLine);
+						// As the host does, a line for a main scoreboard that has gone is dropped.
+						try
+						{
+							if (sLine == null)
+								oClient.Close();
+							else
+								oWriter.WriteLine(sLine);
+						}
+						catch (ObjectDisposedException)
+						{
+						}
 					}
 				};
 				Action<string> oReceive = null;
@@ -211,7 +218,7 @@ namespace Hockey_Scoreboard_Pro.Tests
 						else if (oMessage.MessageType == NetworkMessage.MessageTypeEnum.StartScoreboard)
 						{
 							TheStartMessage[0] = (MessageStartScoreboard)oMessage.Data;
-							oReceive = BaseNetworkScoreboard.MainNetworked(typeof(NetScoreboard).Assembly.GetType(TheStartMessage[0].TypeFullName), oSend);
+							oReceive = BaseNetworkScoreboard.MainNetworked(typeof(NetScoreboard).Assembly.GetType(TheStartMessage[0].TypeFullName) ?? typeof(HockeyScoreboardPro).Assembly.GetType(TheStartMessage[0].TypeFullName), oSend);
 						}
 					}
 				}
@@ -237,21 +244,25 @@ namespace Hockey_Scoreboard_Pro.Tests
 				NetScoreboard oMain = BaseScoreboard.InstantiateScoreboard<NetScoreboard>(null);
 				Assert.True(oMain.OpenScreens());
 
-				// The user replaces screen "b" in the wizard, typing the other computer's address.
-				ProfileScreenWizardData oData = new ProfileScreenWizardData();
-				oData.Scoreboard = oMain;
-				oData.Profile = oMain.CurrentProfile;
-				oData.OriginalProfileScreenTypeGroup = oMain.ProfileScreenTypeGroups.ProfileScreenTypeGroups[1];
-				oData.OriginalProfileScreen = oMain.CurrentProfile.ProfileScreens[1];
-				using (frmProfileScreenWizard oWizard = new frmProfileScreenWizard(oData))
-				{
-					oWizard.Show();
-					oWizard.Controls.OfType<ComboBox>().Last().Text = "127.0.0.1:" + iPort;
-					oWizard.AcceptButton.PerformClick();
-				}
+				// The user replaces screen "b" in the screen selector's wizard, typing the other
+				// computer's address; its window here closes.
+				BaseScoreboardForm oLocalFormB = oMain.GetScreenForm(oMain.CurrentProfile.ProfileScreens[1]);
+				Form oOptionsForm = new Form();
+				ProfileScreenSelector oSelector = new ProfileScreenSelector();
+				oOptionsForm.Controls.Add(oSelector);
+				oSelector.Scoreboard = oMain;
+				oOptionsForm.Show();
+				// (The size/position wizard of screen "a" ends with Done.)
+				oSelector.Controls[0].Controls.OfType<Button>().First(oButton => oButton.Text == "Size/Position...").PerformClick();
+				Form oSizePositionWizard = Application.OpenForms.Cast<Form>().First(oForm => oForm.Text == "Size/Position");
+				oSizePositionWizard.AcceptButton.PerformClick();
+				Assert.True(oSizePositionWizard.IsDisposed);
+				Button btnChangeB = oSelector.Controls[0].Controls.OfType<Button>().Where(oButton => oButton.Text == "Change...").ElementAt(1);
+				ChangeScreen(btnChangeB, "127.0.0.1:" + iPort);
 				ProfileScreen oScreenB = oMain.CurrentProfile.ProfileScreens[1];
 				Assert.Equal("127.0.0.1", oScreenB.ScreenDestination.Host);
 				Assert.Equal(iPort, oScreenB.ScreenDestination.Port);
+				Assert.True(oLocalFormB.IsDisposed);
 
 				// The other computer starts this type and opens only screen "b"; the main
 				// scoreboard opened only "a".
@@ -291,6 +302,12 @@ namespace Hockey_Scoreboard_Pro.Tests
 				Assert.True(WaitFor(() => oMain.m_oScore.Value == 8));
 				Assert.True(oMain.m_oTime.Running);
 
+				// Changing screen "b" again without touching where it is shown keeps it there.
+				ChangeScreen(btnChangeB, null);
+				Assert.Equal(iPort, oMain.CurrentProfile.ProfileScreens[1].ScreenDestination.Port);
+				Assert.Null(oMain.GetScreenForm(oMain.CurrentProfile.ProfileScreens[1]));
+				oOptionsForm.Dispose();
+
 				// Closing the main scoreboard closes the one over there.
 				bool RemoteClosed = false;
 				oRemote.ScoreboardClosed += (sender, e) => RemoteClosed = true;
@@ -300,6 +317,29 @@ namespace Hockey_Scoreboard_Pro.Tests
 			finally
 			{
 				oListener.Stop();
+			}
+		}
+
+		/// <summary>
+		/// Clicks TheChangeButton and, in the modal wizard it opens, types TheDestination (unless
+		/// null) and clicks Finish.
+		/// </summary>
+		private static void ChangeScreen(Button TheChangeButton, string TheDestination)
+		{
+			using (System.Windows.Forms.Timer oTimer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				oTimer.Tick += (sender, e) =>
+				{
+					frmProfileScreenWizard oWizard = Application.OpenForms.OfType<frmProfileScreenWizard>().FirstOrDefault();
+					if (oWizard == null)
+						return;
+					oTimer.Stop();
+					if (TheDestination != null)
+						oWizard.Controls.OfType<ComboBox>().Last().Text = TheDestination;
+					oWizard.AcceptButton.PerformClick();
+				};
+				oTimer.Start();
+				TheChangeButton.PerformClick();
 			}
 		}
 
@@ -346,6 +386,50 @@ namespace Hockey_Scoreboard_Pro.Tests
 			{
 				oMain.DoCloseScoreboardProcess();
 				oListener.Stop();
+			}
+		}
+
+		/// <summary>
+		/// The program's control screen moved to the other computer, where the program starts
+		/// (with its trial notice) and receives the penalty: ALL PENALTIES Start and ALL TIMES
+		/// Stop pressed there start and stop the main scoreboard's penalty.
+		/// </summary>
+		[Fact]
+		public void AllPenaltiesOnTheProgramsControlScreenOverThereRunTheMainScoreboardsPenalties()
+		{
+			TcpListener oListener = new TcpListener(IPAddress.Loopback, 0);
+			oListener.Start();
+			new Thread(() => ServeOneScoreboard(oListener, new MessageStartScoreboard[1])) { IsBackground = true }.Start();
+			using (TestUser oUser = new TestUser())
+			{
+				HockeyScoreboardPro oMain = oUser.Start();
+				frmControlScreen oLocalScreen = TestUser.OpenForm<frmControlScreen>();
+				ProfileScreen oControlScreen = oMain.CurrentProfile.ProfileScreens.Find(oScreen => oMain.GetScreenForm(oScreen) == oLocalScreen);
+				try
+				{
+					oMain.Team1PenaltiesController.AddPenalty(new PenaltyData { PlayerNumber = "12", PenaltyTime = TimeSpan.FromMinutes(2) });
+					oControlScreen.ScreenDestination = oMain.GetScreenDestination("127.0.0.1:" + ((IPEndPoint)oListener.LocalEndpoint).Port);
+					oMain.ApplyProfile();
+					// The program there starts with its trial notice, which the user continues.
+					Form oNotice = null;
+					Assert.True(WaitFor(() => (oNotice = Application.OpenForms.Cast<Form>().FirstOrDefault(oForm => oForm.Modal)) != null));
+					frmControlScreen oRemoteScreen = null;
+					Assert.True(WaitFor(() => oNotice.IsDisposed && (oRemoteScreen = TestUser.OpenForm<frmControlScreen>()) != null && oRemoteScreen != oLocalScreen && TestUser.Find(oRemoteScreen, "btnAllPenaltiesStart").Enabled));
+					Action<string> Click = TheName => oRemoteScreen.BeginInvoke((MethodInvoker)((Button)TestUser.Find(oRemoteScreen, TheName)).PerformClick);
+					Click("btnAllPenaltiesStart");
+					Assert.True(WaitFor(() => oMain.Team1PenaltiesController[0].PenaltyTime.Running));
+					Assert.True(WaitFor(() => TestUser.Find(oRemoteScreen, "btnAllClocksStop").Enabled));
+					Click("btnAllClocksStop");
+					Assert.True(WaitFor(() => !oMain.Team1PenaltiesController[0].PenaltyTime.Running));
+				}
+				finally
+				{
+					// The profile saved on closing keeps the control screen here for the next start.
+					oControlScreen.ScreenDestination = ScreenDestination.ThisComputer;
+					oMain.DoCloseScoreboardProcess();
+					Assert.True(WaitFor(() => !Application.OpenForms.OfType<BaseScoreboardForm>().Any()));
+					oListener.Stop();
+				}
 			}
 		}
 

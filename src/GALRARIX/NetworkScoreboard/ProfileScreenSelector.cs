@@ -250,6 +250,7 @@ namespace GALRARIX.NetworkScoreboard
 			oWizard.Controls.Add(lblInstructions);
 			oWizard.Controls.Add(btnDone);
 			oWizard.AcceptButton = btnDone;
+			btnDone.Click += (sender, e) => oWizard.Close();
 			oWizard.FormClosed += (sender, e) =>
 			{
 				if (IsCoordinates && !oForm.IsDisposed)
@@ -284,6 +285,7 @@ namespace GALRARIX.NetworkScoreboard
 				if (oWizard.ShowDialog(FindForm()) != DialogResult.OK)
 					return;
 			}
+			m_oScoreboard.SetProfile(oData.Profile);
 			UpdateRows();
 			OnProfileScreenChanged(TheRow == null ? ProfileScreenChangeTypeEnum.Add : ProfileScreenChangeTypeEnum.Edit);
 		}

@@ -62,6 +62,12 @@ namespace GALRARIX.TimeComponents
 
 		protected override void SetValue(string TheEntry)
 		{
+			// An entry with a seconds part above 59 ("0075") is no time: the clock keeps its time.
+			if (m_lTimeMode == TimeModeEnum.MinutesSeconds && long.Parse(TheEntry) % 100L > 59L)
+			{
+				return;
+			}
+
 			Controller.SetTime(EntryToTime(TheEntry));
 		}
 

@@ -6,8 +6,8 @@ namespace GALRARIX.NumberComponents
 	/// <summary>
 	/// Binds LED number controls to a number: the controls show the formatted source, and while
 	/// one has the focus the operator edits the number through the controller. Digit keys set it
-	/// (several digits in a row build one number when MultiDigit is on), the clear key empties it
-	/// and, when enabled, the Up and Down keys add or take away one.
+	/// (several digits in a row, no more than the LED shows, build one number when MultiDigit is
+	/// on), the clear key empties it and, when enabled, the Up and Down keys add or take away one.
 	/// </summary>
 	internal class NumberHandler : LEDHandler<NumberContainer.ExternalController>
 	{
@@ -25,6 +25,7 @@ namespace GALRARIX.NumberComponents
 
 		public void AddLEDNumber(ref LEDNumber TheLED)
 		{
+			m_iMaxEntryLength = System.Math.Min(m_iMaxEntryLength, TheLED.MaxValue.ToString().Length);
 			AddLED(TheLED);
 		}
 

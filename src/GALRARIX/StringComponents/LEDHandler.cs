@@ -13,7 +13,7 @@ namespace GALRARIX.StringComponents
 	/// </summary>
 	internal abstract class LEDHandler<TController> where TController : class
 	{
-		private int m_iMaxEntryLength;
+		protected int m_iMaxEntryLength;
 		private List<LEDDisplay> m_oLEDs = new List<LEDDisplay>();
 		private StringReadOnly m_oSource;
 		private TController m_oController;

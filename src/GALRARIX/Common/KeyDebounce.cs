@@ -23,6 +23,9 @@ namespace GALRARIX.Common
 
 		public void KeyDown(Keys TheKey)
 		{
+			// A key pressed with Ctrl or Alt (Ctrl+Alt+Shift+R, the licence check) is not the plain key.
+			if ((Control.ModifierKeys & (Keys.Control | Keys.Alt)) != Keys.None)
+				return;
 			bool IsRepeat = !m_oKeysAwaitingKeyUp.Add(TheKey);
 			if (IsRepeat && (Options == null || Options.IgnoreKeyRepeats.Value))
 				return;

@@ -341,7 +341,7 @@ namespace GALRARIX.ScoreBanner
 
             private static Label NewLabel(string TheName)
             {
-                return new Label { Name = TheName, AutoSize = true, Anchor = AnchorStyles.None, TextAlign = ContentAlignment.MiddleCenter, Margin = new Padding(8, 0, 8, 0) };
+                return new Label { Name = TheName, UseMnemonic = false, AutoSize = true, Anchor = AnchorStyles.None, TextAlign = ContentAlignment.MiddleCenter, Margin = new Padding(8, 0, 8, 0) };
             }
 
             private static PictureBox NewPicture(string TheName)

@@ -121,7 +121,7 @@ namespace Hockey_Scoreboard_Pro.Tests
             Banner.Options = new ScoreBannerOptions();
             Banner.SetScores("3", "2");
             Banner.SetPeriod("2");
-            Banner.SetText("", "Tigers", "Bears");
+            Banner.SetText("", "Eagles & Co", "Bears");
             Assert.Null(Banner.Form);
             try
             {
@@ -129,6 +129,8 @@ namespace Hockey_Scoreboard_Pro.Tests
                 Assert.Equal("3", LabelText(Banner, "lblTeam1Score"));
                 Assert.Equal("2", LabelText(Banner, "lblTeam2Score"));
                 Assert.Equal("Bears", LabelText(Banner, "lblTeam2Name"));
+                // The name is shown as written: "&" is no mnemonic (an underline) on the banner.
+                Assert.False(((Label)Banner.Form.Controls.Find("lblTeam1Name", true).Single()).UseMnemonic);
 
                 Banner.SetScores("4", "2");
                 Banner.SetPeriodTime("05:00");

@@ -53,6 +53,41 @@ namespace Hockey_Scoreboard_Pro.Tests
             }
         }
 
+        /// <summary>
+        /// Digits typed into the control screen's LEDs are taken only as the screens can show
+        /// them: a seconds part above 59 sets no time, and a score takes no more digits than its LED.
+        /// </summary>
+        [Fact]
+        public void TypedTimeAndScoreAreWhatTheScreensShow()
+        {
+            using (var User = new TestUser())
+            {
+                var Scoreboard = User.Start();
+                try
+                {
+                    Scoreboard.NewGame();
+                    var ControlScreen = TestUser.OpenForm<frmControlScreen>();
+                    TypeDigits(TestUser.Find(ControlScreen, "ledtMainClock"), "9999");
+                    Assert.Equal(TimeSpan.FromSeconds(9), Scoreboard.PeriodTime.LastTickTime);
+                    TypeDigits(TestUser.Find(ControlScreen, "lednLeftScore"), "1234");
+                    Assert.Equal(34L, Scoreboard.Team1ScoreController.Value);
+                    Assert.Equal("34", TestUser.Find(TestUser.OpenForm<frmDisplayScreen>(), "lednLeftScore").Text.Trim());
+                }
+                finally
+                {
+                    Scoreboard.CloseScoreboardApi();
+                }
+            }
+        }
+
+        private static void TypeDigits(Control TheLED, string TheDigits)
+        {
+            foreach (char Digit in TheDigits)
+            {
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(TheLED, new object[] { new KeyEventArgs(Keys.D0 + (Digit - '0')) });
+            }
+        }
+
         [Fact]
         public void ClosingTheControlScreenAsksAndTheNextStartRestoresTheGame()
         {

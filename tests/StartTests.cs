@@ -84,7 +84,7 @@ namespace Hockey_Scoreboard_Pro.Tests
         {
             foreach (char Digit in TheDigits)
             {
-                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(TheLED, new object[] { new KeyEventArgs(Keys.D0 + (Digit - '0')) });
+                TestUser.PressKey(TheLED, Keys.D0 + (Digit - '0'));
             }
         }
 

@@ -70,6 +70,14 @@ namespace Hockey_Scoreboard_Pro.Tests
             return AllControls(TheParent).First(TheControl => TheControl.Name == TheName);
         }
 
+        /// <summary>
+        /// Presses TheKey on TheControl as its key handlers see it.
+        /// </summary>
+        public static void PressKey(Control TheControl, Keys TheKey)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(TheControl, new object[] { new KeyEventArgs(TheKey) });
+        }
+
         public static IEnumerable<Control> AllControls(Control TheParent)
         {
             foreach (Control TheControl in TheParent.Controls)

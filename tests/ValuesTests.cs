@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GALRARIX.LED;
@@ -237,20 +236,15 @@ namespace Hockey_Scoreboard_Pro.Tests
 
             foreach (Keys TheKey in new[] { Keys.D1, Keys.D2, Keys.NumPad3, Keys.D4 })
             {
-                PressKey(TheLED, TheKey);
+                TestUser.PressKey(TheLED, TheKey);
             }
 
             Assert.Equal(new TimeSpan(0, 12, 34), TheClock.CurrentTime);
-            PressKey(TheLED, Keys.Down);
+            TestUser.PressKey(TheLED, Keys.Down);
             Assert.Equal("11:34", TheLED.Text);
-            PressKey(TheLED, Keys.Delete);
+            TestUser.PressKey(TheLED, Keys.Delete);
             Assert.Equal("", TheLED.Text);
             Handler.Dispose();
-        }
-
-        private static void PressKey(Control TheControl, Keys TheKey)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(TheControl, new object[] { new KeyEventArgs(TheKey) });
         }
     }
 }

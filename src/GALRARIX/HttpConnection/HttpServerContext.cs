@@ -91,20 +91,23 @@ namespace GALRARIX.HttpConnection
 					}
 				}
 
-				var Body = new byte[ContentLength];
+				// The body grows only as bytes actually arrive, so a declared length alone reserves no memory.
+				var Body = new MemoryStream();
+				var Chunk = new byte[MAX_HEADER_LENGTH];
 				int BodyRead = 0;
 				while (BodyRead < ContentLength)
 				{
-					int Count = Stream.Read(Body, BodyRead, ContentLength - BodyRead);
+					int Count = Stream.Read(Chunk, 0, Math.Min(Chunk.Length, ContentLength - BodyRead));
 					if (Count <= 0)
 					{
 						throw new InvalidDataException("Incomplete request body.");
 					}
 
+					Body.Write(Chunk, 0, Count);
 					BodyRead += Count;
 				}
 
-				var TheRequest = new HttpRequest(new Uri("http://" + Host + RequestLine[1]), Encoding.UTF8.GetString(Body));
+				var TheRequest = new HttpRequest(new Uri("http://" + Host + RequestLine[1]), Encoding.UTF8.GetString(Body.ToArray()));
 				return new HttpServerContext(TheClient, Stream, TheRequest);
 			}
 			catch (Exception)

@@ -9,7 +9,7 @@ namespace Hockey_Scoreboard_Pro
     {
         /// <summary>
         /// Closing a screen by the user closes the scoreboard, after the confirmation when it is
-        /// on. The scoreboard's own closing, Windows' shutdown and the owner's closing ask nothing.
+        /// on. The scoreboard's own closing and the owner's closing ask nothing, as on the control screen.
         /// </summary>
         public static void ScreenFormClosing(GALRARIX.Scoreboard.BaseScoreboardForm TheForm, FormClosingEventArgs e, HockeyScoreboardPro TheScoreboard)
         {

@@ -199,10 +199,10 @@ namespace Hockey_Scoreboard_Pro
             }
 
             V3O.Team1.Name.Value = V2Options.get_Text("TeamNameHome");
-            ((MD.OptionsModular.FileOption)V3O.Team1.Logo).Value = V2Options.get_Picture("TeamLogoHome");
+            V3O.Team1.Logo.Value = V2Options.get_Picture("TeamLogoHome");
 
             V3O.Team2.Name.Value = V2Options.get_Text("TeamNameVisitor");
-            ((MD.OptionsModular.FileOption)V3O.Team2.Logo).Value = V2Options.get_Picture("TeamLogoVisitor");
+            V3O.Team2.Logo.Value = V2Options.get_Picture("TeamLogoVisitor");
 
             // Confirmation prompts are fixed values rather than read from the old store.
             V3O.ConfirmNewGame.Value = true;

@@ -1466,7 +1466,7 @@ namespace Hockey_Scoreboard_Pro
             {
                 get
                 {
-                    return ((string)(m_sName));
+                    return m_sName;
                 }
             }
 
@@ -1474,7 +1474,7 @@ namespace Hockey_Scoreboard_Pro
             {
                 get
                 {
-                    return ((string)(m_sDisableDetail));
+                    return m_sDisableDetail;
                 }
             }
 
@@ -1652,7 +1652,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((string)("Hockey Scoreboard Pro v3"));
+                return "Hockey Scoreboard Pro v3";
             }
         }
 
@@ -1762,7 +1762,7 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
 
-            if (!(bool)TheShowOptionsInfo.NeedToShowOptions)
+            if (!TheShowOptionsInfo.NeedToShowOptions)
             {
                 return;
             }
@@ -1825,7 +1825,7 @@ namespace Hockey_Scoreboard_Pro
         private NonSavedOptions BuildNonSavedOptions()
         {
             var TheOptions = new NonSavedOptions();
-            return ((NonSavedOptions)(TheOptions));
+            return TheOptions;
         }
 
         private void ApplyNonSavedOptions(NonSavedOptions TheOptions)
@@ -1846,7 +1846,7 @@ namespace Hockey_Scoreboard_Pro
         {
             // While changes are queued, options are only marked as pending. They are saved and
             // applied once when queuing ends.
-            if ((bool)m_QueueChanges)
+            if (m_QueueChanges)
             {
                 m_NeedSaveAndApplyOptions = (true);
                 return;
@@ -1871,7 +1871,7 @@ namespace Hockey_Scoreboard_Pro
 
             foreach (GALRARIX.OptionsModular.StringOption TheStringOption in m_oInteractiveOptions.ImportedFiles)
             {
-                FilesToCheckForDeletion[(string)TheStringOption.Value] = (true);
+                FilesToCheckForDeletion[TheStringOption.Value] = (true);
             }
 
             var AllSettingFiles = GALRARIX.OptionsModular.FileOption.GetFilesFromOptionsStructure(m_oOptions);
@@ -1883,7 +1883,7 @@ namespace Hockey_Scoreboard_Pro
                 }
 
                 // Every non-empty file path still in the options is protected from deletion.
-                FilesToCheckForDeletion.Remove((string)TheFileSetting.Value);
+                FilesToCheckForDeletion.Remove(TheFileSetting.Value);
             }
 
             if (FilesToCheckForDeletion.Count == 0)
@@ -1919,7 +1919,7 @@ namespace Hockey_Scoreboard_Pro
             for (int ImportedFileIndex = m_oInteractiveOptions.ImportedFiles.Count - 1; ImportedFileIndex >= 0; ImportedFileIndex -= 1)
             {
                 string ImportedFileName = m_oInteractiveOptions.ImportedFiles[ImportedFileIndex].Value;
-                if ((bool)FilesDeleted.ContainsKey(ImportedFileName))
+                if (FilesDeleted.ContainsKey(ImportedFileName))
                 {
                     m_oInteractiveOptions.ImportedFiles.RemoveAt(ImportedFileIndex);
                 }
@@ -1940,7 +1940,7 @@ namespace Hockey_Scoreboard_Pro
 
         internal IOptionsUpgrader PromptToUpgradeOptions(GALRARIX.Common.OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window owner)
         {
-            return (IOptionsUpgrader)m_oOptionsUpgradePrompt.PromptToUpgrade(UpgradeMode, owner);
+            return m_oOptionsUpgradePrompt.PromptToUpgrade(UpgradeMode, owner);
         }
 
         private void m_oClockTimer_Tick(GALRARIX.NetworkScoreboardComponents.NetworkTimer sender)
@@ -1961,16 +1961,16 @@ namespace Hockey_Scoreboard_Pro
         {
             // When this instance forwards the action to another networked scoreboard, it returns
             // without acting locally. Every NetworkAction method starts with this guard.
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
 
-            if ((bool)m_oCanResetMainClock.Value)
+            if (m_oCanResetMainClock.Value)
             {
                 // A count-up period resets to zero and a count-down period resets to the full
                 // period length. The shot clock is reset at the same time.
-                if ((GALRARIX.Timing.TimeKeeper.CountDirectionEnum)m_oOptions.PeriodClockDirection.Value == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up)
+                if (m_oOptions.PeriodClockDirection.Value == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up)
                 {
                     m_oPeriodTime.CurrentTime = (new TimeSpan(0L));
                 }
@@ -2006,7 +2006,7 @@ namespace Hockey_Scoreboard_Pro
             AllClocksStop();
             m_oSoundEndOfPeriod.PlayOnce();
             TriggerRelayEndOfPeriodIndicators(GALRARIX.RelayControl.General.RelayStateEnum.Pulse);
-            if ((bool)m_oOptions.HornRelayAtEndOfPeriod.Value)
+            if (m_oOptions.HornRelayAtEndOfPeriod.Value)
             {
                 TriggerRelayHorn(GALRARIX.RelayControl.General.RelayStateEnum.Pulse);
             }
@@ -2017,7 +2017,7 @@ namespace Hockey_Scoreboard_Pro
             // The expired flag stays set only while the clock still shows the exact time at which
             // it expired. Any tick to a different value clears it, which also clears the
             // expiration border.
-            if ((bool)PeriodTimeExpired && NewTime != m_oPeriodTimeExpirationTime)
+            if (PeriodTimeExpired && NewTime != m_oPeriodTimeExpirationTime)
             {
                 PeriodTimeExpired = (false);
             }
@@ -2041,7 +2041,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oPeriodTime_ExternalChangeTime(GALRARIX.TimeComponents.Clock sender, ref TimeSpan TheChangeAmount, ref bool Cancel)
         {
-            if (!(bool)m_oCanSetMainClock.Value)
+            if (!m_oCanSetMainClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2050,7 +2050,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oPeriodTime_ExternalSetTime(GALRARIX.TimeComponents.Clock sender, ref TimeSpan NewTime, ref bool Cancel)
         {
-            if (!(bool)m_oCanSetMainClock.Value)
+            if (!m_oCanSetMainClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2059,7 +2059,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oPeriodTime_ExternalToggleRunning(GALRARIX.TimeComponents.Clock sender, ref bool Cancel)
         {
-            if (!(bool)m_oCanStartStopMainClock.Value)
+            if (!m_oCanStartStopMainClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2072,7 +2072,7 @@ namespace Hockey_Scoreboard_Pro
             {
                 // Stopping the period clock always stops the shot clock. Starting it starts the
                 // shot clock only when that option is on.
-                if (NewRunning == false || (bool)m_oOptions.StartShotClockWhenPeriodClockStarts.Value)
+                if (NewRunning == false || m_oOptions.StartShotClockWhenPeriodClockStarts.Value)
                 {
                     ShotClockSetRunning(NewRunning);
                 }
@@ -2095,7 +2095,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.TimeComponents.ClockReadOnly)(m_oPeriodTime.AsReadOnly()));
+                return m_oPeriodTime.AsReadOnly();
             }
         }
 
@@ -2103,7 +2103,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oPeriodTimeFormatter.AsReadOnly()));
+                return m_oPeriodTimeFormatter.AsReadOnly();
             }
         }
 
@@ -2111,13 +2111,13 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.TimeComponents.Clock.ExternalController)(m_oPeriodTime.GetExternalController()));
+                return m_oPeriodTime.GetExternalController();
             }
         }
 
         public void AllClocksStart()
         {
-            if (!(bool)CanStartAllClocks.Data)
+            if (!CanStartAllClocks.Data)
             {
                 return;
             }
@@ -2128,7 +2128,7 @@ namespace Hockey_Scoreboard_Pro
 
         public void AllClocksStop()
         {
-            if (!(bool)CanStopAllClocks.Data)
+            if (!CanStopAllClocks.Data)
             {
                 return;
             }
@@ -2141,7 +2141,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartAllClocks.AsReadOnly()));
+                return m_oCanStartAllClocks.AsReadOnly();
             }
         }
 
@@ -2156,7 +2156,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStopAllClocks.AsReadOnly()));
+                return m_oCanStopAllClocks.AsReadOnly();
             }
         }
 
@@ -2172,7 +2172,7 @@ namespace Hockey_Scoreboard_Pro
             get
             {
                 // Only team 1's state is read here, while the setter writes both teams.
-                return ((bool)(m_oTeam1Penalties.Running));
+                return m_oTeam1Penalties.Running;
             }
 
             // Each penalty is started or stopped through its time's controller, so on another
@@ -2198,7 +2198,7 @@ namespace Hockey_Scoreboard_Pro
 
         public void AllPenaltiesStart()
         {
-            if (!(bool)CanStartAllPenalties.Data)
+            if (!CanStartAllPenalties.Data)
             {
                 return;
             }
@@ -2208,7 +2208,7 @@ namespace Hockey_Scoreboard_Pro
 
         public void AllPenaltiesStop()
         {
-            if (!(bool)CanStopAllPenalties.Data)
+            if (!CanStopAllPenalties.Data)
             {
                 return;
             }
@@ -2220,7 +2220,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartAllPenalties.AsReadOnly()));
+                return m_oCanStartAllPenalties.AsReadOnly();
             }
         }
 
@@ -2232,14 +2232,14 @@ namespace Hockey_Scoreboard_Pro
         private void m_oCanStartAllPenalties_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
             // Start-all-penalties is possible when either team has a penalty that can start.
-            sender.Value = (bool)(m_oTeam1Penalties.CanStart || m_oTeam2Penalties.CanStart);
+            sender.Value = m_oTeam1Penalties.CanStart || m_oTeam2Penalties.CanStart;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanStopAllPenalties
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStopAllPenalties.AsReadOnly()));
+                return m_oCanStopAllPenalties.AsReadOnly();
             }
         }
 
@@ -2250,7 +2250,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oCanStopAllPenalties_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(m_oTeam1Penalties.CanStop || m_oTeam2Penalties.CanStop);
+            sender.Value = m_oTeam1Penalties.CanStop || m_oTeam2Penalties.CanStop;
         }
 
         private void m_oTeam1Penalties_CanStartChanged(object sender, GALRARIX.PenaltyComponents.PenaltyList.CanStartChangedEventArgs e)
@@ -2287,7 +2287,7 @@ namespace Hockey_Scoreboard_Pro
         {
             // A penalty that starts while the period clock is running is aligned to the period
             // clock first.
-            if ((bool)(m_oOptions.SyncPenaltiesToPeriodTime.Value && NewRunning && m_oPeriodTime.Running))
+            if (m_oOptions.SyncPenaltiesToPeriodTime.Value && NewRunning && m_oPeriodTime.Running)
             {
                 SyncPenaltyTimeToPeriodTime(ThePenalty);
             }
@@ -2295,12 +2295,12 @@ namespace Hockey_Scoreboard_Pro
 
         private void SyncAllPenaltyTimesToPeriodTimeIfEnabledAndPeriodRunning()
         {
-            if (!(bool)m_oOptions.SyncPenaltiesToPeriodTime.Value)
+            if (!m_oOptions.SyncPenaltiesToPeriodTime.Value)
             {
                 return;
             }
 
-            if (!(bool)m_oPeriodTime.Running)
+            if (!m_oPeriodTime.Running)
             {
                 return;
             }
@@ -2336,7 +2336,7 @@ namespace Hockey_Scoreboard_Pro
                 if (WasRunning)
                 {
                     SyncPenaltyTimeToPeriodTime(ThePenalty);
-                    ThePenalty.PenaltyTime.Running = (bool)WasRunning;
+                    ThePenalty.PenaltyTime.Running = WasRunning;
                 }
             }
         }
@@ -2375,7 +2375,7 @@ namespace Hockey_Scoreboard_Pro
             {
                 if (TheStateItem.IsInDesiredState == false)
                 {
-                    if ((bool)TheStateItem.CanChangeToDesiredState)
+                    if (TheStateItem.CanChangeToDesiredState)
                     {
                         FoundToChange = true;
                     }
@@ -2393,7 +2393,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.TimeComponents.ClockReadOnly)(m_oTimeoutTime.AsReadOnly()));
+                return m_oTimeoutTime.AsReadOnly();
             }
         }
 
@@ -2401,7 +2401,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTimeoutTimeFormatter.AsReadOnly()));
+                return m_oTimeoutTimeFormatter.AsReadOnly();
             }
         }
 
@@ -2416,7 +2416,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<TimeoutTypeEnum>)(m_oTimeoutType.AsReadOnly()));
+                return m_oTimeoutType.AsReadOnly();
             }
         }
 
@@ -2435,7 +2435,7 @@ namespace Hockey_Scoreboard_Pro
         {
             // The timeout type is passed along so the receiving scoreboard repeats the same
             // toggle.
-            if ((bool)m_oActionSender.SendActionForCaller(TimeoutType))
+            if (m_oActionSender.SendActionForCaller(TimeoutType))
             {
                 return;
             }
@@ -2466,7 +2466,7 @@ namespace Hockey_Scoreboard_Pro
                 // to the period time or time of day.
                 if (m_oMainClockSource.Value != MainClockSourceEnum.Timeout)
                 {
-                    m_oMainClockPreviousSource.Value = (MainClockSourceEnum)m_oMainClockSource.Value;
+                    m_oMainClockPreviousSource.Value = m_oMainClockSource.Value;
                     m_oMainClockSource.Value = (MainClockSourceEnum.Timeout);
                 }
 
@@ -2476,7 +2476,7 @@ namespace Hockey_Scoreboard_Pro
                 {
                     case TimeoutTypeEnum.Timeout1:
                         {
-                            if ((bool)m_oOptions.Timeout1StartSoundEnabled.Value)
+                            if (m_oOptions.Timeout1StartSoundEnabled.Value)
                             {
                                 m_oSoundStartOfTimeout.PlayOnce();
                             }
@@ -2486,7 +2486,7 @@ namespace Hockey_Scoreboard_Pro
 
                     case TimeoutTypeEnum.Timeout2:
                         {
-                            if ((bool)m_oOptions.Timeout2StartSoundEnabled.Value)
+                            if (m_oOptions.Timeout2StartSoundEnabled.Value)
                             {
                                 m_oSoundStartOfTimeout.PlayOnce();
                             }
@@ -2511,7 +2511,7 @@ namespace Hockey_Scoreboard_Pro
             }
 
             m_oTimeoutTime.Running = (false);
-            m_oMainClockSource.Value = (MainClockSourceEnum)m_oMainClockPreviousSource.Value;
+            m_oMainClockSource.Value = m_oMainClockPreviousSource.Value;
             m_oTimeoutType.Value = (TimeoutTypeEnum.None);
             // The timeout clock is zeroed after the type is cleared, so the tick handler's default
             // branch ignores this change.
@@ -2528,14 +2528,14 @@ namespace Hockey_Scoreboard_Pro
             {
                 case TimeoutTypeEnum.Timeout1:
                     {
-                        WarningSoundEnabled = (bool)m_oOptions.Timeout1WarningSoundEnabled.Value;
+                        WarningSoundEnabled = m_oOptions.Timeout1WarningSoundEnabled.Value;
                         TimeAtWhichToPlayWarningSound = (m_oOptions.TimeTimeout1WarningSoundTimeRemaining.Value);
                         break;
                     }
 
                 case TimeoutTypeEnum.Timeout2:
                     {
-                        WarningSoundEnabled = (bool)m_oOptions.Timeout2WarningSoundEnabled.Value;
+                        WarningSoundEnabled = m_oOptions.Timeout2WarningSoundEnabled.Value;
                         TimeAtWhichToPlayWarningSound = (m_oOptions.TimeTimeout2WarningSoundTimeRemaining.Value);
                         break;
                     }
@@ -2557,8 +2557,8 @@ namespace Hockey_Scoreboard_Pro
 
             // The previous type and time are recorded on every tick, including ticks that do not
             // play a sound. This keeps the next comparison relative to the last tick seen.
-            m_oTimeoutTickedPrevType = (TimeoutTypeEnum)m_oTimeoutType.Value;
-            m_oTimeoutTickedPrevTime = (TimeSpan)NewTime;
+            m_oTimeoutTickedPrevType = m_oTimeoutType.Value;
+            m_oTimeoutTickedPrevTime = NewTime;
         }
 
         private void m_oTimeoutTime_CountToTimeReached(GALRARIX.TimeComponents.Clock source, TimeSpan NewTime, GALRARIX.Timing.TimeKeeper.CountDirectionEnum TheClockDirection, bool WasRunning)
@@ -2576,12 +2576,12 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void ToggleTimeOfDay()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
 
-            if (!(bool)m_oCanToggleTimeOfDay.Value)
+            if (!m_oCanToggleTimeOfDay.Value)
             {
                 return;
             }
@@ -2600,7 +2600,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTimeOfDay.AsReadOnly()));
+                return m_oTimeOfDay.AsReadOnly();
             }
         }
 
@@ -2608,7 +2608,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanToggleTimeOfDay.AsReadOnly()));
+                return m_oCanToggleTimeOfDay.AsReadOnly();
             }
         }
 
@@ -2616,14 +2616,14 @@ namespace Hockey_Scoreboard_Pro
         {
             // Time of day can be toggled only when no timeout is shown and the period clock is
             // stopped.
-            sender.Value = (bool)(m_oMainClockSource.Value != MainClockSourceEnum.Timeout && !(bool)m_oPeriodTime.Running);
+            sender.Value = m_oMainClockSource.Value != MainClockSourceEnum.Timeout && !m_oPeriodTime.Running;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<MainClockSourceEnum> MainClockSource
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<MainClockSourceEnum>)(m_oMainClockSource.AsReadOnly()));
+                return m_oMainClockSource.AsReadOnly();
             }
         }
 
@@ -2642,7 +2642,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartStopMainClock.AsReadOnly()));
+                return m_oCanStartStopMainClock.AsReadOnly();
             }
         }
 
@@ -2650,14 +2650,14 @@ namespace Hockey_Scoreboard_Pro
         {
             // Start and stop are offered only while the main clock shows the period time, so a
             // timeout or the time of day is never started or stopped from the main clock controls.
-            sender.Value = (bool)(m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning);
+            sender.Value = m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanStartMainClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartMainClock.AsReadOnly()));
+                return m_oCanStartMainClock.AsReadOnly();
             }
         }
 
@@ -2668,14 +2668,14 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oCanStartMainClock_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning && !(bool)m_oPeriodTime.Running);
+            sender.Value = m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning && !m_oPeriodTime.Running;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanStopMainClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStopMainClock.AsReadOnly()));
+                return m_oCanStopMainClock.AsReadOnly();
             }
         }
 
@@ -2686,14 +2686,14 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oCanStopMainClock_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning && m_oPeriodTime.Running);
+            sender.Value = m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime && m_oPeriodTime.CanChangeRunning && m_oPeriodTime.Running;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanSetMainClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanSetMainClock.AsReadOnly()));
+                return m_oCanSetMainClock.AsReadOnly();
             }
         }
 
@@ -2706,7 +2706,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanResetMainClock.AsReadOnly()));
+                return m_oCanResetMainClock.AsReadOnly();
             }
         }
 
@@ -2719,7 +2719,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.TimeComponents.ClockReadOnly)(m_oShotClockTime.AsReadOnly()));
+                return m_oShotClockTime.AsReadOnly();
             }
         }
 
@@ -2727,7 +2727,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oShotClockTimeFormatter.AsReadOnly()));
+                return m_oShotClockTimeFormatter.AsReadOnly();
             }
         }
 
@@ -2735,7 +2735,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.TimeComponents.Clock.ExternalController)(m_oShotClockTime.GetExternalController()));
+                return m_oShotClockTime.GetExternalController();
             }
         }
 
@@ -2760,7 +2760,7 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
 
-            if ((bool)m_oOptions.StopTimesWhenShotClockExpires.Value)
+            if (m_oOptions.StopTimesWhenShotClockExpires.Value)
             {
                 switch (m_oOptions.TimesToStopWhenShotClockExpires.Value)
                 {
@@ -2789,7 +2789,7 @@ namespace Hockey_Scoreboard_Pro
         {
             // This is the same rule as for the period clock: the shot clock counts as expired only
             // while its time equals the recorded expiration time.
-            if ((bool)ShotClockExpired && NewTime != m_oShotClockExpirationTime)
+            if (ShotClockExpired && NewTime != m_oShotClockExpirationTime)
             {
                 ShotClockExpired = (false);
             }
@@ -2803,7 +2803,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oShotClockTime_ExternalClearTime(GALRARIX.TimeComponents.Clock sender, ref bool Cancel)
         {
-            if (!(bool)m_oCanSetShotClock.Value)
+            if (!m_oCanSetShotClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2812,7 +2812,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oShotClockTime_ExternalChangeTime(GALRARIX.TimeComponents.Clock sender, ref TimeSpan TheChangeAmount, ref bool Cancel)
         {
-            if (!(bool)m_oCanSetShotClock.Value)
+            if (!m_oCanSetShotClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2821,7 +2821,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oShotClockTime_ExternalSetTime(GALRARIX.TimeComponents.Clock sender, ref TimeSpan NewTime, ref bool Cancel)
         {
-            if (!(bool)m_oCanSetShotClock.Value)
+            if (!m_oCanSetShotClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2830,7 +2830,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oShotClockTime_ExternalToggleRunning(GALRARIX.TimeComponents.Clock sender, ref bool Cancel)
         {
-            if (!(bool)m_oCanStartStopShotClock.Value)
+            if (!m_oCanStartStopShotClock.Value)
             {
                 Cancel = true;
                 return;
@@ -2846,7 +2846,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartStopShotClock.AsReadOnly()));
+                return m_oCanStartStopShotClock.AsReadOnly();
             }
         }
 
@@ -2854,40 +2854,40 @@ namespace Hockey_Scoreboard_Pro
         {
             // The shot clock can be started or stopped only while the period clock runs and the
             // shot clock is enabled for the layout.
-            sender.Value = (bool)(UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning);
+            sender.Value = UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanStartShotClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStartShotClock.AsReadOnly()));
+                return m_oCanStartShotClock.AsReadOnly();
             }
         }
 
         private void m_oCanStartShotClock_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning && !(bool)m_oShotClockTime.Running);
+            sender.Value = UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning && !m_oShotClockTime.Running;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanStopShotClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanStopShotClock.AsReadOnly()));
+                return m_oCanStopShotClock.AsReadOnly();
             }
         }
 
         private void m_oCanStopShotClock_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning && m_oShotClockTime.Running);
+            sender.Value = UIHelper.ShotClockAvailable(m_oOptions) && m_oPeriodTime.Running && m_oShotClockTime.CanChangeRunning && m_oShotClockTime.Running;
         }
 
         public GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool> CanSetShotClock
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanSetShotClock.AsReadOnly()));
+                return m_oCanSetShotClock.AsReadOnly();
             }
         }
 
@@ -2900,24 +2900,24 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanResetShotClock.AsReadOnly()));
+                return m_oCanResetShotClock.AsReadOnly();
             }
         }
 
         private void m_oCanResetShotClock_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)(UIHelper.ShotClockAvailable(m_oOptions) && m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime);
+            sender.Value = UIHelper.ShotClockAvailable(m_oOptions) && m_oMainClockSource.Value == MainClockSourceEnum.PeriodTime;
         }
 
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         private void ShotClockTimeReset(TimeSpan TheResetTime)
         {
-            if ((bool)m_oActionSender.SendActionForCaller(TheResetTime))
+            if (m_oActionSender.SendActionForCaller(TheResetTime))
             {
                 return;
             }
 
-            if ((bool)m_oCanResetShotClock.Value)
+            if (m_oCanResetShotClock.Value)
             {
                 m_oShotClockTime.CurrentTime = (TheResetTime);
                 // After a reset, the shot clock runs only if the period clock is running, so
@@ -2935,7 +2935,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oShotClockExpirationBorderShown.AsReadOnly()));
+                return m_oShotClockExpirationBorderShown.AsReadOnly();
             }
         }
 
@@ -2943,7 +2943,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam1Score.GetExternalController()));
+                return m_oTeam1Score.GetExternalController();
             }
         }
 
@@ -2951,7 +2951,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam1ScoreFormatter.AsReadOnly()));
+                return m_oTeam1ScoreFormatter.AsReadOnly();
             }
         }
 
@@ -2959,7 +2959,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam1ShotsOnGoal.GetExternalController()));
+                return m_oTeam1ShotsOnGoal.GetExternalController();
             }
         }
 
@@ -2967,7 +2967,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam1ShotsOnGoalFormatter.AsReadOnly()));
+                return m_oTeam1ShotsOnGoalFormatter.AsReadOnly();
             }
         }
 
@@ -2999,7 +2999,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam1Fouls.GetExternalController()));
+                return m_oTeam1Fouls.GetExternalController();
             }
         }
 
@@ -3007,7 +3007,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam1FoulsFormatter.AsReadOnly()));
+                return m_oTeam1FoulsFormatter.AsReadOnly();
             }
         }
 
@@ -3039,7 +3039,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.PenaltyComponents.PenaltyList.ExternalController)(m_oTeam1Penalties.GetExternalController()));
+                return m_oTeam1Penalties.GetExternalController();
             }
         }
 
@@ -3047,7 +3047,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam2Score.GetExternalController()));
+                return m_oTeam2Score.GetExternalController();
             }
         }
 
@@ -3055,7 +3055,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam2ScoreFormatter.AsReadOnly()));
+                return m_oTeam2ScoreFormatter.AsReadOnly();
             }
         }
 
@@ -3063,7 +3063,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam2ShotsOnGoal.GetExternalController()));
+                return m_oTeam2ShotsOnGoal.GetExternalController();
             }
         }
 
@@ -3071,7 +3071,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam2ShotsOnGoalFormatter.AsReadOnly()));
+                return m_oTeam2ShotsOnGoalFormatter.AsReadOnly();
             }
         }
 
@@ -3103,7 +3103,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oTeam2Fouls.GetExternalController()));
+                return m_oTeam2Fouls.GetExternalController();
             }
         }
 
@@ -3111,7 +3111,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oTeam2FoulsFormatter.AsReadOnly()));
+                return m_oTeam2FoulsFormatter.AsReadOnly();
             }
         }
 
@@ -3143,7 +3143,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.PenaltyComponents.PenaltyList.ExternalController)(m_oTeam2Penalties.GetExternalController()));
+                return m_oTeam2Penalties.GetExternalController();
             }
         }
 
@@ -3151,7 +3151,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.NumberComponents.NumberContainer.ExternalController)(m_oPeriod.GetExternalController()));
+                return m_oPeriod.GetExternalController();
             }
         }
 
@@ -3159,7 +3159,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.StringComponents.StringReadOnly)(m_oPeriodFormatter.AsReadOnly()));
+                return m_oPeriodFormatter.AsReadOnly();
             }
         }
 
@@ -3167,7 +3167,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.PossessionComponents.PossessionReadOnly)(m_oGoal.AsReadOnly()));
+                return m_oGoal.AsReadOnly();
             }
         }
 
@@ -3195,7 +3195,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         private void GoalToggle(GALRARIX.PossessionComponents.Possession.PossessionEnum TheGoal)
         {
-            if ((bool)m_oActionSender.SendActionForCaller(TheGoal))
+            if (m_oActionSender.SendActionForCaller(TheGoal))
             {
                 return;
             }
@@ -3222,7 +3222,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void GoalSet(GALRARIX.PossessionComponents.Possession.PossessionEnum TheGoal)
         {
-            if ((bool)m_oActionSender.SendActionForCaller(TheGoal))
+            if (m_oActionSender.SendActionForCaller(TheGoal))
             {
                 return;
             }
@@ -3233,7 +3233,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void SoundBuzzerStart()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
@@ -3247,7 +3247,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void SoundBuzzerStop()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
@@ -3258,12 +3258,12 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void BuzzerToggle()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
 
-            if ((bool)m_oSoundBuzzer.IsLooping)
+            if (m_oSoundBuzzer.IsLooping)
             {
                 SoundBuzzerStop();
             }
@@ -3276,7 +3276,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void SoundHornStart()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
@@ -3289,7 +3289,7 @@ namespace Hockey_Scoreboard_Pro
                 m_oSoundHorn.PlayLooping();
                 // The horn relay follows the horn sound only when that option is on. The
                 // end-of-period pulse is controlled by a separate option.
-                if ((bool)m_oOptions.HornRelayWithHornSound.Value)
+                if (m_oOptions.HornRelayWithHornSound.Value)
                 {
                     TriggerRelayHorn(GALRARIX.RelayControl.General.RelayStateEnum.On);
                 }
@@ -3299,16 +3299,16 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void SoundHornStop()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
 
-            if ((bool)m_HornPlaying)
+            if (m_HornPlaying)
             {
                 m_HornPlaying = (false);
                 m_oSoundHorn.StopPlaying();
-                if ((bool)m_oOptions.HornRelayWithHornSound.Value)
+                if (m_oOptions.HornRelayWithHornSound.Value)
                 {
                     TriggerRelayHorn(GALRARIX.RelayControl.General.RelayStateEnum.Off);
                 }
@@ -3318,12 +3318,12 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void HornToggle()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
 
-            if ((bool)m_HornPlaying)
+            if (m_HornPlaying)
             {
                 SoundHornStop();
             }
@@ -3337,13 +3337,13 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.Common.VideoPlayer.ExternalController)(m_oVideoPlayer.GetExternalController()));
+                return m_oVideoPlayer.GetExternalController();
             }
         }
 
         private void m_oVideoPlayer_ExternalTriggerQueue(GALRARIX.Common.VideoPlayer sender, GALRARIX.OptionsModular.VideoPlayerOptionVideoQueue TheQueue, ref bool Cancel)
         {
-            if (!(bool)m_oOptions.VideosEnabled.Value)
+            if (!m_oOptions.VideosEnabled.Value)
             {
                 Cancel = true;
             }
@@ -3363,19 +3363,19 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<bool>)(m_oCanShowScoreboard.AsReadOnly()));
+                return m_oCanShowScoreboard.AsReadOnly();
             }
         }
 
         private void m_oCanShowScoreboard_UpdateNeeded(GALRARIX.ScoreboardComponentsGeneric.DependentSingleValueGeneric<bool> sender)
         {
-            sender.Value = (bool)m_oVideoPlayer.IsPlaying;
+            sender.Value = m_oVideoPlayer.IsPlaying;
         }
 
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void ShowScoreboard()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
@@ -3387,7 +3387,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((GALRARIX.ScoreboardComponentsGeneric.ReadOnlyGeneric<string>)(m_oCreatedBy.AsReadOnly()));
+                return m_oCreatedBy.AsReadOnly();
             }
         }
 
@@ -3411,7 +3411,7 @@ namespace Hockey_Scoreboard_Pro
         [GALRARIX.NetworkScoreboardComponents.NetworkAction]
         public void NewGame()
         {
-            if ((bool)m_oActionSender.SendActionForCaller())
+            if (m_oActionSender.SendActionForCaller())
             {
                 return;
             }
@@ -3459,7 +3459,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((Microsoft.Win32.RegistryKey)(My.MyProject.Computer.Registry.CurrentUser));
+                return My.MyProject.Computer.Registry.CurrentUser;
             }
         }
 
@@ -3500,7 +3500,7 @@ namespace Hockey_Scoreboard_Pro
             get
             {
                 string ProgramDataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Application.CompanyName, Application.ProductName, "Imported Files");
-                return ((string)(ProgramDataFolder));
+                return ProgramDataFolder;
             }
         }
 
@@ -3572,7 +3572,7 @@ namespace Hockey_Scoreboard_Pro
             m_oDataOutput.Options = (m_oOptions.DataOutput);
             m_oVideoPlayer.Options = (m_oOptions.VideoPlayer);
             m_oVideoPlayerTokenContent.VideoPlayerOptions = (m_oOptions.VideoPlayer);
-            if (!(bool)m_oOptions.VideosEnabled.Value)
+            if (!m_oOptions.VideosEnabled.Value)
             {
                 m_oVideoPlayer.StopPlayback();
             }
@@ -3589,7 +3589,7 @@ namespace Hockey_Scoreboard_Pro
             m_oCanStopShotClock.Update();
             m_oCanResetShotClock.Update();
             m_oCanSetShotClock.Update();
-            if ((bool)m_oOptions.ShowTenthsOfSecondOnShotClock.Value)
+            if (m_oOptions.ShowTenthsOfSecondOnShotClock.Value)
             {
                 m_oShotClockTimeFormatter.Formatter = (new GALRARIX.TimeComponents.TimeFormatterSeconds(1L, m_oOptions.ShowTenthsOfSecondOnShotClockBelowTime.Value, 1L));
             }
@@ -3601,12 +3601,12 @@ namespace Hockey_Scoreboard_Pro
             UpdateShotClockExpirationBorderShown();
             // CountUpToTime is set on every options change, whatever the direction.
             var ClockOptions = m_oPeriodTime;
-            ClockOptions.CountDirection = (GALRARIX.Timing.TimeKeeper.CountDirectionEnum)m_oOptions.PeriodClockDirection.Value;
+            ClockOptions.CountDirection = m_oOptions.PeriodClockDirection.Value;
             ClockOptions.CountUpToTime = (m_oOptions.TimePeriodLength.Value);
             ClockOptions = (null);
             // A count-up period shows no decimals. A count-down period shows one decimal,
             // presumably near the end.
-            if ((GALRARIX.Timing.TimeKeeper.CountDirectionEnum)m_oOptions.PeriodClockDirection.Value == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up)
+            if (m_oOptions.PeriodClockDirection.Value == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up)
             {
                 m_oPeriodTimeFormatter.Formatter = (new GALRARIX.TimeComponents.TimeFormatterMinutesSecondsDecimals(2L, 0L));
             }
@@ -3615,7 +3615,7 @@ namespace Hockey_Scoreboard_Pro
                 m_oPeriodTimeFormatter.Formatter = (new GALRARIX.TimeComponents.TimeFormatterMinutesSecondsDecimals(2L, 1L));
             }
 
-            if (m_oOptions.ScoreboardLayout.Value != Hockey_Scoreboard_Pro.ScoreboardOptions.ScoreboardLayoutEnum.Hockey || !(bool)m_oOptions.TurnOnGoalIndicatorWhenScoreIncreases.Value || !(bool)m_oOptions.TurnOffGoalIndicatorAfterScoreIncrease.Value)
+            if (m_oOptions.ScoreboardLayout.Value != Hockey_Scoreboard_Pro.ScoreboardOptions.ScoreboardLayoutEnum.Hockey || !m_oOptions.TurnOnGoalIndicatorWhenScoreIncreases.Value || !m_oOptions.TurnOffGoalIndicatorAfterScoreIncrease.Value)
             {
                 CancelTurningOffGoalIndicator();
             }
@@ -3679,7 +3679,7 @@ namespace Hockey_Scoreboard_Pro
             var oScoreBannerScreen = m_oScoreBannerScreen;
             oScoreBannerScreen.Options = (TheOptions.ScoreBanner);
             oScoreBannerScreen.SetPictures(TheOptions.PictureScoreboardLogo.UseFilePath, TheOptions.Team1.Logo.UseFilePath, TheOptions.Team2.Logo.UseFilePath);
-            oScoreBannerScreen.SetText((string)TheOptions.TopDisplayContent.Message.Value, (string)TheOptions.Team1.Name.Value, (string)TheOptions.Team2.Name.Value);
+            oScoreBannerScreen.SetText(TheOptions.TopDisplayContent.Message.Value, TheOptions.Team1.Name.Value, TheOptions.Team2.Name.Value);
             oScoreBannerScreen = null;
         }
         private void m_oDataOutput_SportzcastDataNeeded(GALRARIX.DataOutput.DataOutput sender, GALRARIX.DataOutput.DataOutput.SportzcastDataNeededInfo EventInfo)
@@ -3735,7 +3735,7 @@ namespace Hockey_Scoreboard_Pro
             oSportzcastScoreboardData.SetClock(m_oPeriodTimeFormatter.Data, m_oPeriodTime.Running);
             oSportzcastScoreboardData.SetPeriod(m_oPeriodFormatterSportzcast.Data);
             oSportzcastScoreboardData = null;
-            return ((GALRARIX.Sportzcast.SportzcastScoreboardData)(SportzcastScoreboardData));
+            return SportzcastScoreboardData;
         }
 
         private GALRARIX.Sportzcast.SportzcastScoreboardData GetSportzcastDataHandball()
@@ -3765,7 +3765,7 @@ namespace Hockey_Scoreboard_Pro
             oSportzcastScoreboardData.SetClock(m_oPeriodTimeFormatter.Data, m_oPeriodTime.Running);
             oSportzcastScoreboardData.SetPeriod(m_oPeriodFormatterSportzcast.Data);
             oSportzcastScoreboardData = null;
-            return ((GALRARIX.Sportzcast.SportzcastScoreboardData)(SportzcastScoreboardData));
+            return SportzcastScoreboardData;
         }
 
         private GALRARIX.Sportzcast.SportzcastScoreboardData GetSportzcastDataLacrosse()
@@ -3796,7 +3796,7 @@ namespace Hockey_Scoreboard_Pro
             oSportzcastScoreboardData.SetShotClock(m_oShotClockTimeFormatterSportzcast.Data, m_oShotClockTime.Running);
             oSportzcastScoreboardData.SetPeriod(m_oPeriodFormatterSportzcast.Data);
             oSportzcastScoreboardData = null;
-            return ((GALRARIX.Sportzcast.SportzcastScoreboardData)(SportzcastScoreboardData));
+            return SportzcastScoreboardData;
         }
 
         private string GetSportzcastPenaltyPlayerNumber(GALRARIX.PenaltyComponents.PenaltyList ThePenaltyList, int PenaltyNumber)
@@ -3807,7 +3807,7 @@ namespace Hockey_Scoreboard_Pro
                 return "";
             }
 
-            return ((string)ThePenalty.PlayerNumberFormatted.Data);
+            return ThePenalty.PlayerNumberFormatted.Data;
         }
 
         private string GetSportzcastPenaltyPenaltyTime(GALRARIX.PenaltyComponents.PenaltyList ThePenaltyList, int PenaltyNumber)
@@ -3818,7 +3818,7 @@ namespace Hockey_Scoreboard_Pro
                 return "";
             }
 
-            return ((string)ThePenalty.PenaltyTimeFormatted.Data);
+            return ThePenalty.PenaltyTimeFormatted.Data;
         }
 
         private GALRARIX.PenaltyComponents.Penalty GetSportzcastPenalty(GALRARIX.PenaltyComponents.PenaltyList ThePenaltyList, int PenaltyNumber)
@@ -4131,7 +4131,7 @@ namespace Hockey_Scoreboard_Pro
         /// </summary>
         private string BooleanToJavascript(object TheBoolean)
         {
-            if ((bool)Conversions.ToBoolean(TheBoolean))
+            if (Conversions.ToBoolean(TheBoolean))
             {
                 return "true";
             }
@@ -4165,12 +4165,12 @@ namespace Hockey_Scoreboard_Pro
         {
             // A reset or a programmatic close of the banner skips the close confirmation. Closing
             // because the owner closes also skips it.
-            if ((bool)m_ResettingScoreBanner)
+            if (m_ResettingScoreBanner)
             {
                 return;
             }
 
-            if ((bool)m_ClosingScoreBanner)
+            if (m_ClosingScoreBanner)
             {
                 return;
             }
@@ -4183,7 +4183,7 @@ namespace Hockey_Scoreboard_Pro
                 }
 
                 bool Cancel = e.Cancel;
-                FormClosing(ref Cancel, (bool)m_oOptions.ConfirmCloseScoreboard.Value);
+                FormClosing(ref Cancel, m_oOptions.ConfirmCloseScoreboard.Value);
                 e.Cancel = Cancel;
             }
         }
@@ -4191,23 +4191,23 @@ namespace Hockey_Scoreboard_Pro
         internal void ScoreBannerUpdateVisible()
         {
             // The banner is not shown before launch, even if the option is on.
-            if (!(bool)m_Launched)
+            if (!m_Launched)
             {
                 return;
             }
 
-            ScoreBannerSetVisible((bool)m_oOptions.ShowScoreBanner.Value);
+            ScoreBannerSetVisible(m_oOptions.ShowScoreBanner.Value);
         }
 
         internal void ScoreBannerSetVisible(bool IsVisible)
         {
-            m_oScoreBannerScreen.Visible = (bool)IsVisible;
+            m_oScoreBannerScreen.Visible = IsVisible;
         }
 
         private void m_oScoreBannerScreen_KeyDown(object sender, KeyEventArgs e)
         {
             m_oScoreBannerKeyDebounce.KeyDown(e.KeyCode);
-            if ((bool)UIHelper.ExecuteScoreboardActionForKeyDownForm(e, this, m_oScoreBannerScreen.FormWrapper))
+            if (UIHelper.ExecuteScoreboardActionForKeyDownForm(e, this, m_oScoreBannerScreen.FormWrapper))
             {
                 return;
             }
@@ -4216,7 +4216,7 @@ namespace Hockey_Scoreboard_Pro
         private void m_oScoreBannerScreen_KeyUp(object sender, KeyEventArgs e)
         {
             m_oScoreBannerKeyDebounce.KeyUp(e.KeyCode);
-            if ((bool)UIHelper.ExecuteScoreboardActionForKeyUpForm(e, this, m_oScoreBannerScreen.FormWrapper))
+            if (UIHelper.ExecuteScoreboardActionForKeyUpForm(e, this, m_oScoreBannerScreen.FormWrapper))
             {
                 return;
             }
@@ -4224,7 +4224,7 @@ namespace Hockey_Scoreboard_Pro
 
         private void m_oScoreBannerKeyDebounce_DebouncedKeyDown(object sender, Keys TheKey)
         {
-            if ((bool)UIHelper.ExecuteScoreboardActionForKeyDebouncedForm(TheKey, this, m_oScoreBannerScreen.FormWrapper))
+            if (UIHelper.ExecuteScoreboardActionForKeyDebouncedForm(TheKey, this, m_oScoreBannerScreen.FormWrapper))
             {
                 return;
             }
@@ -4245,12 +4245,12 @@ namespace Hockey_Scoreboard_Pro
         {
             // Each score watcher sends both scores, reading the other team's current formatted
             // value.
-            m_oScoreBannerScreen.SetScores(NewData, (string)m_oTeam2ScoreFormatter.Data);
+            m_oScoreBannerScreen.SetScores(NewData, m_oTeam2ScoreFormatter.Data);
         }
 
         private void m_oTeam2ScoreWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
         {
-            m_oScoreBannerScreen.SetScores((string)m_oTeam1ScoreFormatter.Data, NewData);
+            m_oScoreBannerScreen.SetScores(m_oTeam1ScoreFormatter.Data, NewData);
         }
 
         private void m_oPeriodWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
@@ -4335,7 +4335,7 @@ namespace Hockey_Scoreboard_Pro
                 return default;
             }
 
-            return ((RequestType)(TheNewRequest));
+            return TheNewRequest;
         }
 
         private void WebRemoteSendNormalResponse(GALRARIX.HttpConnection.HttpServerContext Context, object ResponseObject)
@@ -4370,7 +4370,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((bool)(m_ShotClockExpired));
+                return m_ShotClockExpired;
             }
 
             set
@@ -4390,7 +4390,7 @@ namespace Hockey_Scoreboard_Pro
         {
             get
             {
-                return ((bool)(m_PeriodTimeExpired));
+                return m_PeriodTimeExpired;
             }
 
             set
@@ -4408,7 +4408,7 @@ namespace Hockey_Scoreboard_Pro
         private void UpdateShotClockExpirationBorderShown()
         {
             // The border is shown when either expiration is active and its option is enabled.
-            m_oShotClockExpirationBorderShown.Value = (bool)((ShotClockExpired && (bool)m_oOptions.ShotClockScreenExpirationBorderShotClockExpires.Value) || (PeriodTimeExpired && (bool)m_oOptions.ShotClockScreenExpirationBorderPeriodTimeExpires.Value));
+            m_oShotClockExpirationBorderShown.Value = (ShotClockExpired && m_oOptions.ShotClockScreenExpirationBorderShotClockExpires.Value) || (PeriodTimeExpired && m_oOptions.ShotClockScreenExpirationBorderPeriodTimeExpires.Value);
         }
 
         private void m_oRegistrationMain_VerifyRegDuringRunVisibleChanged(bool Visible)
@@ -4448,7 +4448,7 @@ namespace Hockey_Scoreboard_Pro
             }
             finally
             {
-                if ((bool)DuringRunTimerRunning)
+                if (DuringRunTimerRunning)
                 {
                     m_oRegistrationDuringRunTimer.Start();
                 }
@@ -4493,7 +4493,7 @@ namespace Hockey_Scoreboard_Pro
                 }
             }
 
-            return ((DuringRunCheckInfo)(TheInfo));
+            return TheInfo;
         }
 
         private void DisableDuringRunFeaturesSelectedByUser(DuringRunCheckInfo DuringRunInfo)
@@ -4570,7 +4570,7 @@ namespace Hockey_Scoreboard_Pro
                 m_QueueChanges = (value);
                 // Leaving queue mode flushes any pending save and apply. Setting the same value
                 // again does nothing.
-                if (!(bool)m_QueueChanges && (bool)m_NeedSaveAndApplyOptions)
+                if (!m_QueueChanges && m_NeedSaveAndApplyOptions)
                 {
                     SaveAndApplyOptions();
                 }
@@ -4632,7 +4632,7 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
 
-            if (m_oOptions is object && m_oOptions.ScoreboardLayout.Value == Hockey_Scoreboard_Pro.ScoreboardOptions.ScoreboardLayoutEnum.Hockey && (bool)m_oOptions.TurnOnGoalIndicatorWhenScoreIncreases.Value)
+            if (m_oOptions is object && m_oOptions.ScoreboardLayout.Value == Hockey_Scoreboard_Pro.ScoreboardOptions.ScoreboardLayoutEnum.Hockey && m_oOptions.TurnOnGoalIndicatorWhenScoreIncreases.Value)
             {
                 // Only increases light the indicator. A decrease, such as correcting a score,
                 // leaves it as it is.
@@ -4640,7 +4640,7 @@ namespace Hockey_Scoreboard_Pro
                 if (ValueChange > 0L)
                 {
                     GoalSet(TeamPossessionValue);
-                    if ((bool)m_oOptions.TurnOffGoalIndicatorAfterScoreIncrease.Value)
+                    if (m_oOptions.TurnOffGoalIndicatorAfterScoreIncrease.Value)
                     {
                         // A new goal restarts the countdown instead of adding to the one already
                         // running.
@@ -4691,7 +4691,7 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
 
-            if ((bool)m_oOptions.RelayControlEnabled.Value)
+            if (m_oOptions.RelayControlEnabled.Value)
             {
                 if (!m_TriggerRelays)
                 {
@@ -4757,7 +4757,7 @@ namespace Hockey_Scoreboard_Pro
                 return;
             }
 
-            if (!(bool)m_oOptions.RelayControlEnabled.Value)
+            if (!m_oOptions.RelayControlEnabled.Value)
             {
                 return;
             }
@@ -4767,7 +4767,7 @@ namespace Hockey_Scoreboard_Pro
 
         private GALRARIX.RelayControl.General.RelayStateEnum BooleanToRelayStateOnOff(bool IsOn)
         {
-            if ((bool)IsOn)
+            if (IsOn)
             {
                 return GALRARIX.RelayControl.General.RelayStateEnum.On;
             }
@@ -4810,7 +4810,7 @@ namespace Hockey_Scoreboard_Pro
 
         private bool FeatureCallbackDataOutputEnabled()
         {
-            return ((bool)(m_oOptions.DataOutput.DataOutputEnabled.Value));
+            return m_oOptions.DataOutput.DataOutputEnabled.Value;
         }
 
         private void FeatureCallbackDataOutputDisable()
@@ -4821,7 +4821,7 @@ namespace Hockey_Scoreboard_Pro
 
         private bool FeatureCallbackRelayControlEnabled()
         {
-            return ((bool)(m_oOptions.RelayControlEnabled.Value));
+            return m_oOptions.RelayControlEnabled.Value;
         }
 
         private void FeatureCallbackRelayControlDisable()
@@ -4832,7 +4832,7 @@ namespace Hockey_Scoreboard_Pro
 
         private bool FeatureCallbackVideosEnabled()
         {
-            return ((bool)(m_oOptions.VideosEnabled.Value));
+            return m_oOptions.VideosEnabled.Value;
         }
 
         private void FeatureCallbackVideosDisable()
@@ -4843,7 +4843,7 @@ namespace Hockey_Scoreboard_Pro
 
         private bool FeatureCallbackScoreBannerEnabled()
         {
-            return ((bool)(m_oOptions.ShowScoreBanner.Value));
+            return m_oOptions.ShowScoreBanner.Value;
         }
 
         private void FeatureCallbackScoreBannerDisable()
@@ -4854,7 +4854,7 @@ namespace Hockey_Scoreboard_Pro
 
         private bool FeatureCallbackWebRemoteEnabled()
         {
-            return ((bool)(m_oInteractiveOptions.WebRemoteOptions.Running.Value));
+            return m_oInteractiveOptions.WebRemoteOptions.Running.Value;
         }
 
         private void FeatureCallbackWebRemoteDisable()

@@ -80,7 +80,7 @@ namespace Hockey_Scoreboard_Pro
                 {
                     // The explicit implementation lets this untyped Option share its name with the
                     // typed one above. For value-type options the cast boxes a copy.
-                    return (IBaseOptionHasDefault)m_oOption;
+                    return m_oOption;
                 }
             }
         }

@@ -1359,15 +1359,14 @@ namespace Hockey_Scoreboard_Pro
 
 
             {
-                ref var withBlock = ref m_oMainClockSourceSelector;
-                withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
+                m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
                 // Timeout and time of day have no controller, so the clock cannot be adjusted
                 // while one of them is the source.
-                withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
-                withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
+                m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
+                m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
                 // Selecting the current source sets the main clock's source through the SetSource
                 // callback, which calls MainClockSourceSelector_SetSource.
-                withBlock.CurrentSourceSource = m_oScoreboard.MainClockSource;
+                m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
             }
 
 
@@ -1378,21 +1377,19 @@ namespace Hockey_Scoreboard_Pro
             ledtMainClock = argledtMainClock;
 
             {
-                var withBlock1 = m_oLeftScoreHandler;
-                withBlock1.Source = m_oScoreboard.Team1ScoreFormatted;
-                withBlock1.Controller = m_oScoreboard.Team1ScoreController;
+                m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+                m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
                 var arglednLeftScore = lednLeftScore;
-                withBlock1.AddLEDNumber(ref arglednLeftScore);
+                m_oLeftScoreHandler.AddLEDNumber(ref arglednLeftScore);
                 lednLeftScore = arglednLeftScore;
             }
 
 
             {
-                var withBlock2 = m_oLeftFoulslHandler;
-                withBlock2.Source = m_oScoreboard.Team1FoulsFormatted;
-                withBlock2.Controller = m_oScoreboard.Team1FoulsController;
+                m_oLeftFoulslHandler.Source = m_oScoreboard.Team1FoulsFormatted;
+                m_oLeftFoulslHandler.Controller = m_oScoreboard.Team1FoulsController;
                 var arglednLeftFouls = lednLeftFouls;
-                withBlock2.AddLEDNumber(ref arglednLeftFouls);
+                m_oLeftFoulslHandler.AddLEDNumber(ref arglednLeftFouls);
                 lednLeftFouls = arglednLeftFouls;
             }
 
@@ -1404,21 +1401,19 @@ namespace Hockey_Scoreboard_Pro
             m_oLeftPenaltyCountWatcher.Source = m_oScoreboard.Team1PenaltiesController.PenaltyCountSource;
 
             {
-                var withBlock3 = m_oRightScoreHandler;
-                withBlock3.Source = m_oScoreboard.Team2ScoreFormatted;
-                withBlock3.Controller = m_oScoreboard.Team2ScoreController;
+                m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+                m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
                 var arglednRightScore = lednRightScore;
-                withBlock3.AddLEDNumber(ref arglednRightScore);
+                m_oRightScoreHandler.AddLEDNumber(ref arglednRightScore);
                 lednRightScore = arglednRightScore;
             }
 
 
             {
-                var withBlock4 = m_oRightFoulsHandler;
-                withBlock4.Source = m_oScoreboard.Team2FoulsFormatted;
-                withBlock4.Controller = m_oScoreboard.Team2FoulsController;
+                m_oRightFoulsHandler.Source = m_oScoreboard.Team2FoulsFormatted;
+                m_oRightFoulsHandler.Controller = m_oScoreboard.Team2FoulsController;
                 var arglednRightFouls = lednRightFouls;
-                withBlock4.AddLEDNumber(ref arglednRightFouls);
+                m_oRightFoulsHandler.AddLEDNumber(ref arglednRightFouls);
                 lednRightFouls = arglednRightFouls;
             }
 
@@ -1428,11 +1423,10 @@ namespace Hockey_Scoreboard_Pro
             m_oRightPenaltyCountWatcher.Source = m_oScoreboard.Team2PenaltiesController.PenaltyCountSource;
 
             {
-                var withBlock5 = m_oPeriodHandler;
-                withBlock5.Source = m_oScoreboard.PeriodFormatted;
-                withBlock5.Controller = m_oScoreboard.PeriodController;
+                m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+                m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
                 var arglednPeriod = lednPeriod;
-                withBlock5.AddLEDNumber(ref arglednPeriod);
+                m_oPeriodHandler.AddLEDNumber(ref arglednPeriod);
                 lednPeriod = arglednPeriod;
             }
 
@@ -1476,23 +1470,20 @@ namespace Hockey_Scoreboard_Pro
         {
             var oNewHanderInfo = new PenaltyHandlerInfo();
             {
-                ref var withBlock = ref oNewHanderInfo;
-                withBlock.PlayerNumberHandler = new GALRARIX.StringComponents.StringHandler();
-                withBlock.PenaltyTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+                oNewHanderInfo.PlayerNumberHandler = new GALRARIX.StringComponents.StringHandler();
+                oNewHanderInfo.PenaltyTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 
                 {
-                    var withBlock1 = withBlock.PlayerNumberHandler;
                     // The player-number handler is still created and registered even when there is
                     // no LED for it, so every slot has a full pair.
                     if (PlayerNumberLed is not null)
                     {
-                        withBlock1.AddLEDNumber(ref PlayerNumberLed);
+                        oNewHanderInfo.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
                     }
                 }
 
                 {
-                    var withBlock2 = withBlock.PenaltyTimeHandler;
-                    withBlock2.AddLEDTime(ref PenaltyTimeLed);
+                    oNewHanderInfo.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
                 }
             }
 
@@ -1500,10 +1491,8 @@ namespace Hockey_Scoreboard_Pro
             PenaltyHandlers.Add(oNewHanderInfo);
 
             {
-                ref var withBlock3 = ref PenaltyListHandler;
-                ref var withBlock4 = ref oNewHanderInfo;
-                withBlock3[PenaltyIndex] = withBlock4.PlayerNumberHandler;
-                withBlock3.set_PenaltyTimeHandler(PenaltyIndex, withBlock4.PenaltyTimeHandler);
+                PenaltyListHandler[PenaltyIndex] = oNewHanderInfo.PlayerNumberHandler;
+                PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, oNewHanderInfo.PenaltyTimeHandler);
             }
         }
 
@@ -1516,183 +1505,163 @@ namespace Hockey_Scoreboard_Pro
             ScoreboardOptions Options = m_oScoreboard.Options;
 
             {
-                ref var withBlock = ref Options;
-                lblTeamNameLeft.Text = withBlock.Team1.Name.Value;
-                lblTeamNameRight.Text = withBlock.Team2.Name.Value;
-                lblPeriod.Text = withBlock.TextPeriod.Value;
-                lblLeftFouls.Text = withBlock.TextFouls.Value;
-                lblRightFouls.Text = withBlock.TextFouls.Value;
-                lblLeftPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
-                lblRightPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
+                lblTeamNameLeft.Text = Options.Team1.Name.Value;
+                lblTeamNameRight.Text = Options.Team2.Name.Value;
+                lblPeriod.Text = Options.TextPeriod.Value;
+                lblLeftFouls.Text = Options.TextFouls.Value;
+                lblRightFouls.Text = Options.TextFouls.Value;
+                lblLeftPenaltyTime.Text = Options.TextPenaltyTime.Value;
+                lblRightPenaltyTime.Text = Options.TextPenaltyTime.Value;
                 Control argTheControl = this;
                 Type argTheType = typeof(GALRARIX.LED.LEDNumber);
                 string argPropertyName = "BackColor";
-                object argValue = withBlock.ColorNumberBackground.Value;
+                object argValue = Options.ColorNumberBackground.Value;
                 Collection argExceptions = null;
                 // SetProperty takes its arguments by reference, so the value may come back
                 // changed. The lines that follow copy it back into the option, and a null result
                 // becomes the default Color.
                 GALRARIX.Common.CommonFunctions.SetProperty(ref argTheControl, ref argTheType, ref argPropertyName, ref argValue, ref argExceptions);
                 {
-                    var withBlock1 = withBlock.ColorNumberBackground;
-                    withBlock1.Value = (argValue is null) ? default : (Color)argValue;
+                    Options.ColorNumberBackground.Value = (argValue is null) ? default : (Color)argValue;
                 }
                 argTheControl = this;
                 argTheType = typeof(GALRARIX.LED.LEDTime);
                 argPropertyName = "BackColor";
-                object argValue1 = withBlock.ColorNumberBackground.Value;
+                object argValue1 = Options.ColorNumberBackground.Value;
                 argExceptions = null;
                 GALRARIX.Common.CommonFunctions.SetProperty(ref argTheControl, ref argTheType, ref argPropertyName, ref argValue1, ref argExceptions);
                 {
-                    var withBlock2 = withBlock.ColorNumberBackground;
-                    withBlock2.Value = (argValue1 is null) ? default : (Color)argValue1;
+                    Options.ColorNumberBackground.Value = (argValue1 is null) ? default : (Color)argValue1;
                 }
 
                 {
-                    var withBlock3 = lblTeamNameLeft;
-                    withBlock3.ForeColor = withBlock.ColorTeam1Name.Value;
+                    lblTeamNameLeft.ForeColor = Options.ColorTeam1Name.Value;
                 }
 
                 {
-                    var withBlock4 = lblTeamNameRight;
-                    withBlock4.ForeColor = withBlock.ColorTeam2Name.Value;
+                    lblTeamNameRight.ForeColor = Options.ColorTeam2Name.Value;
                 }
 
                 {
-                    ref var withBlock5 = ref oColors;
-                    withBlock5.Clear();
-                    withBlock5.Add(lblTeamNameLeft);
-                    withBlock5.Add(lblTeamNameRight);
+                    oColors.Clear();
+                    oColors.Add(lblTeamNameLeft);
+                    oColors.Add(lblTeamNameRight);
                 }
 
                 argTheControl = this;
                 argTheType = typeof(Label);
                 argPropertyName = "ForeColor";
-                object argValue2 = withBlock.ColorTextAndBorders.Value;
+                object argValue2 = Options.ColorTextAndBorders.Value;
                 // The oColors collection is passed as the list of exceptions, so the team name
                 // labels keep their own colours set just above while every other label takes the
                 // text colour.
                 GALRARIX.Common.CommonFunctions.SetProperty(ref argTheControl, ref argTheType, ref argPropertyName, ref argValue2, ref oColors);
                 {
-                    var withBlock6 = withBlock.ColorTextAndBorders;
-                    withBlock6.Value = (argValue2 is null) ? default : (Color)argValue2;
+                    Options.ColorTextAndBorders.Value = (argValue2 is null) ? default : (Color)argValue2;
                 }
-                shpMainClockBorder.BorderColor = withBlock.ColorTextAndBorders.Value;
-                ledtMainClock.ForeColor = withBlock.ColorPeriodClock.Value;
-                ledtMainClock.SeparatorColor = withBlock.ColorPeriodClock.Value;
-                lednLeftScore.ForeColor = withBlock.ColorScores.Value;
-                lednRightScore.ForeColor = withBlock.ColorScores.Value;
-                lednPeriod.ForeColor = withBlock.ColorPeriod.Value;
-                lednLeftFouls.ForeColor = withBlock.ColorFouls.Value;
-                lednRightFouls.ForeColor = withBlock.ColorFouls.Value;
-                ledtLeftPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-                ledtLeftPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-                ledtLeftPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-                ledtLeftPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-                ledtRightPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-                ledtRightPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-                ledtRightPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-                ledtRightPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
+                shpMainClockBorder.BorderColor = Options.ColorTextAndBorders.Value;
+                ledtMainClock.ForeColor = Options.ColorPeriodClock.Value;
+                ledtMainClock.SeparatorColor = Options.ColorPeriodClock.Value;
+                lednLeftScore.ForeColor = Options.ColorScores.Value;
+                lednRightScore.ForeColor = Options.ColorScores.Value;
+                lednPeriod.ForeColor = Options.ColorPeriod.Value;
+                lednLeftFouls.ForeColor = Options.ColorFouls.Value;
+                lednRightFouls.ForeColor = Options.ColorFouls.Value;
+                ledtLeftPenaltyTime1.ForeColor = Options.ColorPenaltyTime.Value;
+                ledtLeftPenaltyTime1.SeparatorColor = Options.ColorPenaltyTime.Value;
+                ledtLeftPenaltyTime2.ForeColor = Options.ColorPenaltyTime.Value;
+                ledtLeftPenaltyTime2.SeparatorColor = Options.ColorPenaltyTime.Value;
+                ledtRightPenaltyTime1.ForeColor = Options.ColorPenaltyTime.Value;
+                ledtRightPenaltyTime1.SeparatorColor = Options.ColorPenaltyTime.Value;
+                ledtRightPenaltyTime2.ForeColor = Options.ColorPenaltyTime.Value;
+                ledtRightPenaltyTime2.SeparatorColor = Options.ColorPenaltyTime.Value;
 
                 {
-                    var withBlock7 = lblTeamNameLeft;
-                    var argFont = withBlock7.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontTeam1.Value);
-                    withBlock7.Font = argFont;
+                    var argFont = lblTeamNameLeft.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontTeam1.Value);
+                    lblTeamNameLeft.Font = argFont;
                 }
 
                 {
-                    var withBlock8 = lblTeamNameRight;
-                    var argFont = withBlock8.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontTeam2.Value);
-                    withBlock8.Font = argFont;
+                    var argFont = lblTeamNameRight.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontTeam2.Value);
+                    lblTeamNameRight.Font = argFont;
                 }
 
                 {
-                    var withBlock9 = lblPeriod;
-                    var argFont = withBlock9.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontOtherFieldHeaders.Value);
-                    withBlock9.Font = argFont;
+                    var argFont = lblPeriod.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
+                    lblPeriod.Font = argFont;
                 }
 
                 {
-                    var withBlock10 = lblLeftFouls;
-                    var argFont = withBlock10.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontOtherFieldHeaders.Value);
-                    withBlock10.Font = argFont;
+                    var argFont = lblLeftFouls.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
+                    lblLeftFouls.Font = argFont;
                 }
 
                 {
-                    var withBlock11 = lblLeftPenaltyTime;
-                    var argFont = withBlock11.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontOtherFieldHeaders.Value);
-                    withBlock11.Font = argFont;
+                    var argFont = lblLeftPenaltyTime.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
+                    lblLeftPenaltyTime.Font = argFont;
                 }
 
                 {
-                    var withBlock12 = lblRightPenaltyTime;
-                    var argFont = withBlock12.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontOtherFieldHeaders.Value);
-                    withBlock12.Font = argFont;
+                    var argFont = lblRightPenaltyTime.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
+                    lblRightPenaltyTime.Font = argFont;
                 }
 
                 {
-                    var withBlock13 = lblRightFouls;
-                    var argFont = withBlock13.Font;
-                    UIHelper.AdjustFont(ref argFont, withBlock.FontOtherFieldHeaders.Value);
-                    withBlock13.Font = argFont;
+                    var argFont = lblRightFouls.Font;
+                    UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
+                    lblRightFouls.Font = argFont;
                 }
 
                 // Runs after the header texts and fonts are set, so the automatic sizing measures
                 // the final text.
                 RefreshTextAutoSizes();
                 argExceptions = null;
-                GALRARIX.Common.CommonFunctions.SetDigitType(this, withBlock.DigitType.Value, ref argExceptions);
+                GALRARIX.Common.CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref argExceptions);
 
                 {
-                    var withBlock14 = m_oLeftScoreHandler;
-                    withBlock14.ClearKey = withBlock.KeyClearValue.Value;
+                    m_oLeftScoreHandler.ClearKey = Options.KeyClearValue.Value;
                 }
 
                 {
-                    var withBlock15 = m_oLeftFoulslHandler;
-                    withBlock15.ClearKey = withBlock.KeyClearValue.Value;
+                    m_oLeftFoulslHandler.ClearKey = Options.KeyClearValue.Value;
                 }
 
                 {
-                    var withBlock16 = m_oRightScoreHandler;
-                    withBlock16.ClearKey = withBlock.KeyClearValue.Value;
+                    m_oRightScoreHandler.ClearKey = Options.KeyClearValue.Value;
                 }
 
                 {
-                    var withBlock17 = m_oRightFoulsHandler;
-                    withBlock17.ClearKey = withBlock.KeyClearValue.Value;
+                    m_oRightFoulsHandler.ClearKey = Options.KeyClearValue.Value;
                 }
 
                 {
-                    var withBlock18 = m_oPeriodHandler;
-                    withBlock18.ClearKey = withBlock.KeyClearValue.Value;
+                    m_oPeriodHandler.ClearKey = Options.KeyClearValue.Value;
                 }
 
                 ApplyOptionsPenaltyHandlers(m_oLeftPenaltyHandlers);
                 ApplyOptionsPenaltyHandlers(m_oRightPenaltyHandlers);
 
                 {
-                    var withBlock19 = ctlHighlight;
-                    withBlock19.BackColor = withBlock.SelectedElementDisplayScreenColor.Value;
-                    withBlock19.Thickness = withBlock.SelectedElementDisplayScreenThickness.Value;
+                    ctlHighlight.BackColor = Options.SelectedElementDisplayScreenColor.Value;
+                    ctlHighlight.Thickness = Options.SelectedElementDisplayScreenThickness.Value;
                 }
 
                 UpdateHighlightVisible();
-                lblLeftFouls.Visible = withBlock.ScoreboardLayoutHandballShowFouls.Value;
-                lblRightFouls.Visible = withBlock.ScoreboardLayoutHandballShowFouls.Value;
-                lednLeftFouls.Visible = withBlock.ScoreboardLayoutHandballShowFouls.Value;
-                lednRightFouls.Visible = withBlock.ScoreboardLayoutHandballShowFouls.Value;
+                lblLeftFouls.Visible = Options.ScoreboardLayoutHandballShowFouls.Value;
+                lblRightFouls.Visible = Options.ScoreboardLayoutHandballShowFouls.Value;
+                lednLeftFouls.Visible = Options.ScoreboardLayoutHandballShowFouls.Value;
+                lednRightFouls.Visible = Options.ScoreboardLayoutHandballShowFouls.Value;
                 // Only one logo is shown at a time. The small logo sits between the fouls displays
                 // and appears with them, and the large logo fills that space when fouls are
                 // hidden.
-                picScoreboardLogoSmall.Visible = withBlock.ScoreboardLayoutHandballShowFouls.Value;
-                picScoreboardLogoLarge.Visible = !withBlock.ScoreboardLayoutHandballShowFouls.Value;
+                picScoreboardLogoSmall.Visible = Options.ScoreboardLayoutHandballShowFouls.Value;
+                picScoreboardLogoLarge.Visible = !Options.ScoreboardLayoutHandballShowFouls.Value;
             }
 
             // Runs after the visibility changes, because they can hide the control that currently
@@ -1710,13 +1679,11 @@ namespace Hockey_Scoreboard_Pro
         private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
         {
             {
-                var withBlock = PenaltyHandler.PlayerNumberHandler;
-                withBlock.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+                PenaltyHandler.PlayerNumberHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             }
 
             {
-                var withBlock1 = PenaltyHandler.PenaltyTimeHandler;
-                withBlock1.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+                PenaltyHandler.PenaltyTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             }
         }
 
@@ -2075,9 +2042,8 @@ namespace Hockey_Scoreboard_Pro
         private void MainClockSourceSelector_SetSource(MainClockSourceOption SourceOption)
         {
             {
-                var withBlock = m_oMainClockHandler;
-                withBlock.Source = SourceOption.Source;
-                withBlock.Controller = SourceOption.Controller;
+                m_oMainClockHandler.Source = SourceOption.Source;
+                m_oMainClockHandler.Controller = SourceOption.Controller;
             }
         }
     }

@@ -436,14 +436,12 @@ namespace Hockey_Scoreboard_Pro
         private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
         {
             {
-                var withBlock = PenaltyHandler.PlayerNumberHandler;
                 // Penalty handlers get the same clear key as the numeric fields.
-                withBlock.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+                PenaltyHandler.PlayerNumberHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             }
 
             {
-                var withBlock1 = PenaltyHandler.PenaltyTimeHandler;
-                withBlock1.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+                PenaltyHandler.PenaltyTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             }
         }
 
@@ -461,11 +459,10 @@ namespace Hockey_Scoreboard_Pro
         private void UpdateHighlightVisible()
         {
             {
-                var withBlock = ctlHighlight;
                 // The highlight shows only when the option is enabled and this screen's form is
                 // active. The selection is cleared every time.
-                withBlock.HideHighlight = !m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value || !IsFormActive;
-                withBlock.SelectedElement(null, false);
+                ctlHighlight.HideHighlight = !m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value || !IsFormActive;
+                ctlHighlight.SelectedElement(null, false);
             }
         }
 

@@ -654,48 +654,42 @@ namespace Hockey_Scoreboard_Pro
 			Control CoverTarget = this;
 			m_oCover = new MD.Common.RedrawCover(ref CoverTarget);
 			{
-				var withBlock = m_oMainClockSourceSelector;
 				// Each clock source pairs a formatted source with a controller. Only the game
 				// clock gets a controller, so the clock can only be driven from this screen while
 				// PeriodTime is the selected source.
-				withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
-				withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
-				withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null));
+				m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
+				m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
+				m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null));
 				// Selecting the source calls MainClockSourceSelector_SetSource, which rebinds the
 				// clock handler.
-				withBlock.CurrentSourceSource = m_oScoreboard.MainClockSource;
+				m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 			}
 			{
-				var withBlock1 = m_oMainClockHandler;
-				withBlock1.AddLEDTime(ref ledtMainClock);
+				m_oMainClockHandler.AddLEDTime(ref ledtMainClock);
 			}
 			{
-				var withBlock2 = m_oLeftScoreHandler;
-				withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
-				withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-				withBlock2.AddLEDNumber(ref lednLeftScore);
+				m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+				m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+				m_oLeftScoreHandler.AddLEDNumber(ref lednLeftScore);
 			}
 			m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
 			SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 0, lednLeftPlayerNumber1, ledtLeftPenaltyTime1);
 			SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 1, lednLeftPlayerNumber2, ledtLeftPenaltyTime2);
 			{
-				var withBlock3 = m_oRightScoreHandler;
-				withBlock3.Source = m_oScoreboard.Team2ScoreFormatted;
-				withBlock3.Controller = m_oScoreboard.Team2ScoreController;
-				withBlock3.AddLEDNumber(ref lednRightScore);
+				m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+				m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+				m_oRightScoreHandler.AddLEDNumber(ref lednRightScore);
 			}
 			m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
 			SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
 			SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 1, lednRightPlayerNumber2, ledtRightPenaltyTime2);
 			{
-				var withBlock4 = m_oPeriodHandler;
-				withBlock4.Source = m_oScoreboard.PeriodFormatted;
-				withBlock4.Controller = m_oScoreboard.PeriodController;
-				withBlock4.AddLEDNumber(ref lednPeriod);
+				m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+				m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+				m_oPeriodHandler.AddLEDNumber(ref lednPeriod);
 			}
 			{
-				var withBlock5 = m_oGoalHandler;
-				withBlock5.Source = m_oScoreboard.Goal;
+				m_oGoalHandler.Source = m_oScoreboard.Goal;
 			}
 			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
@@ -761,25 +755,21 @@ namespace Hockey_Scoreboard_Pro
 		{
 			var NewPenaltyHandler = new PenaltyHandlerInfo();
 			{
-				var withBlock = NewPenaltyHandler;
-				withBlock.PlayerNumberHandler = new MD.StringComponents.StringHandler();
-				withBlock.PenaltyTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+				NewPenaltyHandler.PlayerNumberHandler = new MD.StringComponents.StringHandler();
+				NewPenaltyHandler.PenaltyTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 				{
-					var withBlock1 = withBlock.PlayerNumberHandler;
-					withBlock1.AddLEDNumber(ref PlayerNumberLed);
+					NewPenaltyHandler.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
 				}
 				{
-					var withBlock2 = withBlock.PenaltyTimeHandler;
-					withBlock2.AddLEDTime(ref PenaltyTimeLed);
+					NewPenaltyHandler.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
 				}
 			}
 			PenaltyHandlers.Add(NewPenaltyHandler);
 			{
-				var withBlock3 = PenaltyListHandler;
-				withBlock3[PenaltyIndex] = NewPenaltyHandler.PlayerNumberHandler;
+				PenaltyListHandler[PenaltyIndex] = NewPenaltyHandler.PlayerNumberHandler;
 				// The penalty time handler is an indexed property, set through its accessor
 				// method.
-				withBlock3.set_PenaltyTimeHandler(PenaltyIndex, NewPenaltyHandler.PenaltyTimeHandler);
+				PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, NewPenaltyHandler.PenaltyTimeHandler);
 			}
 		}
 
@@ -792,25 +782,25 @@ namespace Hockey_Scoreboard_Pro
 			var ExcludedControls = new Collection();
 			m_oCover.Cover();
 			{
-				var withBlock = m_oScoreboard.Options;
-				lblTeamNameLeft.Text = withBlock.Team1.Name.Value;
-				lblTeamNameRight.Text = withBlock.Team2.Name.Value;
-				lblGoal.Text = withBlock.TextGoal.Value;
-				lblPeriod.Text = withBlock.TextPeriod.Value;
-				lblLeftPlayerNumber.Text = withBlock.TextPlayerNumber.Value;
-				lblLeftPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
-				lblRightPlayerNumber.Text = withBlock.TextPlayerNumber.Value;
-				lblRightPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
+				var oOptions = m_oScoreboard.Options;
+				lblTeamNameLeft.Text = oOptions.Team1.Name.Value;
+				lblTeamNameRight.Text = oOptions.Team2.Name.Value;
+				lblGoal.Text = oOptions.TextGoal.Value;
+				lblPeriod.Text = oOptions.TextPeriod.Value;
+				lblLeftPlayerNumber.Text = oOptions.TextPlayerNumber.Value;
+				lblLeftPenaltyTime.Text = oOptions.TextPenaltyTime.Value;
+				lblRightPlayerNumber.Text = oOptions.TextPlayerNumber.Value;
+				lblRightPenaltyTime.Text = oOptions.TextPenaltyTime.Value;
 
 				// The option is passed to the helper and written back afterwards (see
 				// SetColorPropertyOnChildren).
-				SetColorPropertyOnChildren(typeof(MD.LED.LEDNumber), "BackColor", withBlock.ColorNumberBackground, null);
-				SetColorPropertyOnChildren(typeof(MD.LED.LEDTime), "BackColor", withBlock.ColorNumberBackground, null);
-				pnlLeftIndicators.BackColor = withBlock.ColorNumberBackground.Value;
-				pnlRightIndicators.BackColor = withBlock.ColorNumberBackground.Value;
+				SetColorPropertyOnChildren(typeof(MD.LED.LEDNumber), "BackColor", oOptions.ColorNumberBackground, null);
+				SetColorPropertyOnChildren(typeof(MD.LED.LEDTime), "BackColor", oOptions.ColorNumberBackground, null);
+				pnlLeftIndicators.BackColor = oOptions.ColorNumberBackground.Value;
+				pnlRightIndicators.BackColor = oOptions.ColorNumberBackground.Value;
 
-				lblTeamNameLeft.ForeColor = withBlock.ColorTeam1Name.Value;
-				lblTeamNameRight.ForeColor = withBlock.ColorTeam2Name.Value;
+				lblTeamNameLeft.ForeColor = oOptions.ColorTeam1Name.Value;
+				lblTeamNameRight.ForeColor = oOptions.ColorTeam2Name.Value;
 				// The collection is reused, so it is cleared before the exclusions for this step
 				// are added.
 				ExcludedControls.Clear();
@@ -818,26 +808,26 @@ namespace Hockey_Scoreboard_Pro
 				ExcludedControls.Add(lblTeamNameRight);
 				// The team names keep their own colours set just above, and every other label
 				// takes the text colour.
-				SetColorPropertyOnChildren(typeof(Label), "ForeColor", withBlock.ColorTextAndBorders, ExcludedControls);
-				shpMainClockBorder.BorderColor = withBlock.ColorTextAndBorders.Value;
+				SetColorPropertyOnChildren(typeof(Label), "ForeColor", oOptions.ColorTextAndBorders, ExcludedControls);
+				shpMainClockBorder.BorderColor = oOptions.ColorTextAndBorders.Value;
 
-				ledtMainClock.ForeColor = withBlock.ColorPeriodClock.Value;
-				ledtMainClock.SeparatorColor = withBlock.ColorPeriodClock.Value;
-				lednLeftScore.ForeColor = withBlock.ColorScores.Value;
-				lednRightScore.ForeColor = withBlock.ColorScores.Value;
-				lednPeriod.ForeColor = withBlock.ColorPeriod.Value;
-				lednLeftPlayerNumber1.ForeColor = withBlock.ColorPlayerNumber.Value;
-				ledtLeftPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-				ledtLeftPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-				lednLeftPlayerNumber2.ForeColor = withBlock.ColorPlayerNumber.Value;
-				ledtLeftPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-				ledtLeftPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-				lednRightPlayerNumber1.ForeColor = withBlock.ColorPlayerNumber.Value;
-				ledtRightPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-				ledtRightPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-				lednRightPlayerNumber2.ForeColor = withBlock.ColorPlayerNumber.Value;
-				ledtRightPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-				ledtRightPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
+				ledtMainClock.ForeColor = oOptions.ColorPeriodClock.Value;
+				ledtMainClock.SeparatorColor = oOptions.ColorPeriodClock.Value;
+				lednLeftScore.ForeColor = oOptions.ColorScores.Value;
+				lednRightScore.ForeColor = oOptions.ColorScores.Value;
+				lednPeriod.ForeColor = oOptions.ColorPeriod.Value;
+				lednLeftPlayerNumber1.ForeColor = oOptions.ColorPlayerNumber.Value;
+				ledtLeftPenaltyTime1.ForeColor = oOptions.ColorPenaltyTime.Value;
+				ledtLeftPenaltyTime1.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+				lednLeftPlayerNumber2.ForeColor = oOptions.ColorPlayerNumber.Value;
+				ledtLeftPenaltyTime2.ForeColor = oOptions.ColorPenaltyTime.Value;
+				ledtLeftPenaltyTime2.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+				lednRightPlayerNumber1.ForeColor = oOptions.ColorPlayerNumber.Value;
+				ledtRightPenaltyTime1.ForeColor = oOptions.ColorPenaltyTime.Value;
+				ledtRightPenaltyTime1.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+				lednRightPlayerNumber2.ForeColor = oOptions.ColorPlayerNumber.Value;
+				ledtRightPenaltyTime2.ForeColor = oOptions.ColorPenaltyTime.Value;
+				ledtRightPenaltyTime2.SeparatorColor = oOptions.ColorPenaltyTime.Value;
 				// The on and off colours are options, so the goal indicators are recoloured here
 				// as well.
 				UpdateGoalIndicators();
@@ -845,43 +835,43 @@ namespace Hockey_Scoreboard_Pro
 				// Each font is passed by ref and assigned back to the label, since AdjustFont may
 				// replace the instance.
 				Font LabelFont = lblTeamNameLeft.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontTeam1.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontTeam1.Value);
 				lblTeamNameLeft.Font = LabelFont;
 				LabelFont = lblTeamNameRight.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontTeam2.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontTeam2.Value);
 				lblTeamNameRight.Font = LabelFont;
 				LabelFont = lblGoal.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblGoal.Font = LabelFont;
 				LabelFont = lblPeriod.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblPeriod.Font = LabelFont;
 				LabelFont = lblLeftPlayerNumber.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblLeftPlayerNumber.Font = LabelFont;
 				LabelFont = lblLeftPenaltyTime.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblLeftPenaltyTime.Font = LabelFont;
 				LabelFont = lblRightPlayerNumber.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblRightPlayerNumber.Font = LabelFont;
 				LabelFont = lblRightPenaltyTime.Font;
-				UIHelper.AdjustFont(ref LabelFont, withBlock.FontOtherFieldHeaders.Value);
+				UIHelper.AdjustFont(ref LabelFont, oOptions.FontOtherFieldHeaders.Value);
 				lblRightPenaltyTime.Font = LabelFont;
 				// Fonts have just changed, so the auto-sized labels are refit.
 				RefreshTextAutoSizes();
 
 				Collection NoExclusions = null;
-				MD.Common.CommonFunctions.SetDigitType(this, withBlock.DigitType.Value, ref NoExclusions);
+				MD.Common.CommonFunctions.SetDigitType(this, oOptions.DigitType.Value, ref NoExclusions);
 
-				m_oLeftScoreHandler.ClearKey = withBlock.KeyClearValue.Value;
-				m_oRightScoreHandler.ClearKey = withBlock.KeyClearValue.Value;
-				m_oPeriodHandler.ClearKey = withBlock.KeyClearValue.Value;
+				m_oLeftScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
+				m_oRightScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
+				m_oPeriodHandler.ClearKey = oOptions.KeyClearValue.Value;
 				ApplyOptionsPenaltyHandlers(m_oLeftPenaltyHandlers);
 				ApplyOptionsPenaltyHandlers(m_oRightPenaltyHandlers);
 
-				ctlHighlight.BackColor = withBlock.SelectedElementDisplayScreenColor.Value;
-				ctlHighlight.Thickness = withBlock.SelectedElementDisplayScreenThickness.Value;
+				ctlHighlight.BackColor = oOptions.SelectedElementDisplayScreenColor.Value;
+				ctlHighlight.Thickness = oOptions.SelectedElementDisplayScreenThickness.Value;
 				// Showing the highlight depends on both this option and whether the form is
 				// active.
 				UpdateHighlightVisible();

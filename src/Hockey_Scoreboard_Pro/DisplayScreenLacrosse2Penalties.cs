@@ -149,13 +149,12 @@ namespace Hockey_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withBlock = _m_oCreatedByWatcher;
-                if (withBlock != null)
-                    withBlock.DataChanged -= m_oCreatedByWatcher_DataChanged;
+                if (_m_oCreatedByWatcher != null)
+                    _m_oCreatedByWatcher.DataChanged -= m_oCreatedByWatcher_DataChanged;
                 _m_oCreatedByWatcher = value;
-                withBlock = _m_oCreatedByWatcher;
-                if (withBlock != null)
-                    withBlock.DataChanged += m_oCreatedByWatcher_DataChanged;
+                _m_oCreatedByWatcher = _m_oCreatedByWatcher;
+                if (_m_oCreatedByWatcher != null)
+                    _m_oCreatedByWatcher.DataChanged += m_oCreatedByWatcher_DataChanged;
             }
         }
 
@@ -204,43 +203,38 @@ namespace Hockey_Scoreboard_Pro
             oThis = this;
             m_oCover = new MD.Common.RedrawCover(ref oThis);
 
-            var withBlock = m_oMainClockSourceSelector;
-            withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
             // Timeout and time of day are given no controller, so while one of them is the source,
             // the main clock has no controller to pass edits to.
-            withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-            withBlock.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(HockeyScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
             // Setting the current source is the step that binds the main clock handler. It has to
             // come after all three sources exist.
-            withBlock.CurrentSourceSource = m_oScoreboard.MainClockSource;
+            m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
-            var withBlock1 = m_oMainClockHandler;
             MD.LED.LEDTime oLedTime = ledtMainClock;
             // AddLEDTime and AddLEDNumber take their control by reference. The result is written
             // back through the property so that the Enter, Leave and KeyDown hooks in its setter
             // stay attached to whatever control the handler returns.
-            withBlock1.AddLEDTime(ref oLedTime);
+            m_oMainClockHandler.AddLEDTime(ref oLedTime);
             ledtMainClock = oLedTime;
 
-            var withBlock2 = m_oShotClockTimeHandler;
-            withBlock2.Source = m_oScoreboard.ShotClockTimeFormatted;
-            withBlock2.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
             oLedTime = ledtShotClock;
-            withBlock2.AddLEDTime(ref oLedTime);
+            m_oShotClockTimeHandler.AddLEDTime(ref oLedTime);
             ledtShotClock = oLedTime;
 
-            var withBlock3 = m_oLeftScoreHandler;
-            withBlock3.Source = m_oScoreboard.Team1ScoreFormatted;
-            withBlock3.Controller = m_oScoreboard.Team1ScoreController;
+            m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+            m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
             MD.LED.LEDNumber oLedNumber = lednLeftScore;
-            withBlock3.AddLEDNumber(ref oLedNumber);
+            m_oLeftScoreHandler.AddLEDNumber(ref oLedNumber);
             lednLeftScore = oLedNumber;
 
-            var withBlock4 = m_oLeftShotsOnGoalHandler;
-            withBlock4.Source = m_oScoreboard.Team1ShotsOnGoalFormatted;
-            withBlock4.Controller = m_oScoreboard.Team1ShotsOnGoalController;
+            m_oLeftShotsOnGoalHandler.Source = m_oScoreboard.Team1ShotsOnGoalFormatted;
+            m_oLeftShotsOnGoalHandler.Controller = m_oScoreboard.Team1ShotsOnGoalController;
             oLedNumber = lednLeftShotsOnGoal;
-            withBlock4.AddLEDNumber(ref oLedNumber);
+            m_oLeftShotsOnGoalHandler.AddLEDNumber(ref oLedNumber);
             lednLeftShotsOnGoal = oLedNumber;
 
             m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
@@ -249,39 +243,35 @@ namespace Hockey_Scoreboard_Pro
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 0, lednLeftPlayerNumber1, ledtLeftPenaltyTime1);
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 1, lednLeftPlayerNumber2, ledtLeftPenaltyTime2);
 
-            var withBlock5 = m_oRightScoreHandler;
-            withBlock5.Source = m_oScoreboard.Team2ScoreFormatted;
-            withBlock5.Controller = m_oScoreboard.Team2ScoreController;
+            m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+            m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
             oLedNumber = lednRightScore;
-            withBlock5.AddLEDNumber(ref oLedNumber);
+            m_oRightScoreHandler.AddLEDNumber(ref oLedNumber);
             lednRightScore = oLedNumber;
 
-            var withBlock6 = m_oRightShotsOnGoalHandler;
-            withBlock6.Source = m_oScoreboard.Team2ShotsOnGoalFormatted;
-            withBlock6.Controller = m_oScoreboard.Team2ShotsOnGoalController;
+            m_oRightShotsOnGoalHandler.Source = m_oScoreboard.Team2ShotsOnGoalFormatted;
+            m_oRightShotsOnGoalHandler.Controller = m_oScoreboard.Team2ShotsOnGoalController;
             oLedNumber = lednRightShotsOnGoal;
-            withBlock6.AddLEDNumber(ref oLedNumber);
+            m_oRightShotsOnGoalHandler.AddLEDNumber(ref oLedNumber);
             lednRightShotsOnGoal = oLedNumber;
 
             m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 1, lednRightPlayerNumber2, ledtRightPenaltyTime2);
 
-            var withBlock7 = m_oPeriodHandler;
-            withBlock7.Source = m_oScoreboard.PeriodFormatted;
-            withBlock7.Controller = m_oScoreboard.PeriodController;
+            m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+            m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
             oLedNumber = lednPeriod;
-            withBlock7.AddLEDNumber(ref oLedNumber);
+            m_oPeriodHandler.AddLEDNumber(ref oLedNumber);
             lednPeriod = oLedNumber;
 
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
-            var withBlock8 = m_oFileOptionAppliers;
-            withBlock8.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-            withBlock8.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-            withBlock8.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-            withBlock8.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-            withBlock8.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+            m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
             m_oAutoSizeTeamNames = new MD.Common.TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
             m_oAutoSizeShotClockPeriodShotsOnGoal = new MD.Common.TextAutoSize(false, lblShotClock, lblPeriod, lblLeftShotsOnGoal, lblRightShotsOnGoal);
@@ -303,17 +293,15 @@ namespace Hockey_Scoreboard_Pro
         private void SetupPenaltyHandler(MD.PenaltyComponents.PenaltyListHandler PenaltyListHandler, List<PenaltyHandlerInfo> PenaltyHandlers, int PenaltyIndex, MD.LED.LEDNumber PlayerNumberLed, MD.LED.LEDTime PenaltyTimeLed)
         {
             var PenaltyHandlerInfo = new PenaltyHandlerInfo();
-            var withBlock = PenaltyHandlerInfo;
-            withBlock.PlayerNumberHandler = new MD.StringComponents.StringHandler();
-            withBlock.PenaltyTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            withBlock.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
-            withBlock.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
+            PenaltyHandlerInfo.PlayerNumberHandler = new MD.StringComponents.StringHandler();
+            PenaltyHandlerInfo.PenaltyTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            PenaltyHandlerInfo.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
+            PenaltyHandlerInfo.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
 
             PenaltyHandlers.Add(PenaltyHandlerInfo);
 
-            var withBlock1 = PenaltyListHandler;
-            withBlock1[PenaltyIndex] = PenaltyHandlerInfo.PlayerNumberHandler;
-            withBlock1.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandlerInfo.PenaltyTimeHandler);
+            PenaltyListHandler[PenaltyIndex] = PenaltyHandlerInfo.PlayerNumberHandler;
+            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandlerInfo.PenaltyTimeHandler);
         }
 
         /// <summary>
@@ -345,38 +333,38 @@ namespace Hockey_Scoreboard_Pro
             // The cover is put up before any option is applied and taken down at the end, so all
             // the colour, font and visibility changes appear at once.
             m_oCover.Cover();
-            var withBlock = m_oScoreboard.Options;
-            lblTeamNameLeft.Text = withBlock.Team1.Name.Value;
-            lblTeamNameRight.Text = withBlock.Team2.Name.Value;
-            lblPeriod.Text = withBlock.TextPeriod.Value;
-            lblShotClock.Text = withBlock.TextShotClock.Value;
-            lblLeftShotsOnGoal.Text = withBlock.TextShots.Value;
-            lblRightShotsOnGoal.Text = withBlock.TextShots.Value;
-            lblLeftPlayerNumber.Text = withBlock.TextPlayerNumber.Value;
-            lblLeftPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
-            lblRightPlayerNumber.Text = withBlock.TextPlayerNumber.Value;
-            lblRightPenaltyTime.Text = withBlock.TextPenaltyTime.Value;
+            var oOptions = m_oScoreboard.Options;
+            lblTeamNameLeft.Text = oOptions.Team1.Name.Value;
+            lblTeamNameRight.Text = oOptions.Team2.Name.Value;
+            lblPeriod.Text = oOptions.TextPeriod.Value;
+            lblShotClock.Text = oOptions.TextShotClock.Value;
+            lblLeftShotsOnGoal.Text = oOptions.TextShots.Value;
+            lblRightShotsOnGoal.Text = oOptions.TextShots.Value;
+            lblLeftPlayerNumber.Text = oOptions.TextPlayerNumber.Value;
+            lblLeftPenaltyTime.Text = oOptions.TextPenaltyTime.Value;
+            lblRightPlayerNumber.Text = oOptions.TextPlayerNumber.Value;
+            lblRightPenaltyTime.Text = oOptions.TextPenaltyTime.Value;
             Control oThis = this;
             Type oPropertyType = typeof(MD.LED.LEDNumber);
             string sPropertyName = "BackColor";
-            object oPropertyValue = withBlock.ColorNumberBackground.Value;
+            object oPropertyValue = oOptions.ColorNumberBackground.Value;
             Collection oNoControls = null;
             MD.Common.CommonFunctions.SetProperty(ref oThis, ref oPropertyType, ref sPropertyName, ref oPropertyValue, ref oNoControls);
             // SetProperty takes the value by reference and may hand back a different object. The
             // option is updated from whatever comes back, and a null result becomes the default
             // Color.
-            withBlock.ColorNumberBackground.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
+            oOptions.ColorNumberBackground.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
             oThis = this;
             oPropertyType = typeof(MD.LED.LEDTime);
             sPropertyName = "BackColor";
-            oPropertyValue = withBlock.ColorNumberBackground.Value;
+            oPropertyValue = oOptions.ColorNumberBackground.Value;
             oNoControls = null;
             // The same background colour is set a second time for LEDTime controls, because each
             // SetProperty call only reaches controls of the one type it is given.
             MD.Common.CommonFunctions.SetProperty(ref oThis, ref oPropertyType, ref sPropertyName, ref oPropertyValue, ref oNoControls);
-            withBlock.ColorNumberBackground.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
-            lblTeamNameLeft.ForeColor = withBlock.ColorTeam1Name.Value;
-            lblTeamNameRight.ForeColor = withBlock.ColorTeam2Name.Value;
+            oOptions.ColorNumberBackground.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
+            lblTeamNameLeft.ForeColor = oOptions.ColorTeam1Name.Value;
+            lblTeamNameRight.ForeColor = oOptions.ColorTeam2Name.Value;
             // The list is cleared first so it holds only the exceptions for the Label colour pass.
             oSpecificTextControls.Clear();
             oSpecificTextControls.Add(cdTopDisplayContent);
@@ -385,96 +373,96 @@ namespace Hockey_Scoreboard_Pro
             oThis = this;
             oPropertyType = typeof(Label);
             sPropertyName = "ForeColor";
-            oPropertyValue = withBlock.ColorTextAndBorders.Value;
+            oPropertyValue = oOptions.ColorTextAndBorders.Value;
             // Every Label gets the text-and-borders colour except the controls in this list. The
             // team names keep their own per-team colours set just above, and the top content is
             // coloured directly on the next line.
             MD.Common.CommonFunctions.SetProperty(ref oThis, ref oPropertyType, ref sPropertyName, ref oPropertyValue, ref oSpecificTextControls);
-            withBlock.ColorTextAndBorders.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
-            cdTopDisplayContent.ForeColor = withBlock.ColorTextAndBorders.Value;
-            shpMainClockBorder.BorderColor = withBlock.ColorTextAndBorders.Value;
-            ledtMainClock.ForeColor = withBlock.ColorPeriodClock.Value;
-            ledtMainClock.SeparatorColor = withBlock.ColorPeriodClock.Value;
-            ledtShotClock.ForeColor = withBlock.ColorShotClock.Value;
-            ledtShotClock.SeparatorColor = withBlock.ColorShotClock.Value;
-            lednLeftScore.ForeColor = withBlock.ColorScores.Value;
-            lednRightScore.ForeColor = withBlock.ColorScores.Value;
-            lednPeriod.ForeColor = withBlock.ColorPeriod.Value;
-            lednLeftShotsOnGoal.ForeColor = withBlock.ColorShotsOnGoal.Value;
-            lednRightShotsOnGoal.ForeColor = withBlock.ColorShotsOnGoal.Value;
-            lednLeftPlayerNumber1.ForeColor = withBlock.ColorPlayerNumber.Value;
-            ledtLeftPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-            ledtLeftPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-            lednLeftPlayerNumber2.ForeColor = withBlock.ColorPlayerNumber.Value;
-            ledtLeftPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-            ledtLeftPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-            lednRightPlayerNumber1.ForeColor = withBlock.ColorPlayerNumber.Value;
-            ledtRightPenaltyTime1.ForeColor = withBlock.ColorPenaltyTime.Value;
-            ledtRightPenaltyTime1.SeparatorColor = withBlock.ColorPenaltyTime.Value;
-            lednRightPlayerNumber2.ForeColor = withBlock.ColorPlayerNumber.Value;
-            ledtRightPenaltyTime2.ForeColor = withBlock.ColorPenaltyTime.Value;
-            ledtRightPenaltyTime2.SeparatorColor = withBlock.ColorPenaltyTime.Value;
+            oOptions.ColorTextAndBorders.Value = oPropertyValue == null ? default(Color) : (Color)oPropertyValue;
+            cdTopDisplayContent.ForeColor = oOptions.ColorTextAndBorders.Value;
+            shpMainClockBorder.BorderColor = oOptions.ColorTextAndBorders.Value;
+            ledtMainClock.ForeColor = oOptions.ColorPeriodClock.Value;
+            ledtMainClock.SeparatorColor = oOptions.ColorPeriodClock.Value;
+            ledtShotClock.ForeColor = oOptions.ColorShotClock.Value;
+            ledtShotClock.SeparatorColor = oOptions.ColorShotClock.Value;
+            lednLeftScore.ForeColor = oOptions.ColorScores.Value;
+            lednRightScore.ForeColor = oOptions.ColorScores.Value;
+            lednPeriod.ForeColor = oOptions.ColorPeriod.Value;
+            lednLeftShotsOnGoal.ForeColor = oOptions.ColorShotsOnGoal.Value;
+            lednRightShotsOnGoal.ForeColor = oOptions.ColorShotsOnGoal.Value;
+            lednLeftPlayerNumber1.ForeColor = oOptions.ColorPlayerNumber.Value;
+            ledtLeftPenaltyTime1.ForeColor = oOptions.ColorPenaltyTime.Value;
+            ledtLeftPenaltyTime1.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+            lednLeftPlayerNumber2.ForeColor = oOptions.ColorPlayerNumber.Value;
+            ledtLeftPenaltyTime2.ForeColor = oOptions.ColorPenaltyTime.Value;
+            ledtLeftPenaltyTime2.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+            lednRightPlayerNumber1.ForeColor = oOptions.ColorPlayerNumber.Value;
+            ledtRightPenaltyTime1.ForeColor = oOptions.ColorPenaltyTime.Value;
+            ledtRightPenaltyTime1.SeparatorColor = oOptions.ColorPenaltyTime.Value;
+            lednRightPlayerNumber2.ForeColor = oOptions.ColorPlayerNumber.Value;
+            ledtRightPenaltyTime2.ForeColor = oOptions.ColorPenaltyTime.Value;
+            ledtRightPenaltyTime2.SeparatorColor = oOptions.ColorPenaltyTime.Value;
             Font oFont = lblTeamNameLeft.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontTeam1.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontTeam1.Value);
             lblTeamNameLeft.Font = oFont;
             oFont = lblTeamNameRight.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontTeam2.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontTeam2.Value);
             lblTeamNameRight.Font = oFont;
             oFont = cdTopDisplayContent.MessageFont;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontScoreboardTitle.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontScoreboardTitle.Value);
             cdTopDisplayContent.MessageFont = oFont;
             oFont = lblShotClock.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblShotClock.Font = oFont;
             oFont = lblPeriod.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblPeriod.Font = oFont;
             oFont = lblLeftShotsOnGoal.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblLeftShotsOnGoal.Font = oFont;
             oFont = lblRightShotsOnGoal.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblRightShotsOnGoal.Font = oFont;
             oFont = lblLeftPlayerNumber.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblLeftPlayerNumber.Font = oFont;
             oFont = lblLeftPenaltyTime.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblLeftPenaltyTime.Font = oFont;
             oFont = lblRightPlayerNumber.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblRightPlayerNumber.Font = oFont;
             oFont = lblRightPenaltyTime.Font;
-            UIHelper.AdjustFont(ref oFont, withBlock.FontOtherFieldHeaders.Value);
+            UIHelper.AdjustFont(ref oFont, oOptions.FontOtherFieldHeaders.Value);
             lblRightPenaltyTime.Font = oFont;
             // The auto-size groups are refreshed only after the texts and fonts above are set,
             // because they size from those values.
             RefreshTextAutoSizes();
-            cdTopDisplayContent.Options = withBlock.TopDisplayContent;
+            cdTopDisplayContent.Options = oOptions.TopDisplayContent;
             // The shot clock and the scoreboard logo use the same place on the screen, so exactly
             // one of them is shown. The shot clock appears only when it is enabled and the display
             // screen is set to show it; otherwise the logo appears.
-            var UseVisible = withBlock.UseShotClock.Value && withBlock.ShotClockDisplayScreenShows.Value == ScoreboardOptions.ShotClockDisplayScreenShowsEnum.ShotClock;
+            var UseVisible = oOptions.UseShotClock.Value && oOptions.ShotClockDisplayScreenShows.Value == ScoreboardOptions.ShotClockDisplayScreenShowsEnum.ShotClock;
             lblShotClock.Visible = UseVisible;
             ledtShotClock.Visible = UseVisible;
             picScoreboardLogo.Visible = !UseVisible;
-            UseVisible = withBlock.ScoreboardLayoutLacrosseShowShotsOnGoal.Value;
+            UseVisible = oOptions.ScoreboardLayoutLacrosseShowShotsOnGoal.Value;
             lblLeftShotsOnGoal.Visible = UseVisible;
             lednLeftShotsOnGoal.Visible = UseVisible;
             lblRightShotsOnGoal.Visible = UseVisible;
             lednRightShotsOnGoal.Visible = UseVisible;
             oNoControls = null;
-            MD.Common.CommonFunctions.SetDigitType(this, withBlock.DigitType.Value, ref oNoControls);
-            m_oShotClockTimeHandler.ClearKey = withBlock.KeyClearValue.Value;
-            m_oLeftScoreHandler.ClearKey = withBlock.KeyClearValue.Value;
-            m_oLeftShotsOnGoalHandler.ClearKey = withBlock.KeyClearValue.Value;
-            m_oRightScoreHandler.ClearKey = withBlock.KeyClearValue.Value;
-            m_oRightShotsOnGoalHandler.ClearKey = withBlock.KeyClearValue.Value;
-            m_oPeriodHandler.ClearKey = withBlock.KeyClearValue.Value;
+            MD.Common.CommonFunctions.SetDigitType(this, oOptions.DigitType.Value, ref oNoControls);
+            m_oShotClockTimeHandler.ClearKey = oOptions.KeyClearValue.Value;
+            m_oLeftScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
+            m_oLeftShotsOnGoalHandler.ClearKey = oOptions.KeyClearValue.Value;
+            m_oRightScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
+            m_oRightShotsOnGoalHandler.ClearKey = oOptions.KeyClearValue.Value;
+            m_oPeriodHandler.ClearKey = oOptions.KeyClearValue.Value;
             ApplyOptionsPenaltyHandlers(m_oLeftPenaltyHandlers);
             ApplyOptionsPenaltyHandlers(m_oRightPenaltyHandlers);
-            ctlHighlight.BackColor = withBlock.SelectedElementDisplayScreenColor.Value;
-            ctlHighlight.Thickness = withBlock.SelectedElementDisplayScreenThickness.Value;
+            ctlHighlight.BackColor = oOptions.SelectedElementDisplayScreenColor.Value;
+            ctlHighlight.Thickness = oOptions.SelectedElementDisplayScreenThickness.Value;
             UpdateHighlightVisible();
             // Options can hide the control that has focus, such as the shot clock or the shots on
             // goal. In that case focus moves to the next control that can take it.

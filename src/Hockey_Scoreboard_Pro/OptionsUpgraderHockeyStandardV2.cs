@@ -445,15 +445,14 @@ namespace Hockey_Scoreboard_Pro
                 TheWindowState = WindowState.GetWindowStateNormalForm(cProgramName, WindowName);
             }
 
-            var withBlock = thisReplaceProfileScreen;
-            withBlock.Enabled = ScreenEnabled;
-            withBlock.ScreenTypeId = ScreenTypeId;
-            withBlock.FormStateMode = FormState.FormStateModeEnum.Interactive;
+            thisReplaceProfileScreen.Enabled = ScreenEnabled;
+            thisReplaceProfileScreen.ScreenTypeId = ScreenTypeId;
+            thisReplaceProfileScreen.FormStateMode = FormState.FormStateModeEnum.Interactive;
             if (TheWindowState is object)
             {
-                withBlock.IsMaximized = TheWindowState.Maximized.Value;
-                withBlock.IsFullScreen = TheWindowState.FullScreen.Value;
-                withBlock.CurrentBounds = new Rectangle(TheWindowState.WindowLeft.Value, 
+                thisReplaceProfileScreen.IsMaximized = TheWindowState.Maximized.Value;
+                thisReplaceProfileScreen.IsFullScreen = TheWindowState.FullScreen.Value;
+                thisReplaceProfileScreen.CurrentBounds = new Rectangle(TheWindowState.WindowLeft.Value, 
                     TheWindowState.WindowTop.Value, TheWindowState.WindowWidth.Value, TheWindowState.WindowHeight.Value);
             }
 

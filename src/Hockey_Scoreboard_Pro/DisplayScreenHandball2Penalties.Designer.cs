@@ -225,8 +225,7 @@ namespace Hockey_Scoreboard_Pro
             ledtRightPenaltyTime2.PaddingHoriz = 8;
             ledtRightPenaltyTime2.PaddingSeparator = 9;
             ledtRightPenaltyTime2.PaddingVertical = 7;
-            long[] argX3330510 = new long[] { 19L, 99L };
-            ledtRightPenaltyTime2.Parts = argX3330510;
+            ledtRightPenaltyTime2.Parts = new long[] { 19L, 99L };
             ledtRightPenaltyTime2.SeparatorColor = Color.White;
             ledtRightPenaltyTime2.ShowSeparators = true;
             ledtRightPenaltyTime2.Size = new Size(163, 71);
@@ -263,8 +262,7 @@ namespace Hockey_Scoreboard_Pro
             ledtRightPenaltyTime1.PaddingHoriz = 8;
             ledtRightPenaltyTime1.PaddingSeparator = 9;
             ledtRightPenaltyTime1.PaddingVertical = 7;
-            long[] argX3330518 = new long[] { 19L, 99L };
-            ledtRightPenaltyTime1.Parts = argX3330518;
+            ledtRightPenaltyTime1.Parts = new long[] { 19L, 99L };
             ledtRightPenaltyTime1.SeparatorColor = Color.White;
             ledtRightPenaltyTime1.ShowSeparators = true;
             ledtRightPenaltyTime1.Size = new Size(163, 71);
@@ -301,8 +299,7 @@ namespace Hockey_Scoreboard_Pro
             ledtLeftPenaltyTime2.PaddingHoriz = 8;
             ledtLeftPenaltyTime2.PaddingSeparator = 9;
             ledtLeftPenaltyTime2.PaddingVertical = 7;
-            long[] argX3330520 = new long[] { 19L, 99L };
-            ledtLeftPenaltyTime2.Parts = argX3330520;
+            ledtLeftPenaltyTime2.Parts = new long[] { 19L, 99L };
             ledtLeftPenaltyTime2.SeparatorColor = Color.White;
             ledtLeftPenaltyTime2.ShowSeparators = true;
             ledtLeftPenaltyTime2.Size = new Size(163, 71);
@@ -339,8 +336,7 @@ namespace Hockey_Scoreboard_Pro
             ledtLeftPenaltyTime1.PaddingHoriz = 8;
             ledtLeftPenaltyTime1.PaddingSeparator = 9;
             ledtLeftPenaltyTime1.PaddingVertical = 7;
-            long[] argX3330522 = new long[] { 19L, 99L };
-            ledtLeftPenaltyTime1.Parts = argX3330522;
+            ledtLeftPenaltyTime1.Parts = new long[] { 19L, 99L };
             ledtLeftPenaltyTime1.SeparatorColor = Color.White;
             ledtLeftPenaltyTime1.ShowSeparators = true;
             ledtLeftPenaltyTime1.Size = new Size(163, 71);
@@ -390,8 +386,7 @@ namespace Hockey_Scoreboard_Pro
             ledtMainClock.PaddingHoriz = 9;
             ledtMainClock.PaddingSeparator = 13;
             ledtMainClock.PaddingVertical = 9;
-            long[] argX3330524 = new long[] { 99L, 99L };
-            ledtMainClock.Parts = argX3330524;
+            ledtMainClock.Parts = new long[] { 99L, 99L };
             ledtMainClock.SeparatorColor = Color.White;
             ledtMainClock.ShowSeparators = true;
             ledtMainClock.Size = new Size(269, 103);

@@ -3676,11 +3676,9 @@ namespace Hockey_Scoreboard_Pro
 
         internal void ApplyOptionsScoreBanner(ScoreboardOptions TheOptions)
         {
-            var oScoreBannerScreen = m_oScoreBannerScreen;
-            oScoreBannerScreen.Options = (TheOptions.ScoreBanner);
-            oScoreBannerScreen.SetPictures(TheOptions.PictureScoreboardLogo.UseFilePath, TheOptions.Team1.Logo.UseFilePath, TheOptions.Team2.Logo.UseFilePath);
-            oScoreBannerScreen.SetText(TheOptions.TopDisplayContent.Message.Value, TheOptions.Team1.Name.Value, TheOptions.Team2.Name.Value);
-            oScoreBannerScreen = null;
+            m_oScoreBannerScreen.Options = (TheOptions.ScoreBanner);
+            m_oScoreBannerScreen.SetPictures(TheOptions.PictureScoreboardLogo.UseFilePath, TheOptions.Team1.Logo.UseFilePath, TheOptions.Team2.Logo.UseFilePath);
+            m_oScoreBannerScreen.SetText(TheOptions.TopDisplayContent.Message.Value, TheOptions.Team1.Name.Value, TheOptions.Team2.Name.Value);
         }
         private void m_oDataOutput_SportzcastDataNeeded(GALRARIX.DataOutput.DataOutput sender, GALRARIX.DataOutput.DataOutput.SportzcastDataNeededInfo EventInfo)
         {

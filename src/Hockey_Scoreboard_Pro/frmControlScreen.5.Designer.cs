@@ -175,11 +175,9 @@ namespace Hockey_Scoreboard_Pro {
                     }
             }
 
-            global::Hockey_Scoreboard_Pro.HockeyScoreboardPro scoreboard = this.m_oScoreboard;
-            System.Windows.Forms.FormClosingEventArgs args = e;
-            bool cancel = args.Cancel;
-            scoreboard.FormClosing(ref cancel, this.m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
-            args.Cancel = cancel;
+            bool cancel = e.Cancel;
+            this.m_oScoreboard.FormClosing(ref cancel, this.m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+            e.Cancel = cancel;
         }
         private void ApplyOptions()
         {

@@ -994,34 +994,33 @@ namespace GALRARIX.PenaltyComponents
 			/// </summary>
 			public void Arrange(int Top, int LedLeft, int PlayerNumberSpace, int ButtonsLeft)
 			{
-				var o = m_oOwner;
 				foreach (LEDTime TheLed in new[] { m_oPenaltyTimeLed })
 				{
-					TheLed.FontSize = o.m_LedFontSize;
-					TheLed.PaddingHoriz = o.m_LedPaddingHoriz;
-					TheLed.PaddingVertical = o.m_LedPaddingVertical;
-					TheLed.PaddingSeparator = o.m_PenaltyTimePaddingSeparator;
-					TheLed.Spacing = o.m_LedSpacing;
-					TheLed.Parts = o.m_oPenaltyTimeParts;
+					TheLed.FontSize = m_oOwner.m_LedFontSize;
+					TheLed.PaddingHoriz = m_oOwner.m_LedPaddingHoriz;
+					TheLed.PaddingVertical = m_oOwner.m_LedPaddingVertical;
+					TheLed.PaddingSeparator = m_oOwner.m_PenaltyTimePaddingSeparator;
+					TheLed.Spacing = m_oOwner.m_LedSpacing;
+					TheLed.Parts = m_oOwner.m_oPenaltyTimeParts;
 				}
 
-				m_oPlayerNumberLed.FontSize = o.m_LedFontSize;
-				m_oPlayerNumberLed.PaddingHoriz = o.m_LedPaddingHoriz;
-				m_oPlayerNumberLed.PaddingVertical = o.m_LedPaddingVertical;
-				m_oPlayerNumberLed.Spacing = o.m_LedSpacing;
-				m_oPlayerNumberLed.Visible = o.m_PlayerNumberVisible;
-				m_oPlayerNumberLed.SetBounds(LedLeft, Top, o.X(o.PlayerNumberWidth), o.Y(o.LedHeight));
-				m_oPenaltyTimeLed.SetBounds(LedLeft + PlayerNumberSpace, Top, o.X(o.PenaltyTimeWidth), o.Y(o.LedHeight));
+				m_oPlayerNumberLed.FontSize = m_oOwner.m_LedFontSize;
+				m_oPlayerNumberLed.PaddingHoriz = m_oOwner.m_LedPaddingHoriz;
+				m_oPlayerNumberLed.PaddingVertical = m_oOwner.m_LedPaddingVertical;
+				m_oPlayerNumberLed.Spacing = m_oOwner.m_LedSpacing;
+				m_oPlayerNumberLed.Visible = m_oOwner.m_PlayerNumberVisible;
+				m_oPlayerNumberLed.SetBounds(LedLeft, Top, m_oOwner.X(m_oOwner.PlayerNumberWidth), m_oOwner.Y(m_oOwner.LedHeight));
+				m_oPenaltyTimeLed.SetBounds(LedLeft + PlayerNumberSpace, Top, m_oOwner.X(m_oOwner.PenaltyTimeWidth), m_oOwner.Y(m_oOwner.LedHeight));
 
 				int ButtonLeft = ButtonsLeft;
-				foreach (var Item in new[] { Tuple.Create(m_oStartButton, o.m_StartPenaltyVisible), Tuple.Create(m_oStopButton, o.m_StopPenaltyVisible), Tuple.Create(m_oEditButton, o.m_EditPenaltyVisible), Tuple.Create(m_oRemoveButton, o.m_RemovePenaltyVisible) })
+				foreach (var Item in new[] { Tuple.Create(m_oStartButton, m_oOwner.m_StartPenaltyVisible), Tuple.Create(m_oStopButton, m_oOwner.m_StopPenaltyVisible), Tuple.Create(m_oEditButton, m_oOwner.m_EditPenaltyVisible), Tuple.Create(m_oRemoveButton, m_oOwner.m_RemovePenaltyVisible) })
 				{
 					Item.Item1.Visible = Item.Item2;
-					Item.Item1.Font = o.m_oButtonFont;
+					Item.Item1.Font = m_oOwner.m_oButtonFont;
 					if (Item.Item2)
 					{
-						Item.Item1.SetBounds(ButtonLeft, Top, o.X(o.ButtonSize.Width), o.Y(o.ButtonSize.Height));
-						ButtonLeft += o.X(o.ButtonSize.Width) + o.X(o.m_ButtonSpacing);
+						Item.Item1.SetBounds(ButtonLeft, Top, m_oOwner.X(m_oOwner.ButtonSize.Width), m_oOwner.Y(m_oOwner.ButtonSize.Height));
+						ButtonLeft += m_oOwner.X(m_oOwner.ButtonSize.Width) + m_oOwner.X(m_oOwner.m_ButtonSpacing);
 					}
 				}
 			}

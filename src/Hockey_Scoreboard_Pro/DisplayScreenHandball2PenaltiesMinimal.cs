@@ -1468,31 +1468,31 @@ namespace Hockey_Scoreboard_Pro
         /// </summary>
         private void SetupPenaltyHandler(GALRARIX.PenaltyComponents.PenaltyListHandler PenaltyListHandler, List<PenaltyHandlerInfo> PenaltyHandlers, int PenaltyIndex, GALRARIX.LED.LEDNumber PlayerNumberLed, GALRARIX.LED.LEDTime PenaltyTimeLed)
         {
-            var oNewHanderInfo = new PenaltyHandlerInfo();
+            var oNewHandlerInfo = new PenaltyHandlerInfo();
             {
-                oNewHanderInfo.PlayerNumberHandler = new GALRARIX.StringComponents.StringHandler();
-                oNewHanderInfo.PenaltyTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+                oNewHandlerInfo.PlayerNumberHandler = new GALRARIX.StringComponents.StringHandler();
+                oNewHandlerInfo.PenaltyTimeHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 
                 {
                     // The player-number handler is still created and registered even when there is
                     // no LED for it, so every slot has a full pair.
                     if (PlayerNumberLed is not null)
                     {
-                        oNewHanderInfo.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
+                        oNewHandlerInfo.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
                     }
                 }
 
                 {
-                    oNewHanderInfo.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
+                    oNewHandlerInfo.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
                 }
             }
 
             // Storing the pair here lets ApplyOptionsPenaltyHandlers update its clear keys later.
-            PenaltyHandlers.Add(oNewHanderInfo);
+            PenaltyHandlers.Add(oNewHandlerInfo);
 
             {
-                PenaltyListHandler[PenaltyIndex] = oNewHanderInfo.PlayerNumberHandler;
-                PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, oNewHanderInfo.PenaltyTimeHandler);
+                PenaltyListHandler[PenaltyIndex] = oNewHandlerInfo.PlayerNumberHandler;
+                PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, oNewHandlerInfo.PenaltyTimeHandler);
             }
         }
 

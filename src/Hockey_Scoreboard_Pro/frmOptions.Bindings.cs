@@ -42,7 +42,7 @@ namespace Hockey_Scoreboard_Pro
         }
         /// <summary>
         /// Pairs one stored option with the control that edits it. The constraint means every
-        /// option has a default, which is why the cast to IBaseOptionHasDefault below cannot fail.
+        /// option has a default, which is why the conversion to IBaseOptionHasDefault below cannot fail.
         /// </summary>
         private class BindingSetting<OptionType, ControlType> : frmOptions.IBindingSetting where OptionType : IBaseOptionHasDefault
         {
@@ -79,7 +79,7 @@ namespace Hockey_Scoreboard_Pro
                 get
                 {
                     // The explicit implementation lets this untyped Option share its name with the
-                    // typed one above. For value-type options the cast boxes a copy.
+                    // typed one above. For value-type options the conversion boxes a copy.
                     return m_oOption;
                 }
             }

@@ -866,31 +866,29 @@ namespace Hockey_Scoreboard_Pro {
 
         private void UpdateStartButton(System.Windows.Forms.Button TheButton, bool CanUse)
         {
-            var TargetButton = TheButton;
             if (CanUse)
             {
-                TargetButton.Enabled = true;
-                TargetButton.BackColor = global::System.Drawing.Color.Lime;
+                TheButton.Enabled = true;
+                TheButton.BackColor = global::System.Drawing.Color.Lime;
             }
             else
             {
-                TargetButton.Enabled = false;
-                TargetButton.BackColor = global::System.Drawing.Color.Transparent;
+                TheButton.Enabled = false;
+                TheButton.BackColor = global::System.Drawing.Color.Transparent;
             }
         }
 
         private void UpdateStopButton(System.Windows.Forms.Button TheButton, bool CanUse)
         {
-            var TargetButton = TheButton;
             if (CanUse)
             {
-                TargetButton.Enabled = true;
-                TargetButton.BackColor = global::System.Drawing.Color.FromArgb(255, 75, 75);
+                TheButton.Enabled = true;
+                TheButton.BackColor = global::System.Drawing.Color.FromArgb(255, 75, 75);
             }
             else
             {
-                TargetButton.Enabled = false;
-                TargetButton.BackColor = global::System.Drawing.Color.Transparent;
+                TheButton.Enabled = false;
+                TheButton.BackColor = global::System.Drawing.Color.Transparent;
             }
         }
 
